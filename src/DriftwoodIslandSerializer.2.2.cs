@@ -1,0 +1,693 @@
+using System;
+using System.Collections.Generic;
+public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
+{
+	private static void Write(global::DriftwoodIsland.Data.Skill a, ProtoBuf.ProtoWriter b)
+	{
+		if(((object) ((object) a).GetType()) != typeof(global::DriftwoodIsland.Data.Skill))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.Skill), ((object) ((object) a).GetType()));
+		global::DriftwoodIsland.Data.SkillType PA_0 = ((global::DriftwoodIsland.Data.Skill) a).Type;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+		switch(PA_0) {
+		case global::DriftwoodIsland.Data.SkillType.Casting:
+			ProtoBuf.ProtoWriter.WriteInt32(((int) 0), b);
+			break;
+		case global::DriftwoodIsland.Data.SkillType.Moving:
+			ProtoBuf.ProtoWriter.WriteInt32(((int) 1), b);
+			break;
+		case global::DriftwoodIsland.Data.SkillType.Swing:
+			ProtoBuf.ProtoWriter.WriteInt32(((int) 2), b);
+			break;
+		case global::DriftwoodIsland.Data.SkillType.Crush:
+			ProtoBuf.ProtoWriter.WriteInt32(((int) 3), b);
+			break;
+		case global::DriftwoodIsland.Data.SkillType.Chop:
+			ProtoBuf.ProtoWriter.WriteInt32(((int) 4), b);
+			break;
+		case global::DriftwoodIsland.Data.SkillType.Build:
+			ProtoBuf.ProtoWriter.WriteInt32(((int) 5), b);
+			break;
+		default:
+			ProtoBuf.ProtoWriter.ThrowEnumException(b, ((object) (PA_0)));
+			break;
+		}
+		bool PA_1 = ((global::DriftwoodIsland.Data.Skill) a).IsHidden;
+		if(((bool) (PA_1)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteBoolean(((bool) (PA_1)), b);
+		}
+	}
+	private static global::DriftwoodIsland.Data.Skill Read(global::DriftwoodIsland.Data.Skill a, ProtoBuf.ProtoReader b)
+	{
+		int field;
+		while ((field = b.ReadFieldHeader()) > 0) switch(field)
+			{
+			case 1:
+				if((((object) (a)) == null))
+				{
+					global::DriftwoodIsland.Data.Skill PA_0 = new global::DriftwoodIsland.Data.Skill();
+					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
+					a = PA_0;
+				}
+				int key = b.ReadInt32();
+				switch(key) {
+				case 0:
+					((global::DriftwoodIsland.Data.Skill) a).Type = ((global::DriftwoodIsland.Data.SkillType) 0);
+					break;
+				case 1:
+					((global::DriftwoodIsland.Data.Skill) a).Type = ((global::DriftwoodIsland.Data.SkillType) 1);
+					break;
+				case 2:
+					((global::DriftwoodIsland.Data.Skill) a).Type = ((global::DriftwoodIsland.Data.SkillType) 2);
+					break;
+				case 3:
+					((global::DriftwoodIsland.Data.Skill) a).Type = ((global::DriftwoodIsland.Data.SkillType) 3);
+					break;
+				case 4:
+					((global::DriftwoodIsland.Data.Skill) a).Type = ((global::DriftwoodIsland.Data.SkillType) 4);
+					break;
+				case 5:
+					((global::DriftwoodIsland.Data.Skill) a).Type = ((global::DriftwoodIsland.Data.SkillType) 5);
+					break;
+				default:
+					b.ThrowEnumException(typeof(global::DriftwoodIsland.Data.SkillType), key);
+					break;
+				}
+				break;
+			case 3:
+				if((((object) (a)) == null))
+				{
+					global::DriftwoodIsland.Data.Skill PA_0 = new global::DriftwoodIsland.Data.Skill();
+					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
+					a = PA_0;
+				}
+				((global::DriftwoodIsland.Data.Skill) a).IsHidden = ((bool) (b.ReadBoolean()));
+				break;
+			default:
+				if((((object) (a)) == null))
+				{
+					global::DriftwoodIsland.Data.Skill PA_0 = new global::DriftwoodIsland.Data.Skill();
+					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
+					a = PA_0;
+				}
+				b.SkipField();
+				break;
+			}
+		if((((object) (a)) == null))
+		{
+			global::DriftwoodIsland.Data.Skill PA_0 = new global::DriftwoodIsland.Data.Skill();
+			ProtoBuf.ProtoReader.NoteObject(PA_0, b);
+			a = PA_0;
+		}
+		return (global::DriftwoodIsland.Data.Skill) a;
+	}
+	private static void Write(global::DriftwoodIsland.Data.Amount a, ProtoBuf.ProtoWriter b)
+	{
+		global::DriftwoodIsland.Data.Health PA_0 = ((object) a) as global::DriftwoodIsland.Data.Health;
+		if(((object) (((object) a)) is global::DriftwoodIsland.Data.Health))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(550, ProtoBuf.WireType.String, b);
+			ProtoBuf.SubItemToken PA_1 = ProtoBuf.ProtoWriter.StartSubItem(((object)null), b);
+			DriftwoodIslandSerializer.Write(((global::DriftwoodIsland.Data.Health) (PA_0)), b);
+			ProtoBuf.ProtoWriter.EndSubItem(PA_1, b);
+		}
+		else
+		{
+			global::DriftwoodIsland.Data.Energy PA_2 = ((object) a) as global::DriftwoodIsland.Data.Energy;
+			if(((object) (((object) a)) is global::DriftwoodIsland.Data.Energy))
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(551, ProtoBuf.WireType.String, b);
+				ProtoBuf.SubItemToken PA_3 = ProtoBuf.ProtoWriter.StartSubItem(((object)null), b);
+				DriftwoodIslandSerializer.Write(((global::DriftwoodIsland.Data.Energy) (PA_2)), b);
+				ProtoBuf.ProtoWriter.EndSubItem(PA_3, b);
+			}
+			else
+			{
+				global::DriftwoodIsland.Data.ItemAmount PA_4 = ((object) a) as global::DriftwoodIsland.Data.ItemAmount;
+				if(((object) (((object) a)) is global::DriftwoodIsland.Data.ItemAmount))
+				{
+					ProtoBuf.ProtoWriter.WriteFieldHeader(552, ProtoBuf.WireType.String, b);
+					ProtoBuf.SubItemToken PA_5 = ProtoBuf.ProtoWriter.StartSubItem(((object)null), b);
+					DriftwoodIslandSerializer.Write(((global::DriftwoodIsland.Data.ItemAmount) (PA_4)), b);
+					ProtoBuf.ProtoWriter.EndSubItem(PA_5, b);
+				}
+				else
+				{
+					global::DriftwoodIsland.Data.Skill PA_6 = ((object) a) as global::DriftwoodIsland.Data.Skill;
+					if(((object) (((object) a)) is global::DriftwoodIsland.Data.Skill))
+					{
+						ProtoBuf.ProtoWriter.WriteFieldHeader(553, ProtoBuf.WireType.String, b);
+						ProtoBuf.SubItemToken PA_7 = ProtoBuf.ProtoWriter.StartSubItem(((object)null), b);
+						DriftwoodIslandSerializer.Write(((global::DriftwoodIsland.Data.Skill) (PA_6)), b);
+						ProtoBuf.ProtoWriter.EndSubItem(PA_7, b);
+					}
+					else
+					{
+						if(((object) ((object) a).GetType()) != typeof(global::DriftwoodIsland.Data.Amount))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.Amount), ((object) ((object) a).GetType()));
+					}
+				}
+			}
+		}
+		float PA_8 = ((global::DriftwoodIsland.Data.Amount) a).Min;
+		if(((float) (PA_8))!=((float)0))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, b);
+			ProtoBuf.ProtoWriter.WriteSingle(((float) (PA_8)), b);
+		}
+		float PA_9 = ((global::DriftwoodIsland.Data.Amount) a).Max;
+		if(((float) (PA_9))!=((float)0))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, b);
+			ProtoBuf.ProtoWriter.WriteSingle(((float) (PA_9)), b);
+		}
+		float PA_10 = ((global::DriftwoodIsland.Data.Amount) a).RawCurrent;
+		if(((float) (PA_10))!=((float)0))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, b);
+			ProtoBuf.ProtoWriter.WriteSingle(((float) (PA_10)), b);
+		}
+		float PA_11 = ((global::DriftwoodIsland.Data.Amount) a).Sequence;
+		if(((float) (PA_11))!=((float)0))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed32, b);
+			ProtoBuf.ProtoWriter.WriteSingle(((float) (PA_11)), b);
+		}
+		bool PA_12 = ((global::DriftwoodIsland.Data.Amount) a).Unlimited;
+		if(((bool) (PA_12)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteBoolean(((bool) (PA_12)), b);
+		}
+		bool PA_13 = ((global::DriftwoodIsland.Data.Amount) a).Overflow;
+		if(((bool) (PA_13)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteBoolean(((bool) (PA_13)), b);
+		}
+		bool PA_14 = ((global::DriftwoodIsland.Data.Amount) a).Underflow;
+		if(((bool) (PA_14)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteBoolean(((bool) (PA_14)), b);
+		}
+	}
+	private static global::DriftwoodIsland.Data.Amount Read(global::DriftwoodIsland.Data.Amount a, ProtoBuf.ProtoReader b)
+	{
+		int field;
+		while ((field = b.ReadFieldHeader()) > 0) switch(field)
+			{
+			case 1:
+				if((((object) (a)) == null))
+				{
+					global::DriftwoodIsland.Data.Amount PA_0 = new global::DriftwoodIsland.Data.Amount();
+					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
+					a = PA_0;
+				}
+				((global::DriftwoodIsland.Data.Amount) a).Min = ((float) (b.ReadSingle()));
+				break;
+			case 2:
+				if((((object) (a)) == null))
+				{
+					global::DriftwoodIsland.Data.Amount PA_0 = new global::DriftwoodIsland.Data.Amount();
+					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
+					a = PA_0;
+				}
+				((global::DriftwoodIsland.Data.Amount) a).Max = ((float) (b.ReadSingle()));
+				break;
+			case 3:
+				if((((object) (a)) == null))
+				{
+					global::DriftwoodIsland.Data.Amount PA_0 = new global::DriftwoodIsland.Data.Amount();
+					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
+					a = PA_0;
+				}
+				((global::DriftwoodIsland.Data.Amount) a).RawCurrent = ((float) (b.ReadSingle()));
+				break;
+			case 4:
+				if((((object) (a)) == null))
+				{
+					global::DriftwoodIsland.Data.Amount PA_0 = new global::DriftwoodIsland.Data.Amount();
+					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
+					a = PA_0;
+				}
+				((global::DriftwoodIsland.Data.Amount) a).Sequence = ((float) (b.ReadSingle()));
+				break;
+			case 5:
+				if((((object) (a)) == null))
+				{
+					global::DriftwoodIsland.Data.Amount PA_0 = new global::DriftwoodIsland.Data.Amount();
+					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
+					a = PA_0;
+				}
+				((global::DriftwoodIsland.Data.Amount) a).Unlimited = ((bool) (b.ReadBoolean()));
+				break;
+			case 6:
+				if((((object) (a)) == null))
+				{
+					global::DriftwoodIsland.Data.Amount PA_0 = new global::DriftwoodIsland.Data.Amount();
+					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
+					a = PA_0;
+				}
+				((global::DriftwoodIsland.Data.Amount) a).Overflow = ((bool) (b.ReadBoolean()));
+				break;
+			case 7:
+				if((((object) (a)) == null))
+				{
+					global::DriftwoodIsland.Data.Amount PA_0 = new global::DriftwoodIsland.Data.Amount();
+					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
+					a = PA_0;
+				}
+				((global::DriftwoodIsland.Data.Amount) a).Underflow = ((bool) (b.ReadBoolean()));
+				break;
+			case 550:
+				if((((object) (a)) != null) && !((object) (((object) a)) is global::DriftwoodIsland.Data.Health))
+				{
+					ProtoBuf.ProtoReader PA_0 = b;
+					global::DriftwoodIsland.Data.Amount PA_1 = a;
+					global::DriftwoodIsland.Data.Health PA_2 = new global::DriftwoodIsland.Data.Health();
+					ProtoBuf.ProtoReader.NoteObject(PA_2, b);
+					a = ((global::DriftwoodIsland.Data.Amount) (ProtoBuf.ProtoReader.Merge(PA_0, PA_1, PA_2)));
+				}
+				global::DriftwoodIsland.Data.Health PA_3 = ((global::DriftwoodIsland.Data.Health) a);
+				ProtoBuf.SubItemToken PA_4 = ProtoBuf.ProtoReader.StartSubItem(b);
+				global::DriftwoodIsland.Data.Health PA_5 = DriftwoodIslandSerializer.Read(PA_3, b);
+				ProtoBuf.ProtoReader.EndSubItem(PA_4, b);
+				a = PA_5;
+				break;
+			case 551:
+				if((((object) (a)) != null) && !((object) (((object) a)) is global::DriftwoodIsland.Data.Energy))
+				{
+					ProtoBuf.ProtoReader PA_0 = b;
+					global::DriftwoodIsland.Data.Amount PA_1 = a;
+					global::DriftwoodIsland.Data.Energy PA_2 = new global::DriftwoodIsland.Data.Energy();
+					ProtoBuf.ProtoReader.NoteObject(PA_2, b);
+					a = ((global::DriftwoodIsland.Data.Amount) (ProtoBuf.ProtoReader.Merge(PA_0, PA_1, PA_2)));
+				}
+				global::DriftwoodIsland.Data.Energy PA_6 = ((global::DriftwoodIsland.Data.Energy) a);
+				ProtoBuf.SubItemToken PA_7 = ProtoBuf.ProtoReader.StartSubItem(b);
+				global::DriftwoodIsland.Data.Energy PA_8 = DriftwoodIslandSerializer.Read(PA_6, b);
+				ProtoBuf.ProtoReader.EndSubItem(PA_7, b);
+				a = PA_8;
+				break;
+			case 552:
+				if((((object) (a)) != null) && !((object) (((object) a)) is global::DriftwoodIsland.Data.ItemAmount))
+				{
+					ProtoBuf.ProtoReader PA_0 = b;
+					global::DriftwoodIsland.Data.Amount PA_1 = a;
+					global::DriftwoodIsland.Data.ItemAmount PA_2 = new global::DriftwoodIsland.Data.ItemAmount();
+					ProtoBuf.ProtoReader.NoteObject(PA_2, b);
+					a = ((global::DriftwoodIsland.Data.Amount) (ProtoBuf.ProtoReader.Merge(PA_0, PA_1, PA_2)));
+				}
+				global::DriftwoodIsland.Data.ItemAmount PA_9 = ((global::DriftwoodIsland.Data.ItemAmount) a);
+				ProtoBuf.SubItemToken PA_10 = ProtoBuf.ProtoReader.StartSubItem(b);
+				global::DriftwoodIsland.Data.ItemAmount PA_11 = DriftwoodIslandSerializer.Read(PA_9, b);
+				ProtoBuf.ProtoReader.EndSubItem(PA_10, b);
+				a = PA_11;
+				break;
+			case 553:
+				if((((object) (a)) != null) && !((object) (((object) a)) is global::DriftwoodIsland.Data.Skill))
+				{
+					ProtoBuf.ProtoReader PA_0 = b;
+					global::DriftwoodIsland.Data.Amount PA_1 = a;
+					global::DriftwoodIsland.Data.Skill PA_2 = new global::DriftwoodIsland.Data.Skill();
+					ProtoBuf.ProtoReader.NoteObject(PA_2, b);
+					a = ((global::DriftwoodIsland.Data.Amount) (ProtoBuf.ProtoReader.Merge(PA_0, PA_1, PA_2)));
+				}
+				global::DriftwoodIsland.Data.Skill PA_12 = ((global::DriftwoodIsland.Data.Skill) a);
+				ProtoBuf.SubItemToken PA_13 = ProtoBuf.ProtoReader.StartSubItem(b);
+				global::DriftwoodIsland.Data.Skill PA_14 = DriftwoodIslandSerializer.Read(PA_12, b);
+				ProtoBuf.ProtoReader.EndSubItem(PA_13, b);
+				a = PA_14;
+				break;
+			default:
+				if((((object) (a)) == null))
+				{
+					global::DriftwoodIsland.Data.Amount PA_0 = new global::DriftwoodIsland.Data.Amount();
+					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
+					a = PA_0;
+				}
+				b.SkipField();
+				break;
+			}
+		if((((object) (a)) == null))
+		{
+			global::DriftwoodIsland.Data.Amount PA_0 = new global::DriftwoodIsland.Data.Amount();
+			ProtoBuf.ProtoReader.NoteObject(PA_0, b);
+			a = PA_0;
+		}
+		return (global::DriftwoodIsland.Data.Amount) a;
+	}
+	private static void Write(global::DriftwoodIsland.Data.Assignment a, ProtoBuf.ProtoWriter b)
+	{
+		if(((object) ((object) a).GetType()) != typeof(global::DriftwoodIsland.Data.Assignment))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.Assignment), ((object) ((object) a).GetType()));
+		global::DriftwoodIsland.Data.AssignmentState PA_0 = ((global::DriftwoodIsland.Data.Assignment) a).State;
+		if(((global::DriftwoodIsland.Data.AssignmentState) (PA_0))!=0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			switch(PA_0) {
+			case global::DriftwoodIsland.Data.AssignmentState.NotStarted:
+				ProtoBuf.ProtoWriter.WriteInt32(((int) 0), b);
+				break;
+			case global::DriftwoodIsland.Data.AssignmentState.Working:
+				ProtoBuf.ProtoWriter.WriteInt32(((int) 1), b);
+				break;
+			case global::DriftwoodIsland.Data.AssignmentState.PendingCompletion:
+				ProtoBuf.ProtoWriter.WriteInt32(((int) 2), b);
+				break;
+			default:
+				ProtoBuf.ProtoWriter.ThrowEnumException(b, ((object) (PA_0)));
+				break;
+			}
+		}
+		DateTime PA_1 = ((global::DriftwoodIsland.Data.Assignment) a).Start;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
+		ProtoBuf.BclHelpers.WriteDateTime(((System.DateTime) (PA_1)), b);
+		DateTime PA_2 = ((global::DriftwoodIsland.Data.Assignment) a).End;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
+		ProtoBuf.BclHelpers.WriteDateTime(((System.DateTime) (PA_2)), b);
+		global::DriftwoodIsland.Data.Location PA_3 = ((global::DriftwoodIsland.Data.Assignment) a).Location;
+		if((((object) (PA_3)) != (object) null))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, b);
+			ProtoBuf.BclHelpers.WriteNetObject(((global::DriftwoodIsland.Data.Location) (PA_3)), b, -1, ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor | ProtoBuf.BclHelpers.NetObjectOptions.DynamicType | ProtoBuf.BclHelpers.NetObjectOptions.AsReference);
+		}
+		List<global::DriftwoodIsland.Data.Person> PA_6 = ((global::DriftwoodIsland.Data.Assignment) a).People;
+		if((((object) (PA_6)) != (object) null))
+		{
+			List<global::DriftwoodIsland.Data.Person> people = (List<global::DriftwoodIsland.Data.Person>)((object) PA_6);
+			{
+				List<global::DriftwoodIsland.Data.Person>.Enumerator PA_4 = people.GetEnumerator();
+				while (((List<global::DriftwoodIsland.Data.Person>.Enumerator) PA_4).MoveNext())
+				{
+					global::DriftwoodIsland.Data.Person PA_5 = ((List<global::DriftwoodIsland.Data.Person>.Enumerator) (PA_4)).Current;
+					ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.StartGroup, b);
+					ProtoBuf.BclHelpers.WriteNetObject(((global::DriftwoodIsland.Data.Person) (PA_5)), b, 53, ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor | ProtoBuf.BclHelpers.NetObjectOptions.AsReference);
+				}
+			}
+		}
+		global::DriftwoodIsland.Data.AssignmentType PA_7 = ((global::DriftwoodIsland.Data.Assignment) a).Type;
+		if(((global::DriftwoodIsland.Data.AssignmentType) (PA_7))!=0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, b);
+			switch(PA_7) {
+			case global::DriftwoodIsland.Data.AssignmentType.Command:
+				ProtoBuf.ProtoWriter.WriteInt32(((int) 0), b);
+				break;
+			case global::DriftwoodIsland.Data.AssignmentType.Hobby:
+				ProtoBuf.ProtoWriter.WriteInt32(((int) 1), b);
+				break;
+			default:
+				ProtoBuf.ProtoWriter.ThrowEnumException(b, ((object) (PA_7)));
+				break;
+			}
+		}
+		double PA_8 = ((global::DriftwoodIsland.Data.Assignment) a).Progress;
+		if(((double) (PA_8))!=((double)0))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Fixed64, b);
+			ProtoBuf.ProtoWriter.WriteDouble(((double) (PA_8)), b);
+		}
+		Dictionary<global::DriftwoodIsland.Data.Person, DateTime> PA_11 = ((global::DriftwoodIsland.Data.Assignment) a).TimeStamps;
+		if((((object) (PA_11)) != (object) null))
+		{
+			using(Dictionary<global::DriftwoodIsland.Data.Person, DateTime>.Enumerator stamps = ((Dictionary<global::DriftwoodIsland.Data.Person, DateTime>) ((object) PA_11)).GetEnumerator())
+			{
+				while (((Dictionary<global::DriftwoodIsland.Data.Person, DateTime>.Enumerator) stamps).MoveNext())
+				{
+					KeyValuePair<global::DriftwoodIsland.Data.Person, DateTime> PA_9 = ((Dictionary<global::DriftwoodIsland.Data.Person, DateTime>.Enumerator) (stamps)).Current;
+					ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.String, b);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(((object)null), b);
+					DriftwoodIslandSerializer.Write(((System.Collections.Generic.KeyValuePair<global::DriftwoodIsland.Data.Person, System.DateTime>) (PA_9)), b);
+					ProtoBuf.ProtoWriter.EndSubItem(token, b);
+				}
+			}
+		}
+	}
+	private static global::DriftwoodIsland.Data.Assignment Read(global::DriftwoodIsland.Data.Assignment a, ProtoBuf.ProtoReader b)
+	{
+		int field;
+		while ((field = b.ReadFieldHeader()) > 0) switch(field)
+			{
+			case 1:
+				if((((object) (a)) == null))
+				{
+					global::DriftwoodIsland.Data.Assignment PA_0 = new global::DriftwoodIsland.Data.Assignment();
+					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
+					a = PA_0;
+				}
+				int key = b.ReadInt32();
+				switch(key) {
+				case 0:
+					((global::DriftwoodIsland.Data.Assignment) a).State = ((global::DriftwoodIsland.Data.AssignmentState) 0);
+					break;
+				case 1:
+					((global::DriftwoodIsland.Data.Assignment) a).State = ((global::DriftwoodIsland.Data.AssignmentState) 1);
+					break;
+				case 2:
+					((global::DriftwoodIsland.Data.Assignment) a).State = ((global::DriftwoodIsland.Data.AssignmentState) 2);
+					break;
+				default:
+					b.ThrowEnumException(typeof(global::DriftwoodIsland.Data.AssignmentState), key);
+					break;
+				}
+				break;
+			case 2:
+				if((((object) (a)) == null))
+				{
+					global::DriftwoodIsland.Data.Assignment PA_0 = new global::DriftwoodIsland.Data.Assignment();
+					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
+					a = PA_0;
+				}
+				((global::DriftwoodIsland.Data.Assignment) a).Start = ((System.DateTime) (ProtoBuf.BclHelpers.ReadDateTime(b)));
+				break;
+			case 3:
+				if((((object) (a)) == null))
+				{
+					global::DriftwoodIsland.Data.Assignment PA_0 = new global::DriftwoodIsland.Data.Assignment();
+					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
+					a = PA_0;
+				}
+				((global::DriftwoodIsland.Data.Assignment) a).End = ((System.DateTime) (ProtoBuf.BclHelpers.ReadDateTime(b)));
+				break;
+			case 10:
+				if((((object) (a)) == null))
+				{
+					global::DriftwoodIsland.Data.Assignment PA_0 = new global::DriftwoodIsland.Data.Assignment();
+					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
+					a = PA_0;
+				}
+				{
+					global::DriftwoodIsland.Data.Location PA_1 = (global::DriftwoodIsland.Data.Location) ProtoBuf.BclHelpers.ReadNetObject(((global::DriftwoodIsland.Data.Location) (((global::DriftwoodIsland.Data.Assignment) a).Location)), b, -1, null, ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor | ProtoBuf.BclHelpers.NetObjectOptions.DynamicType | ProtoBuf.BclHelpers.NetObjectOptions.AsReference);
+					if((((object) (PA_1)) != (object) null))
+					{
+						((global::DriftwoodIsland.Data.Assignment) a).Location = ((global::DriftwoodIsland.Data.Location) (PA_1));
+					}
+				}
+				break;
+			case 11:
+				if((((object) (a)) == null))
+				{
+					global::DriftwoodIsland.Data.Assignment PA_0 = new global::DriftwoodIsland.Data.Assignment();
+					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
+					a = PA_0;
+				}
+				List<global::DriftwoodIsland.Data.Person> oldLst = ((global::DriftwoodIsland.Data.Assignment) a).People;
+				List<global::DriftwoodIsland.Data.Person> newLst = oldLst;
+				if((((object) (oldLst)) == null))
+				{
+					List<global::DriftwoodIsland.Data.Person> PA_12 = new List<global::DriftwoodIsland.Data.Person>();
+					oldLst = PA_12;
+				}
+				int num;
+				num = b.FieldNumber;
+				do
+				{
+					oldLst.Add(((global::DriftwoodIsland.Data.Person) (ProtoBuf.BclHelpers.ReadNetObject(((global::DriftwoodIsland.Data.Person) (null)), b, 53, typeof(global::DriftwoodIsland.Data.Person), ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor | ProtoBuf.BclHelpers.NetObjectOptions.AsReference))));
+				}
+				while (b.TryReadFieldHeader(((int) (num))));
+				newLst = (((object) oldLst) == ((object) newLst)) ? null : oldLst;
+				if((((object) (newLst)) != null))
+				{
+					((global::DriftwoodIsland.Data.Assignment) a).People = ((System.Collections.Generic.List<global::DriftwoodIsland.Data.Person>) (newLst));
+				}
+				break;
+			case 20:
+				if((((object) (a)) == null))
+				{
+					global::DriftwoodIsland.Data.Assignment PA_0 = new global::DriftwoodIsland.Data.Assignment();
+					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
+					a = PA_0;
+				}
+				int key_0 = b.ReadInt32();
+				switch(key_0) {
+				case 0:
+					((global::DriftwoodIsland.Data.Assignment) a).Type = ((global::DriftwoodIsland.Data.AssignmentType) 0);
+					break;
+				case 1:
+					((global::DriftwoodIsland.Data.Assignment) a).Type = ((global::DriftwoodIsland.Data.AssignmentType) 1);
+					break;
+				default:
+					b.ThrowEnumException(typeof(global::DriftwoodIsland.Data.AssignmentType), key_0);
+					break;
+				}
+				break;
+			case 30:
+				if((((object) (a)) == null))
+				{
+					global::DriftwoodIsland.Data.Assignment PA_0 = new global::DriftwoodIsland.Data.Assignment();
+					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
+					a = PA_0;
+				}
+				((global::DriftwoodIsland.Data.Assignment) a).Progress = ((double) (b.ReadDouble()));
+				break;
+			case 40:
+				if((((object) (a)) == null))
+				{
+					global::DriftwoodIsland.Data.Assignment PA_0 = new global::DriftwoodIsland.Data.Assignment();
+					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
+					a = PA_0;
+				}
+				System.Collections.Generic.Dictionary<global::DriftwoodIsland.Data.Person, System.DateTime> oldDic = ((global::DriftwoodIsland.Data.Assignment) a).TimeStamps;
+				System.Collections.Generic.Dictionary<global::DriftwoodIsland.Data.Person, System.DateTime> newDic = oldDic;
+				if((((object) (oldDic)) == null))
+				{
+					System.Collections.Generic.Dictionary<global::DriftwoodIsland.Data.Person, System.DateTime> PA_13 = new System.Collections.Generic.Dictionary<global::DriftwoodIsland.Data.Person, System.DateTime>();
+					oldDic = PA_13;
+				}
+				int num_0;
+				num_0 = b.FieldNumber;
+				do
+				{
+					System.Collections.Generic.Dictionary<global::DriftwoodIsland.Data.Person, System.DateTime> PA_14 = oldDic;
+					System.Collections.Generic.KeyValuePair<global::DriftwoodIsland.Data.Person, System.DateTime> PA_9 = default(System.Collections.Generic.KeyValuePair<global::DriftwoodIsland.Data.Person, System.DateTime>);
+					System.Collections.Generic.KeyValuePair<global::DriftwoodIsland.Data.Person, System.DateTime> PA_10 = ((System.Collections.Generic.KeyValuePair<global::DriftwoodIsland.Data.Person, System.DateTime>) (PA_9));
+					ProtoBuf.SubItemToken token_0 = ProtoBuf.ProtoReader.StartSubItem(b);
+					System.Collections.Generic.KeyValuePair<global::DriftwoodIsland.Data.Person, System.DateTime> PA_11 = DriftwoodIslandSerializer.Read(((System.Collections.Generic.KeyValuePair<global::DriftwoodIsland.Data.Person, System.DateTime>) (PA_10)), b);
+					ProtoBuf.ProtoReader.EndSubItem(token_0, b);
+					((System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<global::DriftwoodIsland.Data.Person, System.DateTime>>) (PA_14)).Add(((System.Collections.Generic.KeyValuePair<global::DriftwoodIsland.Data.Person, System.DateTime>) (PA_11)));
+				}
+				while (b.TryReadFieldHeader(((int) (num_0))));
+				newDic = (((object) oldDic) == ((object) newDic)) ? null : oldDic;
+				if((((object) (newDic)) != null))
+				{
+					((global::DriftwoodIsland.Data.Assignment) a).TimeStamps = ((System.Collections.Generic.Dictionary<global::DriftwoodIsland.Data.Person, System.DateTime>) (newDic));
+				}
+				break;
+			default:
+				if((((object) (a)) == null))
+				{
+					global::DriftwoodIsland.Data.Assignment PA_0 = new global::DriftwoodIsland.Data.Assignment();
+					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
+					a = PA_0;
+				}
+				b.SkipField();
+				break;
+			}
+		if((((object) (a)) == null))
+		{
+			global::DriftwoodIsland.Data.Assignment PA_0 = new global::DriftwoodIsland.Data.Assignment();
+			ProtoBuf.ProtoReader.NoteObject(PA_0, b);
+			a = PA_0;
+		}
+		return (global::DriftwoodIsland.Data.Assignment) a;
+	}
+	private static void Write(global::DriftwoodIsland.Data.Lock a, ProtoBuf.ProtoWriter b)
+	{
+		if(((object) ((object) a).GetType()) != typeof(global::DriftwoodIsland.Data.Lock))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.Lock), ((object) ((object) a).GetType()));
+		bool PA_0 = ((global::DriftwoodIsland.Data.Lock) a).State;
+		if(((bool) (PA_0)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteBoolean(((bool) (PA_0)), b);
+		}
+		float PA_1 = ((global::DriftwoodIsland.Data.Lock) a).Count;
+		if(((float) (PA_1))!=((float)0))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, b);
+			ProtoBuf.ProtoWriter.WriteSingle(((float) (PA_1)), b);
+		}
+		bool PA_2 = ((global::DriftwoodIsland.Data.Lock) a).Blacklisted;
+		if(((bool) (PA_2)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteBoolean(((bool) (PA_2)), b);
+		}
+	}
+	private static global::DriftwoodIsland.Data.Lock Read(global::DriftwoodIsland.Data.Lock a, ProtoBuf.ProtoReader b)
+	{
+		int field;
+		while ((field = b.ReadFieldHeader()) > 0) switch(field)
+			{
+			case 1:
+				if((((object) (a)) == null))
+				{
+					global::DriftwoodIsland.Data.Lock PA_0 = ((global::DriftwoodIsland.Data.Lock) (ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::DriftwoodIsland.Data.Lock))));
+					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
+					a = PA_0;
+				}
+				((global::DriftwoodIsland.Data.Lock) a).State = ((bool) (b.ReadBoolean()));
+				break;
+			case 2:
+				if((((object) (a)) == null))
+				{
+					global::DriftwoodIsland.Data.Lock PA_0 = ((global::DriftwoodIsland.Data.Lock) (ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::DriftwoodIsland.Data.Lock))));
+					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
+					a = PA_0;
+				}
+				((global::DriftwoodIsland.Data.Lock) a).Count = ((float) (b.ReadSingle()));
+				break;
+			case 3:
+				if((((object) (a)) == null))
+				{
+					global::DriftwoodIsland.Data.Lock PA_0 = ((global::DriftwoodIsland.Data.Lock) (ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::DriftwoodIsland.Data.Lock))));
+					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
+					a = PA_0;
+				}
+				((global::DriftwoodIsland.Data.Lock) a).Blacklisted = ((bool) (b.ReadBoolean()));
+				break;
+			default:
+				if((((object) (a)) == null))
+				{
+					global::DriftwoodIsland.Data.Lock PA_0 = ((global::DriftwoodIsland.Data.Lock) (ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::DriftwoodIsland.Data.Lock))));
+					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
+					a = PA_0;
+				}
+				b.SkipField();
+				break;
+			}
+		if((((object) (a)) == null))
+		{
+			global::DriftwoodIsland.Data.Lock PA_0 = ((global::DriftwoodIsland.Data.Lock) (ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::DriftwoodIsland.Data.Lock))));
+			ProtoBuf.ProtoReader.NoteObject(PA_0, b);
+			a = PA_0;
+		}
+		return (global::DriftwoodIsland.Data.Lock) a;
+	}
+	private static void Write(global::DriftwoodIsland.Data.HealthModifier a, ProtoBuf.ProtoWriter b)
+	{
+		if(((object) ((object) a).GetType()) != typeof(global::DriftwoodIsland.Data.HealthModifier))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.HealthModifier), ((object) ((object) a).GetType()));
+	}
+	private static global::DriftwoodIsland.Data.HealthModifier Read(global::DriftwoodIsland.Data.HealthModifier a, ProtoBuf.ProtoReader b)
+	{
+		int field;
+		while ((field = b.ReadFieldHeader()) > 0) switch(field)
+			{
+			default:
+				if((((object) (a)) == null))
+				{
+					global::DriftwoodIsland.Data.HealthModifier PA_0 = new global::DriftwoodIsland.Data.HealthModifier();
+					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
+					a = PA_0;
+				}
+				b.SkipField();
+				break;
+			}
+		if((((object) (a)) == null))
+		{
+			global::DriftwoodIsland.Data.HealthModifier PA_0 = new global::DriftwoodIsland.Data.HealthModifier();
+			ProtoBuf.ProtoReader.NoteObject(PA_0, b);
+			a = PA_0;
+		}
+		return (global::DriftwoodIsland.Data.HealthModifier) a;
+	}
+}

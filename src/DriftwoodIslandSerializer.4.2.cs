@@ -1,0 +1,548 @@
+#pragma warning disable CS1591, CS0612, CS3021, IDE1006
+
+public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
+{
+    private static DriftwoodIsland.Data.Base Read(DriftwoodIsland.Data.Base obj, ProtoBuf.ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Base(), reader);
+                    var tmp0 = reader.ReadString();
+                    if (tmp0 != null) obj.Id = tmp0;
+                    break;
+                case 2:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Base(), reader);
+                    var tmp1 = reader.ReadString();
+                    if (tmp1 != null) obj.Group = tmp1;
+                    break;
+                case 3:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Base(), reader);
+                    var tmp2 = (DriftwoodIsland.Data.Lock)ProtoBuf.BclHelpers.ReadNetObject(obj.Lock, reader, 51, typeof(DriftwoodIsland.Data.Lock), ProtoBuf.BclHelpers.NetObjectOptions.AsReference);
+                    if (tmp2 != null) obj.Lock = tmp2;
+                    break;
+                case 4:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Base(), reader);
+                    var tmp3 = reader.ReadString();
+                    if (tmp3 != null) obj.Generated = tmp3;
+                    break;
+                case 10:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Base(), reader);
+                    var tmp4 = reader.ReadBoolean();
+                    obj.IsNew = tmp4;
+                    break;
+                case 11:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Base(), reader);
+                    var tmp5 = reader.ReadInt32();
+                    obj.UseCount = tmp5;
+                    break;
+                case 20:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Base(), reader);
+                    var tmp6 = ProtoBuf.BclHelpers.ReadDateTime(reader);
+                    obj.CreationTime = tmp6;
+                    break;
+                case 30:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Base(), reader);
+                    var tmp7 = obj.Memory;
+                    var oldItems7 = tmp7;
+                    if (tmp7 == null) tmp7 = new System.Collections.Generic.List<System.String>();
+                    var oldfield = reader.FieldNumber;
+                    do
+                    {
+                        tmp7.Add(reader.ReadString());
+                    } while (reader.TryReadFieldHeader(oldfield));
+                    tmp7 = (object)tmp7 == (object)oldItems7 ? null : tmp7;
+                    if (tmp7 != null) obj.Memory = tmp7;
+                    break;
+                case 400:
+                    {
+                        if (obj != null && !(obj is DriftwoodIsland.Data.Location))
+                        {
+                            var tmp400New = new DriftwoodIsland.Data.Location();
+                            ProtoBuf.ProtoReader.NoteObject(tmp400New, reader);
+                            obj = (DriftwoodIsland.Data.Base)ProtoBuf.ProtoReader.Merge(reader, obj, tmp400New);
+                        }
+                        var tmp400 = (DriftwoodIsland.Data.Location)obj;
+                        var tmp400Token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var tmp400Result = Read(tmp400, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(tmp400Token, reader);
+                        obj = tmp400Result;
+                    }
+                    break;
+                case 401:
+                    {
+                        if (obj != null && !(obj is DriftwoodIsland.Data.Item))
+                        {
+                            var tmp401New = new DriftwoodIsland.Data.Item();
+                            ProtoBuf.ProtoReader.NoteObject(tmp401New, reader);
+                            obj = (DriftwoodIsland.Data.Base)ProtoBuf.ProtoReader.Merge(reader, obj, tmp401New);
+                        }
+                        var tmp401 = (DriftwoodIsland.Data.Item)obj;
+                        var tmp401Token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var tmp401Result = Read(tmp401, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(tmp401Token, reader);
+                        obj = tmp401Result;
+                    }
+                    break;
+                case 402:
+                    {
+                        if (obj != null && !(obj is DriftwoodIsland.Data.Person))
+                        {
+                            var tmp402New = new DriftwoodIsland.Data.Person();
+                            ProtoBuf.ProtoReader.NoteObject(tmp402New, reader);
+                            obj = (DriftwoodIsland.Data.Base)ProtoBuf.ProtoReader.Merge(reader, obj, tmp402New);
+                        }
+                        var tmp402 = (DriftwoodIsland.Data.Person)obj;
+                        var tmp402Token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var tmp402Result = Read(tmp402, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(tmp402Token, reader);
+                        obj = tmp402Result;
+                    }
+                    break;
+                case 403:
+                    {
+                        if (obj != null && !(obj is DriftwoodIsland.Data.Recipe))
+                        {
+                            var tmp403New = new DriftwoodIsland.Data.Recipe();
+                            ProtoBuf.ProtoReader.NoteObject(tmp403New, reader);
+                            obj = (DriftwoodIsland.Data.Base)ProtoBuf.ProtoReader.Merge(reader, obj, tmp403New);
+                        }
+                        var tmp403 = (DriftwoodIsland.Data.Recipe)obj;
+                        var tmp403Token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var tmp403Result = Read(tmp403, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(tmp403Token, reader);
+                        obj = tmp403Result;
+                    }
+                    break;
+                case 404:
+                    {
+                        if (obj != null && !(obj is DriftwoodIsland.Data.Slot))
+                        {
+                            var tmp404New = new DriftwoodIsland.Data.Slot();
+                            ProtoBuf.ProtoReader.NoteObject(tmp404New, reader);
+                            obj = (DriftwoodIsland.Data.Base)ProtoBuf.ProtoReader.Merge(reader, obj, tmp404New);
+                        }
+                        var tmp404 = (DriftwoodIsland.Data.Slot)obj;
+                        var tmp404Token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var tmp404Result = Read(tmp404, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(tmp404Token, reader);
+                        obj = tmp404Result;
+                    }
+                    break;
+                case 405:
+                    {
+                        if (obj != null && !(obj is DriftwoodIsland.Data.Map))
+                        {
+                            var tmp405New = new DriftwoodIsland.Data.Map();
+                            ProtoBuf.ProtoReader.NoteObject(tmp405New, reader);
+                            obj = (DriftwoodIsland.Data.Base)ProtoBuf.ProtoReader.Merge(reader, obj, tmp405New);
+                        }
+                        var tmp405 = (DriftwoodIsland.Data.Map)obj;
+                        var tmp405Token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var tmp405Result = Read(tmp405, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(tmp405Token, reader);
+                        obj = tmp405Result;
+                    }
+                    break;
+                case 406:
+                    {
+                        if (obj != null && !(obj is DriftwoodIsland.Data.Camp))
+                        {
+                            var tmp406New = new DriftwoodIsland.Data.Camp();
+                            ProtoBuf.ProtoReader.NoteObject(tmp406New, reader);
+                            obj = (DriftwoodIsland.Data.Base)ProtoBuf.ProtoReader.Merge(reader, obj, tmp406New);
+                        }
+                        var tmp406 = (DriftwoodIsland.Data.Camp)obj;
+                        var tmp406Token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var tmp406Result = Read(tmp406, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(tmp406Token, reader);
+                        obj = tmp406Result;
+                    }
+                    break;
+                case 407:
+                    {
+                        if (obj != null && !(obj is DriftwoodIsland.Data.Search))
+                        {
+                            var tmp407New = new DriftwoodIsland.Data.Search();
+                            ProtoBuf.ProtoReader.NoteObject(tmp407New, reader);
+                            obj = (DriftwoodIsland.Data.Base)ProtoBuf.ProtoReader.Merge(reader, obj, tmp407New);
+                        }
+                        var tmp407 = (DriftwoodIsland.Data.Search)obj;
+                        var tmp407Token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var tmp407Result = Read(tmp407, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(tmp407Token, reader);
+                        obj = tmp407Result;
+                    }
+                    break;
+                case 408:
+                    {
+                        if (obj != null && !(obj is DriftwoodIsland.Data.Discover))
+                        {
+                            var tmp408New = new DriftwoodIsland.Data.Discover();
+                            ProtoBuf.ProtoReader.NoteObject(tmp408New, reader);
+                            obj = (DriftwoodIsland.Data.Base)ProtoBuf.ProtoReader.Merge(reader, obj, tmp408New);
+                        }
+                        var tmp408 = (DriftwoodIsland.Data.Discover)obj;
+                        var tmp408Token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var tmp408Result = Read(tmp408, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(tmp408Token, reader);
+                        obj = tmp408Result;
+                    }
+                    break;
+                default:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Base(), reader);
+                    reader.SkipField();
+                    break;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Base(), reader);
+        return obj;
+    }
+
+    private static void Write(DriftwoodIsland.Data.Resource obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(DriftwoodIsland.Data.Resource)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DriftwoodIsland.Data.Resource), obj.GetType());
+    }
+
+    private static void Write(DriftwoodIsland.Data.Build obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(DriftwoodIsland.Data.Build)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DriftwoodIsland.Data.Build), obj.GetType());
+        {
+            var tmpTier = obj.Tier;
+            if (tmpTier != null)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+                ProtoBuf.BclHelpers.WriteNetObject(tmpTier, writer, 55, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            }
+        }
+        {
+            var tmpParts = obj.Parts;
+            if (tmpParts != null)
+            {
+                foreach (var tmpParts_item in tmpParts)
+                {
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.StartGroup, writer);
+                    ProtoBuf.BclHelpers.WriteNetObject(tmpParts_item, writer, 49, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+                }
+            }
+        }
+        {
+            var tmpSlotId = obj.SlotId;
+            if (tmpSlotId != default(System.Int32))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(tmpSlotId, writer);
+            }
+        }
+        {
+            var tmpQuestion = obj.Question;
+            if (tmpQuestion)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteBoolean(tmpQuestion, writer);
+            }
+        }
+    }
+
+    private static DriftwoodIsland.Data.Build Read(DriftwoodIsland.Data.Build obj, ProtoBuf.ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 2:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Build(), reader);
+                    var tmp2 = (DriftwoodIsland.Data.Tier)ProtoBuf.BclHelpers.ReadNetObject(obj.Tier, reader, 55, typeof(DriftwoodIsland.Data.Tier), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+                    if (tmp2 != null) obj.Tier = tmp2;
+                    break;
+                case 5:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Build(), reader);
+                    var tmp5 = obj.Parts;
+                    var oldItems5 = tmp5;
+                    if (tmp5 == null) tmp5 = new System.Collections.Generic.List<DriftwoodIsland.Data.ItemAmount>();
+                    var oldfield = reader.FieldNumber;
+                    do
+                    {
+                        tmp5.Add((DriftwoodIsland.Data.ItemAmount)ProtoBuf.BclHelpers.ReadNetObject(null, reader, 49, typeof(DriftwoodIsland.Data.ItemAmount), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor));
+                    } while (reader.TryReadFieldHeader(oldfield));
+                    tmp5 = (object)tmp5 == (object)oldItems5 ? null : tmp5;
+                    if (tmp5 != null) obj.Parts = tmp5;
+                    break;
+                case 6:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Build(), reader);
+                    var tmp6 = reader.ReadInt32();
+                    obj.SlotId = tmp6;
+                    break;
+                case 7:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Build(), reader);
+                    var tmp7 = reader.ReadBoolean();
+                    obj.Question = tmp7;
+                    break;
+                default:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Build(), reader);
+                    reader.SkipField();
+                    break;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Build(), reader);
+        return obj;
+    }
+
+    private static void Write(DriftwoodIsland.Data.Consume obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(DriftwoodIsland.Data.Consume)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DriftwoodIsland.Data.Consume), obj.GetType());
+        {
+            var tmpItem = obj.Item;
+            if (tmpItem != null)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.BclHelpers.WriteNetObject(tmpItem, writer, -1, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.DynamicType | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            }
+        }
+    }
+
+    private static DriftwoodIsland.Data.Consume Read(DriftwoodIsland.Data.Consume obj, ProtoBuf.ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Consume(), reader);
+                    var tmp1 = (DriftwoodIsland.Data.Item)ProtoBuf.BclHelpers.ReadNetObject(obj.Item, reader, -1, null, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.DynamicType | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+                    if (tmp1 != null) obj.Item = tmp1;
+                    break;
+                default:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Consume(), reader);
+                    reader.SkipField();
+                    break;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Consume(), reader);
+        return obj;
+    }
+
+    private static void Write(DriftwoodIsland.Data.FriendExplore obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(DriftwoodIsland.Data.FriendExplore)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DriftwoodIsland.Data.FriendExplore), obj.GetType());
+        {
+            var tmp_LegacySlot = obj._LegacySlot;
+            if (tmp_LegacySlot != null)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.BclHelpers.WriteNetObject(tmp_LegacySlot, writer, 53, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            }
+        }
+    }
+
+    private static DriftwoodIsland.Data.FriendExplore Read(DriftwoodIsland.Data.FriendExplore obj, ProtoBuf.ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.FriendExplore(), reader);
+                    var tmp1 = (DriftwoodIsland.Data.MapSlot)ProtoBuf.BclHelpers.ReadNetObject(obj._LegacySlot, reader, 53, typeof(DriftwoodIsland.Data.MapSlot), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+                    if (tmp1 != null) obj._LegacySlot = tmp1;
+                    break;
+                default:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.FriendExplore(), reader);
+                    reader.SkipField();
+                    break;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.FriendExplore(), reader);
+        return obj;
+    }
+
+    private static void Write(DriftwoodIsland.Data.Explore obj, ProtoBuf.ProtoWriter writer)
+    {
+        switch (obj)
+        {
+            case DriftwoodIsland.Data.FriendExplore subtype:
+                {
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(625, ProtoBuf.WireType.String, writer);
+                    var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                    Write(subtype, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+                }
+                break;
+            case DriftwoodIsland.Data.HuntExplore subtype:
+                {
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(626, ProtoBuf.WireType.String, writer);
+                    var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                    Write(subtype, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+                }
+                break;
+            case DriftwoodIsland.Data.PirateExplore subtype:
+                {
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(627, ProtoBuf.WireType.String, writer);
+                    var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                    Write(subtype, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+                }
+                break;
+            default:
+                if (obj.GetType() != typeof(DriftwoodIsland.Data.Explore)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DriftwoodIsland.Data.Explore), obj.GetType());
+                break;
+        }
+        {
+            var tmpDiscover = obj.Discover;
+            if (tmpDiscover != null)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.BclHelpers.WriteNetObject(tmpDiscover, writer, 53, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            }
+        }
+        {
+            var tmpSearch = obj.Search;
+            if (tmpSearch != null)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+                ProtoBuf.BclHelpers.WriteNetObject(tmpSearch, writer, 53, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            }
+        }
+        {
+            var tmpSlotId = obj.SlotId;
+            if (tmpSlotId != default(System.Int32))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(tmpSlotId, writer);
+            }
+        }
+        {
+            var tmpType = obj.Type;
+            if (tmpType != default(DriftwoodIsland.Data.ExploreType))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+                switch (tmpType)
+                {
+                    case global::DriftwoodIsland.Data.ExploreType.Explore:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                        break;
+                    case global::DriftwoodIsland.Data.ExploreType.Hunt:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                        break;
+                    case global::DriftwoodIsland.Data.ExploreType.Pirates:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+                        break;
+                    case global::DriftwoodIsland.Data.ExploreType.Friend:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+                        break;
+                    default:
+                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmpType);
+                        break;
+                }
+            }
+        }
+    }
+
+    private static DriftwoodIsland.Data.Explore Read(DriftwoodIsland.Data.Explore obj, ProtoBuf.ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Explore(), reader);
+                    var tmp1 = (DriftwoodIsland.Data.Discover)ProtoBuf.BclHelpers.ReadNetObject(obj.Discover, reader, 53, typeof(DriftwoodIsland.Data.Discover), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+                    if (tmp1 != null) obj.Discover = tmp1;
+                    break;
+                case 2:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Explore(), reader);
+                    var tmp2 = (DriftwoodIsland.Data.Search)ProtoBuf.BclHelpers.ReadNetObject(obj.Search, reader, 53, typeof(DriftwoodIsland.Data.Search), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+                    if (tmp2 != null) obj.Search = tmp2;
+                    break;
+                case 3:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Explore(), reader);
+                    var tmp3 = reader.ReadInt32();
+                    obj.SlotId = tmp3;
+                    break;
+                case 4:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Explore(), reader);
+                    var tmp4 = reader.ReadInt32();
+                    switch (tmp4)
+                    {
+                        case 0:
+                            tmp4 = (int)global::DriftwoodIsland.Data.ExploreType.Explore;
+                            break;
+                        case 1:
+                            tmp4 = (int)global::DriftwoodIsland.Data.ExploreType.Hunt;
+                            break;
+                        case 2:
+                            tmp4 = (int)global::DriftwoodIsland.Data.ExploreType.Pirates;
+                            break;
+                        case 3:
+                            tmp4 = (int)global::DriftwoodIsland.Data.ExploreType.Friend;
+                            break;
+                        default:
+                            reader.ThrowEnumException(typeof(global::DriftwoodIsland.Data.ExploreType), tmp4);
+                            break;
+                    }
+                    var tmp4x = (DriftwoodIsland.Data.ExploreType)tmp4;
+                    obj.Type = tmp4x;
+                    break;
+                case 625:
+                    {
+                        if (obj != null && !(obj is DriftwoodIsland.Data.FriendExplore))
+                        {
+                            var tmp625New = new DriftwoodIsland.Data.FriendExplore();
+                            ProtoBuf.ProtoReader.NoteObject(tmp625New, reader);
+                            obj = (DriftwoodIsland.Data.Explore)ProtoBuf.ProtoReader.Merge(reader, obj, tmp625New);
+                        }
+                        var tmp625 = (DriftwoodIsland.Data.FriendExplore)obj;
+                        var tmp625Token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var tmp625Result = Read(tmp625, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(tmp625Token, reader);
+                        obj = tmp625Result;
+                    }
+                    break;
+                case 626:
+                    {
+                        if (obj != null && !(obj is DriftwoodIsland.Data.HuntExplore))
+                        {
+                            var tmp626New = new DriftwoodIsland.Data.HuntExplore();
+                            ProtoBuf.ProtoReader.NoteObject(tmp626New, reader);
+                            obj = (DriftwoodIsland.Data.Explore)ProtoBuf.ProtoReader.Merge(reader, obj, tmp626New);
+                        }
+                        var tmp626 = (DriftwoodIsland.Data.HuntExplore)obj;
+                        var tmp626Token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var tmp626Result = Read(tmp626, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(tmp626Token, reader);
+                        obj = tmp626Result;
+                    }
+                    break;
+                case 627:
+                    {
+                        if (obj != null && !(obj is DriftwoodIsland.Data.PirateExplore))
+                        {
+                            var tmp627New = new DriftwoodIsland.Data.PirateExplore();
+                            ProtoBuf.ProtoReader.NoteObject(tmp627New, reader);
+                            obj = (DriftwoodIsland.Data.Explore)ProtoBuf.ProtoReader.Merge(reader, obj, tmp627New);
+                        }
+                        var tmp627 = (DriftwoodIsland.Data.PirateExplore)obj;
+                        var tmp627Token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var tmp627Result = Read(tmp627, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(tmp627Token, reader);
+                        obj = tmp627Result;
+                    }
+                    break;
+                default:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Explore(), reader);
+                    reader.SkipField();
+                    break;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Explore(), reader);
+        return obj;
+    }
+}

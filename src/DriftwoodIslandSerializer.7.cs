@@ -1,0 +1,338 @@
+using System;
+using System.Collections.Generic;
+using DriftwoodIsland;
+using DriftwoodIsland.Data;
+
+public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.TypeModel
+{
+
+	/// <summary>
+	/// Turns a wire integer into an ExploreType by explicit case, not by cast. Changing a member's
+	/// underlying value does not change the wire form, but a new member needs its own case here.
+	/// </summary>
+	private static DriftwoodIsland.Data.ExploreType Read(DriftwoodIsland.Data.ExploreType obj, global::ProtoBuf.ProtoReader source)
+	{
+		DriftwoodIsland.Data.ExploreType result = default(DriftwoodIsland.Data.ExploreType);
+		// The number is read as a plain varint with no field header, so the caller has already
+		// consumed the header for this field.
+		int exploreType = source.ReadInt32();
+		switch (exploreType)
+		{
+		case 0: result = DriftwoodIsland.Data.ExploreType.Search; break;
+		case 1: result = DriftwoodIsland.Data.ExploreType.Venture; break;
+		case 2: result = DriftwoodIsland.Data.ExploreType.Recuperate; break;
+		case 3: result = DriftwoodIsland.Data.ExploreType.Daydream; break;
+		// Any number without a case is rejected with an exception instead of being cast into an
+		// undefined enum value.
+		default: source.ThrowEnumException(typeof(DriftwoodIsland.Data.ExploreType), exploreType); break;
+		}
+		return result;
+	}
+
+	/// <summary>
+	/// Field numbers 1–9 are the wire contract and must match the cases in the Read below. Number 4
+	/// is never written here, and the reader's default case skips it if a stream carries it.
+	/// </summary>
+	private static void Write(DriftwoodIsland.Data.Labor obj, global::ProtoBuf.ProtoWriter dest)
+	{
+		// Only the exact type is accepted. A subclass instance is rejected here because its extra
+		// members would not be written.
+		if(obj.GetType() != typeof(DriftwoodIsland.Data.Labor)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DriftwoodIsland.Data.Labor), obj.GetType()); }
+		DriftwoodIsland.Data.ItemModifier tmp0 = obj.ItemModifier;
+		// The key passed here must equal the one passed to ReadNetObject for field 1 in Read.
+		// AsReference writes an object that is shared several times only once, so a shared
+		// ItemModifier comes back as one shared instance.
+		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(tmp0, dest, 52, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
+		int tmp1 = obj.Level;
+		// Zero, false and null are not written at all. On read the property keeps the value the
+		// constructor gives it, so Level 0 round-trips as the constructor's Level rather than as a
+		// written 0.
+		if(tmp1 != (int)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest); }
+		int tmp2 = obj.Slots;
+		if(tmp2 != (int)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest); }
+		float tmp3 = obj.BaseFactor;
+		// BaseFactor and SkillFactor are compared with exact float equality. Only 0 (and -0) is
+		// omitted, and any other value, however small, is written as 4 fixed bytes.
+		if(tmp3 != (float)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed32, dest); ProtoBuf.ProtoWriter.WriteSingle(tmp3, dest); }
+		float tmp4 = obj.SkillFactor;
+		if(tmp4 != (float)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Fixed32, dest); ProtoBuf.ProtoWriter.WriteSingle(tmp4, dest); }
+		bool tmp5 = obj.Unlimited;
+		if(tmp5) { ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteBoolean(tmp5, dest); }
+		int tmp6 = obj.Limit;
+		if(tmp6 != (int)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp6, dest); }
+		DriftwoodIsland.Data.LaborType tmp7 = obj.Type;
+		// The omission test uses the enum's underlying zero, while the switch maps members by name
+		// to wire numbers 0, 1 and 2. A member whose underlying value is zero is never written, so
+		// on read it arrives as whatever the constructor sets.
+		if(tmp7 != (DriftwoodIsland.Data.LaborType)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest); switch(tmp7) { case DriftwoodIsland.Data.LaborType.Crofter: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break; case DriftwoodIsland.Data.LaborType.Gardener: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break; case DriftwoodIsland.Data.LaborType.Blacksmith: ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp7); break; } }
+	}
+	/// <summary>
+	/// Returns the passed object updated in place, or a new Labor when obj is null. It never
+	/// returns null, even for an empty message.
+	/// </summary>
+	private static DriftwoodIsland.Data.Labor Read(DriftwoodIsland.Data.Labor obj, global::ProtoBuf.ProtoReader source)
+	{
+		int num;
+		while((num = source.ReadFieldHeader()) > 0) switch(num)
+		{
+			// The instance is created and registered with NoteObject before any nested object is
+			// read, so a reference inside that data back to this Labor resolves to the same
+			// instance. A null result from ReadNetObject leaves the existing ItemModifier
+			// untouched.
+			case 1: if(obj == null) { DriftwoodIsland.Data.Labor tmp = new DriftwoodIsland.Data.Labor(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; } DriftwoodIsland.Data.ItemModifier tmp8 = (DriftwoodIsland.Data.ItemModifier)global::ProtoBuf.BclHelpers.ReadNetObject(obj.ItemModifier, source, 52, typeof(DriftwoodIsland.Data.ItemModifier), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(tmp8 != null) { obj.ItemModifier = tmp8; } break;
+			case 2: if(obj == null) { DriftwoodIsland.Data.Labor tmp = new DriftwoodIsland.Data.Labor(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; } obj.Level = source.ReadInt32(); break;
+			case 3: if(obj == null) { DriftwoodIsland.Data.Labor tmp = new DriftwoodIsland.Data.Labor(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; } obj.Slots = source.ReadInt32(); break;
+			case 5: if(obj == null) { DriftwoodIsland.Data.Labor tmp = new DriftwoodIsland.Data.Labor(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; } obj.BaseFactor = source.ReadSingle(); break;
+			case 6: if(obj == null) { DriftwoodIsland.Data.Labor tmp = new DriftwoodIsland.Data.Labor(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; } obj.SkillFactor = source.ReadSingle(); break;
+			case 7: if(obj == null) { DriftwoodIsland.Data.Labor tmp = new DriftwoodIsland.Data.Labor(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; } obj.Unlimited = source.ReadBoolean(); break;
+			case 8: if(obj == null) { DriftwoodIsland.Data.Labor tmp = new DriftwoodIsland.Data.Labor(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; } obj.Limit = source.ReadInt32(); break;
+			case 9: if(obj == null) { DriftwoodIsland.Data.Labor tmp = new DriftwoodIsland.Data.Labor(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; } int laborType = source.ReadInt32(); switch (laborType) {
+		case 0: obj.Type = DriftwoodIsland.Data.LaborType.Crofter; break;
+		case 1: obj.Type = DriftwoodIsland.Data.LaborType.Gardener; break;
+		case 2: obj.Type = DriftwoodIsland.Data.LaborType.Blacksmith; break;
+		default: source.ThrowEnumException(typeof(DriftwoodIsland.Data.LaborType), laborType); break;
+		} break;
+			// Unknown field numbers are skipped rather than rejected. Even a message made only of
+			// unknown fields still creates and registers an instance.
+			default: if(obj == null) { DriftwoodIsland.Data.Labor tmp = new DriftwoodIsland.Data.Labor(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; } source.SkipField(); break;
+		}
+		// An empty message has no fields to trigger creation, so the instance is made here.
+		if(obj == null) { DriftwoodIsland.Data.Labor tmp = new DriftwoodIsland.Data.Labor(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+		return obj;
+	}
+	private static void Write(DriftwoodIsland.Data.Part obj, global::ProtoBuf.ProtoWriter dest)
+	{
+		if(obj.GetType() != typeof(DriftwoodIsland.Data.Part)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DriftwoodIsland.Data.Part), obj.GetType()); }
+		DriftwoodIsland.Data.PartType tmp0 = obj.Type;
+		// Like LaborType, PartType is mapped by member name, and a value with underlying zero is
+		// omitted. The reader below accepts only wire numbers 0–3.
+		if(tmp0 != (DriftwoodIsland.Data.PartType)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); switch(tmp0) { case DriftwoodIsland.Data.PartType.Root: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break; case DriftwoodIsland.Data.PartType.Head: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break; case DriftwoodIsland.Data.PartType.Torso: ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break; case DriftwoodIsland.Data.PartType.Writhing: ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp0); break; } }
+	}
+	private static DriftwoodIsland.Data.Part Read(DriftwoodIsland.Data.Part obj, global::ProtoBuf.ProtoReader source)
+	{
+		int num;
+		while((num = source.ReadFieldHeader()) > 0) switch(num)
+		{
+			case 1: if(obj == null) { DriftwoodIsland.Data.Part tmp = new DriftwoodIsland.Data.Part(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; } int partType = source.ReadInt32(); switch (partType) {
+		case 0: obj.Type = DriftwoodIsland.Data.PartType.Root; break;
+		case 1: obj.Type = DriftwoodIsland.Data.PartType.Head; break;
+		case 2: obj.Type = DriftwoodIsland.Data.PartType.Torso; break;
+		case 3: obj.Type = DriftwoodIsland.Data.PartType.Writhing; break;
+		default: source.ThrowEnumException(typeof(DriftwoodIsland.Data.PartType), partType); break;
+		} break;
+			default: if(obj == null) { DriftwoodIsland.Data.Part tmp = new DriftwoodIsland.Data.Part(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; } source.SkipField(); break;
+		}
+		if(obj == null) { DriftwoodIsland.Data.Part tmp = new DriftwoodIsland.Data.Part(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+		return obj;
+	}
+	private static void Write(DriftwoodIsland.Data.Hat obj, global::ProtoBuf.ProtoWriter dest)
+	{
+		if(obj.GetType() != typeof(DriftwoodIsland.Data.Hat)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DriftwoodIsland.Data.Hat), obj.GetType()); }
+		List<DriftwoodIsland.Data.SkillModifier> tmp0 = obj.SkillModifiers;
+		// Each element becomes its own field-1 entry, written as a group rather than
+		// length-prefixed. A null list and an empty list both write nothing, so the reader cannot
+		// tell them apart.
+		if(tmp0 != null) { List<DriftwoodIsland.Data.SkillModifier>.Enumerator en = tmp0.GetEnumerator(); while(en.MoveNext()) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.StartGroup, dest); ProtoBuf.BclHelpers.WriteNetObject(en.Current, dest, 52, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); } }
+	}
+	private static DriftwoodIsland.Data.Hat Read(DriftwoodIsland.Data.Hat obj, global::ProtoBuf.ProtoReader source)
+	{
+		int num;
+		while((num = source.ReadFieldHeader()) > 0) switch(num)
+		{
+			// Elements are appended to any list already on the Hat, not substituted for it.
+			// Consecutive field-1 entries are drained in the do/while, e.g. three entries give
+			// three Adds. The identity test assigns the property only when a new list was created,
+			// so an existing list is kept by reference.
+			case 1: if(obj == null) { DriftwoodIsland.Data.Hat tmp = new DriftwoodIsland.Data.Hat(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; } List<DriftwoodIsland.Data.SkillModifier> tmp18 = obj.SkillModifiers; List<DriftwoodIsland.Data.SkillModifier> oldList19 = tmp18 ?? new List<DriftwoodIsland.Data.SkillModifier>(); int fieldNumber20 = source.FieldNumber; do { oldList19.Add((DriftwoodIsland.Data.SkillModifier)global::ProtoBuf.BclHelpers.ReadNetObject(null, source, 52, typeof(DriftwoodIsland.Data.SkillModifier), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor)); } while (source.TryReadFieldHeader(fieldNumber20)); List<DriftwoodIsland.Data.SkillModifier> tmp21 = oldList19; tmp18 = (object)tmp18 == (object)tmp21 ? null : tmp21; if(tmp18 != null) { obj.SkillModifiers = tmp18; } break;
+			default: if(obj == null) { DriftwoodIsland.Data.Hat tmp = new DriftwoodIsland.Data.Hat(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; } source.SkipField(); break;
+		}
+		if(obj == null) { DriftwoodIsland.Data.Hat tmp = new DriftwoodIsland.Data.Hat(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+		return obj;
+	}
+	private static void Write(DriftwoodIsland.Data.DurationModifier obj, global::ProtoBuf.ProtoWriter dest)
+	{
+		// DurationModifier has no serialized members. Only the exact-type check runs, and its wire
+		// form is an empty message.
+		if(obj.GetType() != typeof(DriftwoodIsland.Data.DurationModifier)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DriftwoodIsland.Data.DurationModifier), obj.GetType()); }
+	}
+	private static DriftwoodIsland.Data.DurationModifier Read(DriftwoodIsland.Data.DurationModifier obj, global::ProtoBuf.ProtoReader source)
+	{
+		int num;
+		while((num = source.ReadFieldHeader()) > 0) switch(num)
+		{
+			// Every incoming field is skipped. The result is always a fresh or passed-in instance
+			// with nothing changed by the stream.
+			default: if(obj == null) { DriftwoodIsland.Data.DurationModifier tmp = new DriftwoodIsland.Data.DurationModifier(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; } source.SkipField(); break;
+		}
+		if(obj == null) { DriftwoodIsland.Data.DurationModifier tmp = new DriftwoodIsland.Data.DurationModifier(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+		return obj;
+	}
+	/// <summary>
+	/// Writes one dictionary entry as a two-field message: key as field 1, value as field 2. A null
+	/// key or null value is left out, and the reader then falls back to the incoming pair's parts.
+	/// </summary>
+	private static void Write(KeyValuePair<string, DriftwoodIsland.Data.Recipe> obj, global::ProtoBuf.ProtoWriter dest)
+	{
+		string tmp0 = obj.Key;
+		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp0, dest); }
+		DriftwoodIsland.Data.Recipe tmp1 = obj.Value;
+		if(tmp1 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(tmp1, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
+	}
+	private static KeyValuePair<string, DriftwoodIsland.Data.Recipe> Read(KeyValuePair<string, DriftwoodIsland.Data.Recipe> obj, global::ProtoBuf.ProtoReader source)
+	{
+		// KeyValuePair is immutable, so key and value are gathered in locals seeded from the
+		// incoming pair, and a new pair is built at the end. No NoteObject is called because a
+		// pair is a value type and cannot be shared by reference.
+		string tmp0 = obj.Key;
+		DriftwoodIsland.Data.Recipe tmp1 = obj.Value;
+		int num;
+		while((num = source.ReadFieldHeader()) > 0) switch(num)
+		{
+			// If a key appears twice, the last one read wins. A missing key leaves the seed, which
+			// is null for a default pair.
+			case 1: string key = source.ReadString(); if(key != null) { tmp0 = key; } break;
+			case 2: DriftwoodIsland.Data.Recipe value = (DriftwoodIsland.Data.Recipe)global::ProtoBuf.BclHelpers.ReadNetObject(tmp1, source, 53, typeof(DriftwoodIsland.Data.Recipe), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(value != null) { tmp1 = value; } break;
+			default: source.SkipField(); break;
+		}
+		return new KeyValuePair<string, DriftwoodIsland.Data.Recipe>(tmp0, tmp1);
+	}
+	private static void Write(KeyValuePair<string, DriftwoodIsland.Data.Base> obj, global::ProtoBuf.ProtoWriter dest)
+	{
+		string tmp0 = obj.Key;
+		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp0, dest); }
+		DriftwoodIsland.Data.Base tmp1 = obj.Value;
+		if(tmp1 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(tmp1, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
+	}
+	private static KeyValuePair<string, DriftwoodIsland.Data.Base> Read(KeyValuePair<string, DriftwoodIsland.Data.Base> obj, global::ProtoBuf.ProtoReader source)
+	{
+		string tmp0 = obj.Key;
+		DriftwoodIsland.Data.Base tmp1 = obj.Value;
+		int num;
+		while((num = source.ReadFieldHeader()) > 0) switch(num)
+		{
+			case 1: string key = source.ReadString(); if(key != null) { tmp0 = key; } break;
+			case 2: DriftwoodIsland.Data.Base value = (DriftwoodIsland.Data.Base)global::ProtoBuf.BclHelpers.ReadNetObject(tmp1, source, 53, typeof(DriftwoodIsland.Data.Base), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(value != null) { tmp1 = value; } break;
+			default: source.SkipField(); break;
+		}
+		return new KeyValuePair<string, DriftwoodIsland.Data.Base>(tmp0, tmp1);
+	}
+	private static void Write(KeyValuePair<string, List<DriftwoodIsland.Data.Base>> obj, global::ProtoBuf.ProtoWriter dest)
+	{
+		string tmp0 = obj.Key;
+		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp0, dest); }
+		List<DriftwoodIsland.Data.Base> tmp1 = obj.Value;
+		if(tmp1 != null) { List<DriftwoodIsland.Data.Base>.Enumerator en = tmp1.GetEnumerator(); while(en.MoveNext()) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(en.Current, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); } }
+	}
+	private static KeyValuePair<string, List<DriftwoodIsland.Data.Base>> Read(KeyValuePair<string, List<DriftwoodIsland.Data.Base>> obj, global::ProtoBuf.ProtoReader source)
+	{
+		string tmp0 = obj.Key;
+		List<DriftwoodIsland.Data.Base> tmp1 = obj.Value;
+		int num;
+		while((num = source.ReadFieldHeader()) > 0) switch(num)
+		{
+			case 1: string key = source.ReadString(); if(key != null) { tmp0 = key; } break;
+			// Base items are appended to the incoming pair's list when it has one, so that list is
+			// changed in place and returned again. A new list is made only when the seed value is
+			// null.
+			case 2: List<DriftwoodIsland.Data.Base> tmp28 = tmp1; List<DriftwoodIsland.Data.Base> oldList29 = tmp28 ?? new List<DriftwoodIsland.Data.Base>(); int fieldNumber30 = source.FieldNumber; do { oldList29.Add((DriftwoodIsland.Data.Base)global::ProtoBuf.BclHelpers.ReadNetObject(null, source, 53, typeof(DriftwoodIsland.Data.Base), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor)); } while (source.TryReadFieldHeader(fieldNumber30)); List<DriftwoodIsland.Data.Base> tmp31 = oldList29; tmp28 = (object)tmp28 == (object)tmp31 ? null : tmp31; if(tmp28 != null) { tmp1 = tmp28; } break;
+			default: source.SkipField(); break;
+		}
+		return new KeyValuePair<string, List<DriftwoodIsland.Data.Base>>(tmp0, tmp1);
+	}
+	private static void Write(KeyValuePair<string, List<DriftwoodIsland.Data.Want>> obj, global::ProtoBuf.ProtoWriter dest)
+	{
+		string tmp0 = obj.Key;
+		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp0, dest); }
+		List<DriftwoodIsland.Data.Want> tmp1 = obj.Value;
+		if(tmp1 != null) { List<DriftwoodIsland.Data.Want>.Enumerator en = tmp1.GetEnumerator(); while(en.MoveNext()) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(en.Current, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); } }
+	}
+	private static KeyValuePair<string, List<DriftwoodIsland.Data.Want>> Read(KeyValuePair<string, List<DriftwoodIsland.Data.Want>> obj, global::ProtoBuf.ProtoReader source)
+	{
+		string tmp0 = obj.Key;
+		List<DriftwoodIsland.Data.Want> tmp1 = obj.Value;
+		int num;
+		while((num = source.ReadFieldHeader()) > 0) switch(num)
+		{
+			case 1: string key = source.ReadString(); if(key != null) { tmp0 = key; } break;
+			case 2: List<DriftwoodIsland.Data.Want> tmp28 = tmp1; List<DriftwoodIsland.Data.Want> oldList29 = tmp28 ?? new List<DriftwoodIsland.Data.Want>(); int fieldNumber30 = source.FieldNumber; do { oldList29.Add((DriftwoodIsland.Data.Want)global::ProtoBuf.BclHelpers.ReadNetObject(null, source, 53, typeof(DriftwoodIsland.Data.Want), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor)); } while (source.TryReadFieldHeader(fieldNumber30)); List<DriftwoodIsland.Data.Want> tmp31 = oldList29; tmp28 = (object)tmp28 == (object)tmp31 ? null : tmp31; if(tmp28 != null) { tmp1 = tmp28; } break;
+			default: source.SkipField(); break;
+		}
+		return new KeyValuePair<string, List<DriftwoodIsland.Data.Want>>(tmp0, tmp1);
+	}
+	private static void Write(KeyValuePair<string, DriftwoodIsland.Data.Story> obj, global::ProtoBuf.ProtoWriter dest)
+	{
+		string tmp0 = obj.Key;
+		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp0, dest); }
+		DriftwoodIsland.Data.Story tmp1 = obj.Value;
+		if(tmp1 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(tmp1, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
+	}
+	private static KeyValuePair<string, DriftwoodIsland.Data.Story> Read(KeyValuePair<string, DriftwoodIsland.Data.Story> obj, global::ProtoBuf.ProtoReader source)
+	{
+		string tmp0 = obj.Key;
+		DriftwoodIsland.Data.Story tmp1 = obj.Value;
+		int num;
+		while((num = source.ReadFieldHeader()) > 0) switch(num)
+		{
+			case 1: string key = source.ReadString(); if(key != null) { tmp0 = key; } break;
+			case 2: DriftwoodIsland.Data.Story value = (DriftwoodIsland.Data.Story)global::ProtoBuf.BclHelpers.ReadNetObject(tmp1, source, 53, typeof(DriftwoodIsland.Data.Story), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(value != null) { tmp1 = value; } break;
+			default: source.SkipField(); break;
+		}
+		return new KeyValuePair<string, DriftwoodIsland.Data.Story>(tmp0, tmp1);
+	}
+	/// <summary>
+	/// Here the key is an object, written with reference tracking, so equal keys across entries are
+	/// restored as one Want instance. The value is a list of strings, each written as its own
+	/// field-2 entry.
+	/// </summary>
+	private static void Write(KeyValuePair<DriftwoodIsland.Data.Want, List<string>> obj, global::ProtoBuf.ProtoWriter dest)
+	{
+		DriftwoodIsland.Data.Want tmp0 = obj.Key;
+		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(tmp0, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
+		List<string> tmp1 = obj.Value;
+		if(tmp1 != null) { List<string>.Enumerator en = tmp1.GetEnumerator(); while(en.MoveNext()) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(en.Current, dest); } }
+	}
+	private static KeyValuePair<DriftwoodIsland.Data.Want, List<string>> Read(KeyValuePair<DriftwoodIsland.Data.Want, List<string>> obj, global::ProtoBuf.ProtoReader source)
+	{
+		DriftwoodIsland.Data.Want tmp0 = obj.Key;
+		List<string> tmp1 = obj.Value;
+		int num;
+		while((num = source.ReadFieldHeader()) > 0) switch(num)
+		{
+			case 1: DriftwoodIsland.Data.Want key = (DriftwoodIsland.Data.Want)global::ProtoBuf.BclHelpers.ReadNetObject(tmp0, source, 53, typeof(DriftwoodIsland.Data.Want), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(key != null) { tmp0 = key; } break;
+			// Strings are read with no null check, so every field-2 entry adds exactly one element
+			// to the list.
+			case 2: List<string> tmp28 = tmp1; List<string> oldList29 = tmp28 ?? new List<string>(); int fieldNumber30 = source.FieldNumber; do { oldList29.Add(source.ReadString()); } while (source.TryReadFieldHeader(fieldNumber30)); List<string> tmp31 = oldList29; tmp28 = (object)tmp28 == (object)tmp31 ? null : tmp31; if(tmp28 != null) { tmp1 = tmp28; } break;
+			default: source.SkipField(); break;
+		}
+		return new KeyValuePair<DriftwoodIsland.Data.Want, List<string>>(tmp0, tmp1);
+	}
+	private static void Write(KeyValuePair<string, DriftwoodIsland.Data.Amount> obj, global::ProtoBuf.ProtoWriter dest)
+	{
+		string tmp0 = obj.Key;
+		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp0, dest); }
+		DriftwoodIsland.Data.Amount tmp1 = obj.Value;
+		// Amount uses a different key from Recipe, Base, Story and Want. Write and Read must keep
+		// passing the same number for Amount, or the stored value will not read back.
+		if(tmp1 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(tmp1, dest, 49, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
+	}
+	private static KeyValuePair<string, DriftwoodIsland.Data.Amount> Read(KeyValuePair<string, DriftwoodIsland.Data.Amount> obj, global::ProtoBuf.ProtoReader source)
+	{
+		string tmp0 = obj.Key;
+		DriftwoodIsland.Data.Amount tmp1 = obj.Value;
+		int num;
+		while((num = source.ReadFieldHeader()) > 0) switch(num)
+		{
+			case 1: string key = source.ReadString(); if(key != null) { tmp0 = key; } break;
+			case 2: DriftwoodIsland.Data.Amount value = (DriftwoodIsland.Data.Amount)global::ProtoBuf.BclHelpers.ReadNetObject(tmp1, source, 49, typeof(DriftwoodIsland.Data.Amount), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(value != null) { tmp1 = value; } break;
+			default: source.SkipField(); break;
+		}
+		return new KeyValuePair<string, DriftwoodIsland.Data.Amount>(tmp0, tmp1);
+	}
+	private static void Write(KeyValuePair<string, DriftwoodIsland.Data.LiveEvent> obj, global::ProtoBuf.ProtoWriter dest)
+	{
+		string tmp0 = obj.Key;
+		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp0, dest); }
+		DriftwoodIsland.Data.LiveEvent tmp1 = obj.Value;
+		if(tmp1 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(tmp1, dest, 73, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
+	}
+}

@@ -1,0 +1,673 @@
+#pragma warning disable CS1591, CS0612, CS3021
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class DriftwoodIslandSerializer : TypeModel
+{
+    /// <summary>
+    /// Writes the value as field 1 with the explicit wire numbers 0–2. Old saves depend on these
+    /// numbers, so a renamed or reordered member must keep its number. A value outside the three
+    /// cases throws instead of being written.
+    /// </summary>
+    private static void Write(global::DriftwoodIsland.Data.AssignmentState a00, ProtoWriter proto)
+    {
+        // The header is written here, but the matching Read expects its caller to have already
+        // consumed it.
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
+        switch (a00)
+        {
+            case global::DriftwoodIsland.Data.AssignmentState.Wonky:
+                ProtoWriter.WriteInt32((int)0, proto);
+                break;
+            case global::DriftwoodIsland.Data.AssignmentState.External:
+                ProtoWriter.WriteInt32((int)1, proto);
+                break;
+            case global::DriftwoodIsland.Data.AssignmentState.Completable:
+                ProtoWriter.WriteInt32((int)2, proto);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(proto, (object)a00);
+                break;
+        }
+    }
+
+    /// <summary>
+    /// The incoming argument is ignored; the result comes only from the varint at the current
+    /// position. A number outside 0–2 throws, so a save from a build with more members fails to
+    /// load rather than falling back to the default.
+    /// </summary>
+    private static global::DriftwoodIsland.Data.AssignmentState Read(global::DriftwoodIsland.Data.AssignmentState a00, ProtoReader proto)
+    {
+        global::DriftwoodIsland.Data.AssignmentState r00 = default(global::DriftwoodIsland.Data.AssignmentState);
+        int num = proto.ReadInt32();
+        switch (num)
+        {
+            case (int)0: r00 = global::DriftwoodIsland.Data.AssignmentState.Wonky; break;
+            case (int)1: r00 = global::DriftwoodIsland.Data.AssignmentState.External; break;
+            case (int)2: r00 = global::DriftwoodIsland.Data.AssignmentState.Completable; break;
+            default: proto.ThrowEnumException(typeof(global::DriftwoodIsland.Data.AssignmentState), num); break;
+        }
+        return r00;
+    }
+
+    /// <summary>
+    /// Wire numbers 0 and 1 are part of the save format and must stay bound to Read and Write.
+    /// </summary>
+    private static void Write(global::DriftwoodIsland.Data.AssignmentType a01, ProtoWriter proto)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
+        switch (a01)
+        {
+            case global::DriftwoodIsland.Data.AssignmentType.Read:
+                ProtoWriter.WriteInt32((int)0, proto);
+                break;
+            case global::DriftwoodIsland.Data.AssignmentType.Write:
+                ProtoWriter.WriteInt32((int)1, proto);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(proto, (object)a01);
+                break;
+        }
+    }
+
+    /// <summary>
+    /// The header must already have been read by the caller. Any number other than 0 or 1 throws.
+    /// </summary>
+    private static global::DriftwoodIsland.Data.AssignmentType Read(global::DriftwoodIsland.Data.AssignmentType a01, ProtoReader proto)
+    {
+        global::DriftwoodIsland.Data.AssignmentType r01 = default(global::DriftwoodIsland.Data.AssignmentType);
+        int num = proto.ReadInt32();
+        switch (num)
+        {
+            case (int)0: r01 = global::DriftwoodIsland.Data.AssignmentType.Read; break;
+            case (int)1: r01 = global::DriftwoodIsland.Data.AssignmentType.Write; break;
+            default: proto.ThrowEnumException(typeof(global::DriftwoodIsland.Data.AssignmentType), num); break;
+        }
+        return r01;
+    }
+
+    /// <summary>
+    /// Wire numbers 0–6 must match the nested switch inside the ShopItem Write and Read below. A
+    /// change here has to be mirrored there or the two encodings drift apart.
+    /// </summary>
+    private static void Write(global::DriftwoodIsland.Data.ShopItemType a02, ProtoWriter proto)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
+        switch (a02)
+        {
+            case global::DriftwoodIsland.Data.ShopItemType.PieceConstant:
+                ProtoWriter.WriteInt32((int)0, proto);
+                break;
+            case global::DriftwoodIsland.Data.ShopItemType.PiecePermanent:
+                ProtoWriter.WriteInt32((int)1, proto);
+                break;
+            case global::DriftwoodIsland.Data.ShopItemType.PieceBan:
+                ProtoWriter.WriteInt32((int)2, proto);
+                break;
+            case global::DriftwoodIsland.Data.ShopItemType.EnergyMove:
+                ProtoWriter.WriteInt32((int)3, proto);
+                break;
+            case global::DriftwoodIsland.Data.ShopItemType.EnergyJuice:
+                ProtoWriter.WriteInt32((int)4, proto);
+                break;
+            case global::DriftwoodIsland.Data.ShopItemType.EnergyPoint:
+                ProtoWriter.WriteInt32((int)5, proto);
+                break;
+            case global::DriftwoodIsland.Data.ShopItemType.EnergyCymax:
+                ProtoWriter.WriteInt32((int)6, proto);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(proto, (object)a02);
+                break;
+        }
+    }
+
+    private static global::DriftwoodIsland.Data.ShopItemType Read(global::DriftwoodIsland.Data.ShopItemType a02, ProtoReader proto)
+    {
+        global::DriftwoodIsland.Data.ShopItemType r02 = default(global::DriftwoodIsland.Data.ShopItemType);
+        int num = proto.ReadInt32();
+        switch (num)
+        {
+            case (int)0: r02 = global::DriftwoodIsland.Data.ShopItemType.PieceConstant; break;
+            case (int)1: r02 = global::DriftwoodIsland.Data.ShopItemType.PiecePermanent; break;
+            case (int)2: r02 = global::DriftwoodIsland.Data.ShopItemType.PieceBan; break;
+            case (int)3: r02 = global::DriftwoodIsland.Data.ShopItemType.EnergyMove; break;
+            case (int)4: r02 = global::DriftwoodIsland.Data.ShopItemType.EnergyJuice; break;
+            case (int)5: r02 = global::DriftwoodIsland.Data.ShopItemType.EnergyPoint; break;
+            case (int)6: r02 = global::DriftwoodIsland.Data.ShopItemType.EnergyCymax; break;
+            default: proto.ThrowEnumException(typeof(global::DriftwoodIsland.Data.ShopItemType), num); break;
+        }
+        return r02;
+    }
+
+    /// <summary>
+    /// Only the exact type is accepted. A derived instance throws so that its extra members are not
+    /// silently dropped from the save.
+    /// </summary>
+    private static void Write(global::DriftwoodIsland.Data.ShopItem a03, ProtoWriter proto)
+    {
+        if (a03.GetType() != typeof(global::DriftwoodIsland.Data.ShopItem)) TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.ShopItem), a03.GetType());
+        // PieceConstant encodes as 0 and is left out to save space. The reader leaves Type
+        // untouched when field 1 is absent, so this round-trips only while a fresh or passed-in
+        // ShopItem already holds PieceConstant.
+        if (a03.Type != global::DriftwoodIsland.Data.ShopItemType.PieceConstant)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
+            var r03 = a03.Type;
+            switch (r03)
+            {
+                // This case cannot be reached under the guard above. It is kept so the switch
+                // mirrors the standalone enum writer.
+                case global::DriftwoodIsland.Data.ShopItemType.PieceConstant:
+                    ProtoWriter.WriteInt32((int)0, proto);
+                    break;
+                case global::DriftwoodIsland.Data.ShopItemType.PiecePermanent:
+                    ProtoWriter.WriteInt32((int)1, proto);
+                    break;
+                case global::DriftwoodIsland.Data.ShopItemType.PieceBan:
+                    ProtoWriter.WriteInt32((int)2, proto);
+                    break;
+                case global::DriftwoodIsland.Data.ShopItemType.EnergyMove:
+                    ProtoWriter.WriteInt32((int)3, proto);
+                    break;
+                case global::DriftwoodIsland.Data.ShopItemType.EnergyJuice:
+                    ProtoWriter.WriteInt32((int)4, proto);
+                    break;
+                case global::DriftwoodIsland.Data.ShopItemType.EnergyPoint:
+                    ProtoWriter.WriteInt32((int)5, proto);
+                    break;
+                case global::DriftwoodIsland.Data.ShopItemType.EnergyCymax:
+                    ProtoWriter.WriteInt32((int)6, proto);
+                    break;
+                default:
+                    ProtoWriter.ThrowEnumException(proto, (object)r03);
+                    break;
+            }
+        }
+        // A null Dependency writes nothing, and an empty string is still written. Both round-trip:
+        // absent stays as the instance's value, empty reads back as empty.
+        if (a03.Dependency != null)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, proto);
+            ProtoWriter.WriteString(a03.Dependency, proto);
+        }
+    }
+
+    /// <summary>
+    /// The instance is created lazily in every branch, including unknown fields and an empty
+    /// message. The caller therefore never receives null, and NoteObject registers the instance
+    /// before its fields are filled.
+    /// </summary>
+    private static global::DriftwoodIsland.Data.ShopItem Read(global::DriftwoodIsland.Data.ShopItem a03, ProtoReader proto)
+    {
+        // This starts at the enum default, but it is only assigned to Type after a successful
+        // decode. An unknown number throws before the assignment.
+        global::DriftwoodIsland.Data.ShopItemType n03 = default(global::DriftwoodIsland.Data.ShopItemType);
+        int fieldNumber;
+        while ((fieldNumber = proto.ReadFieldHeader()) > 0) switch (fieldNumber)
+        {
+            case 1:
+                if (a03 == null) ProtoReader.NoteObject(a03 = new global::DriftwoodIsland.Data.ShopItem(), proto);
+                int num = proto.ReadInt32();
+                switch (num)
+                {
+                    case (int)0: n03 = global::DriftwoodIsland.Data.ShopItemType.PieceConstant; break;
+                    case (int)1: n03 = global::DriftwoodIsland.Data.ShopItemType.PiecePermanent; break;
+                    case (int)2: n03 = global::DriftwoodIsland.Data.ShopItemType.PieceBan; break;
+                    case (int)3: n03 = global::DriftwoodIsland.Data.ShopItemType.EnergyMove; break;
+                    case (int)4: n03 = global::DriftwoodIsland.Data.ShopItemType.EnergyJuice; break;
+                    case (int)5: n03 = global::DriftwoodIsland.Data.ShopItemType.EnergyPoint; break;
+                    case (int)6: n03 = global::DriftwoodIsland.Data.ShopItemType.EnergyCymax; break;
+                    default: proto.ThrowEnumException(typeof(global::DriftwoodIsland.Data.ShopItemType), num); break;
+                }
+                a03.Type = n03;
+                break;
+            case 2:
+                if (a03 == null) ProtoReader.NoteObject(a03 = new global::DriftwoodIsland.Data.ShopItem(), proto);
+                string s03 = proto.ReadString();
+                // A null read leaves the existing Dependency in place instead of clearing it.
+                if (s03 != null) a03.Dependency = s03;
+                break;
+            default:
+                if (a03 == null) ProtoReader.NoteObject(a03 = new global::DriftwoodIsland.Data.ShopItem(), proto);
+                // Unknown fields are skipped, so saves written by a build with extra fields still
+                // load.
+                proto.SkipField();
+                break;
+        }
+        // This covers a message with no fields at all, e.g. a ShopItem whose Type is PieceConstant
+        // and whose Dependency is null.
+        if (a03 == null) ProtoReader.NoteObject(a03 = new global::DriftwoodIsland.Data.ShopItem(), proto);
+        return a03;
+    }
+
+    /// <summary>
+    /// Wire numbers 0–16 are fixed by existing saves. New categories must take 17 upward rather
+    /// than shifting the later ones.
+    /// </summary>
+    private static void Write(global::DriftwoodIsland.Data.BuildCategory a10, ProtoWriter proto)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
+        switch (a10)
+        {
+            case global::DriftwoodIsland.Data.BuildCategory.DriftwoodIsland:
+                ProtoWriter.WriteInt32((int)0, proto);
+                break;
+            case global::DriftwoodIsland.Data.BuildCategory.SuikaGames:
+                ProtoWriter.WriteInt32((int)1, proto);
+                break;
+            case global::DriftwoodIsland.Data.BuildCategory.ColorTunnel:
+                ProtoWriter.WriteInt32((int)2, proto);
+                break;
+            case global::DriftwoodIsland.Data.BuildCategory.TrueCandyCrush:
+                ProtoWriter.WriteInt32((int)3, proto);
+                break;
+            case global::DriftwoodIsland.Data.BuildCategory.Balatro:
+                ProtoWriter.WriteInt32((int)4, proto);
+                break;
+            case global::DriftwoodIsland.Data.BuildCategory.Watermelon:
+                ProtoWriter.WriteInt32((int)5, proto);
+                break;
+            case global::DriftwoodIsland.Data.BuildCategory.Strawberry:
+                ProtoWriter.WriteInt32((int)6, proto);
+                break;
+            case global::DriftwoodIsland.Data.BuildCategory.Miscellaneous:
+                ProtoWriter.WriteInt32((int)7, proto);
+                break;
+            case global::DriftwoodIsland.Data.BuildCategory.AchievementsAndShops:
+                ProtoWriter.WriteInt32((int)8, proto);
+                break;
+            case global::DriftwoodIsland.Data.BuildCategory.ChallengesAndTestCases:
+                ProtoWriter.WriteInt32((int)9, proto);
+                break;
+            case global::DriftwoodIsland.Data.BuildCategory.InterestingPattern:
+                ProtoWriter.WriteInt32((int)10, proto);
+                break;
+            case global::DriftwoodIsland.Data.BuildCategory.Grammage:
+                ProtoWriter.WriteInt32((int)11, proto);
+                break;
+            case global::DriftwoodIsland.Data.BuildCategory.CymaxAndWATER:
+                ProtoWriter.WriteInt32((int)12, proto);
+                break;
+            case global::DriftwoodIsland.Data.BuildCategory.HtmlAndWebtool:
+                ProtoWriter.WriteInt32((int)13, proto);
+                break;
+            case global::DriftwoodIsland.Data.BuildCategory.EnergyMove:
+                ProtoWriter.WriteInt32((int)14, proto);
+                break;
+            case global::DriftwoodIsland.Data.BuildCategory.EnergyJuice:
+                ProtoWriter.WriteInt32((int)15, proto);
+                break;
+            case global::DriftwoodIsland.Data.BuildCategory.EnergyPoint:
+                ProtoWriter.WriteInt32((int)16, proto);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(proto, (object)a10);
+                break;
+        }
+    }
+
+    private static global::DriftwoodIsland.Data.BuildCategory Read(global::DriftwoodIsland.Data.BuildCategory a10, ProtoReader proto)
+    {
+        global::DriftwoodIsland.Data.BuildCategory r10 = default(global::DriftwoodIsland.Data.BuildCategory);
+        int num = proto.ReadInt32();
+        switch (num)
+        {
+            case (int)0: r10 = global::DriftwoodIsland.Data.BuildCategory.DriftwoodIsland; break;
+            case (int)1: r10 = global::DriftwoodIsland.Data.BuildCategory.SuikaGames; break;
+            case (int)2: r10 = global::DriftwoodIsland.Data.BuildCategory.ColorTunnel; break;
+            case (int)3: r10 = global::DriftwoodIsland.Data.BuildCategory.TrueCandyCrush; break;
+            case (int)4: r10 = global::DriftwoodIsland.Data.BuildCategory.Balatro; break;
+            case (int)5: r10 = global::DriftwoodIsland.Data.BuildCategory.Watermelon; break;
+            case (int)6: r10 = global::DriftwoodIsland.Data.BuildCategory.Strawberry; break;
+            case (int)7: r10 = global::DriftwoodIsland.Data.BuildCategory.Miscellaneous; break;
+            case (int)8: r10 = global::DriftwoodIsland.Data.BuildCategory.AchievementsAndShops; break;
+            case (int)9: r10 = global::DriftwoodIsland.Data.BuildCategory.ChallengesAndTestCases; break;
+            case (int)10: r10 = global::DriftwoodIsland.Data.BuildCategory.InterestingPattern; break;
+            case (int)11: r10 = global::DriftwoodIsland.Data.BuildCategory.Grammage; break;
+            case (int)12: r10 = global::DriftwoodIsland.Data.BuildCategory.CymaxAndWATER; break;
+            case (int)13: r10 = global::DriftwoodIsland.Data.BuildCategory.HtmlAndWebtool; break;
+            case (int)14: r10 = global::DriftwoodIsland.Data.BuildCategory.EnergyMove; break;
+            case (int)15: r10 = global::DriftwoodIsland.Data.BuildCategory.EnergyJuice; break;
+            case (int)16: r10 = global::DriftwoodIsland.Data.BuildCategory.EnergyPoint; break;
+            default: proto.ThrowEnumException(typeof(global::DriftwoodIsland.Data.BuildCategory), num); break;
+        }
+        return r10;
+    }
+
+    /// <summary>
+    /// The subtype check is the only work done; no fields are written. Every EnergyModifier
+    /// therefore serializes to an empty message.
+    /// </summary>
+    private static void Write(global::DriftwoodIsland.Data.EnergyModifier a12, ProtoWriter proto)
+    {
+        if (a12.GetType() != typeof(global::DriftwoodIsland.Data.EnergyModifier)) TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.EnergyModifier), a12.GetType());
+    }
+
+    /// <summary>
+    /// Every incoming field is skipped, so whatever a save carries for this type is discarded. The
+    /// result is always a non-null instance.
+    /// </summary>
+    private static global::DriftwoodIsland.Data.EnergyModifier Read(global::DriftwoodIsland.Data.EnergyModifier a12, ProtoReader proto)
+    {
+        int fieldNumber;
+        while ((fieldNumber = proto.ReadFieldHeader()) > 0) switch (fieldNumber)
+        {
+            default:
+                if (a12 == null) ProtoReader.NoteObject(a12 = new global::DriftwoodIsland.Data.EnergyModifier(), proto);
+                proto.SkipField();
+                break;
+        }
+        if (a12 == null) ProtoReader.NoteObject(a12 = new global::DriftwoodIsland.Data.EnergyModifier(), proto);
+        return a12;
+    }
+
+    /// <summary>
+    /// Each dictionary entry becomes its own group-encoded field, 1 for Strings and 2 for Ints. A
+    /// null or empty dictionary writes nothing, and the reader cannot tell the two apart.
+    /// </summary>
+    private static void Write(global::DriftwoodIsland.Data.Settings a13, ProtoWriter proto)
+    {
+        if (a13.GetType() != typeof(global::DriftwoodIsland.Data.Settings)) TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.Settings), a13.GetType());
+        if (a13.Strings != null)
+        {
+            foreach (System.Collections.Generic.KeyValuePair<string, string> iterator in a13.Strings)
+            {
+                // Groups are closed by an end-group marker rather than a length prefix.
+                // StartSubItem with null and EndSubItem must stay paired around each entry.
+                ProtoWriter.WriteFieldHeader(1, WireType.StartGroup, proto);
+                var token = ProtoWriter.StartSubItem(null, proto);
+                Write(iterator, proto);
+                ProtoWriter.EndSubItem(token, proto);
+            }
+        }
+        if (a13.Ints != null)
+        {
+            foreach (System.Collections.Generic.KeyValuePair<string, int> iterator in a13.Ints)
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.StartGroup, proto);
+                var token = ProtoWriter.StartSubItem(null, proto);
+                Write(iterator, proto);
+                ProtoWriter.EndSubItem(token, proto);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Dictionaries are filled in place when they already exist. Reading into a populated instance
+    /// therefore merges entries rather than replacing them.
+    /// </summary>
+    private static global::DriftwoodIsland.Data.Settings Read(global::DriftwoodIsland.Data.Settings a13, ProtoReader proto)
+    {
+        int fieldNumber;
+        while ((fieldNumber = proto.ReadFieldHeader()) > 0) switch (fieldNumber)
+        {
+            case 1:
+                if (a13 == null) ProtoReader.NoteObject(a13 = new global::DriftwoodIsland.Data.Settings(), proto);
+                System.Collections.Generic.Dictionary<string, string> builder_s13_s00
+, original_s13_s00;
+                // The original reference is kept so the code can later tell whether a new
+                // dictionary had to be created.
+                original_s13_s00 = a13.Strings;
+                builder_s13_s00 = original_s13_s00;
+                if (builder_s13_s00 == null) builder_s13_s00 = new System.Collections.Generic.Dictionary<string, string>();
+                // Consecutive entries for the same field are read in one pass of the do/while. A
+                // later, non-adjacent run of the same field re-enters this case and appends to the
+                // same dictionary.
+                int num_s13_s00 = proto.FieldNumber;
+                do
+                {
+                    System.Collections.Generic.Dictionary<string, string> OBJ_s13_s00 = builder_s13_s00;
+                    System.Collections.Generic.KeyValuePair<string, string> LVAL_s13_s00 = default(System.Collections.Generic.KeyValuePair<string, string>);
+                    System.Collections.Generic.KeyValuePair<string, string> TMPLVAL_s13_s00 = LVAL_s13_s00;
+                    var token = ProtoReader.StartSubItem(proto);
+                    System.Collections.Generic.KeyValuePair<string, string> LVAL2_s13_s00 = Read(TMPLVAL_s13_s00, proto);
+                    ProtoReader.EndSubItem(token, proto);
+                    ((System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<string, string>>)OBJ_s13_s00).Add(LVAL2_s13_s00);
+                } while (proto.TryReadFieldHeader(num_s13_s00));
+                // When the existing dictionary was reused, the entries were already added in
+                // place, so the property is not reassigned. Only a newly created dictionary is
+                // stored.
+                if (ReferenceEquals(original_s13_s00, builder_s13_s00)) builder_s13_s00 = null;
+                if (builder_s13_s00 != null) a13.Strings = builder_s13_s00;
+                break;
+            // The same merge rules apply as for Strings, with int values.
+            case 2:
+                if (a13 == null) ProtoReader.NoteObject(a13 = new global::DriftwoodIsland.Data.Settings(), proto);
+                System.Collections.Generic.Dictionary<string, int> builder_s13_s01
+, original_s13_s01;
+                original_s13_s01 = a13.Ints;
+                builder_s13_s01 = original_s13_s01;
+                if (builder_s13_s01 == null) builder_s13_s01 = new System.Collections.Generic.Dictionary<string, int>();
+                int num_s13_s01 = proto.FieldNumber;
+                do
+                {
+                    System.Collections.Generic.Dictionary<string, int> OBJ_s13_s01 = builder_s13_s01;
+                    System.Collections.Generic.KeyValuePair<string, int> LVAL_s13_s01 = default(System.Collections.Generic.KeyValuePair<string, int>);
+                    System.Collections.Generic.KeyValuePair<string, int> TMPLVAL_s13_s01 = LVAL_s13_s01;
+                    var token = ProtoReader.StartSubItem(proto);
+                    System.Collections.Generic.KeyValuePair<string, int> LVAL2_s13_s01 = Read(TMPLVAL_s13_s01, proto);
+                    ProtoReader.EndSubItem(token, proto);
+                    ((System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<string, int>>)OBJ_s13_s01).Add(LVAL2_s13_s01);
+                } while (proto.TryReadFieldHeader(num_s13_s01));
+                if (ReferenceEquals(original_s13_s01, builder_s13_s01)) builder_s13_s01 = null;
+                if (builder_s13_s01 != null) a13.Ints = builder_s13_s01;
+                break;
+            default:
+                if (a13 == null) ProtoReader.NoteObject(a13 = new global::DriftwoodIsland.Data.Settings(), proto);
+                proto.SkipField();
+                break;
+        }
+        if (a13 == null) ProtoReader.NoteObject(a13 = new global::DriftwoodIsland.Data.Settings(), proto);
+        return a13;
+    }
+
+    /// <summary>
+    /// Unlike the other types, there is no subtype check and no null check. The argument must be a
+    /// non-null AchievementInfo.
+    /// </summary>
+    private static void Write(global::DriftwoodIsland.Data.AchievementInfo a15, ProtoWriter proto)
+    {
+        if (a15.Id != null)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, proto);
+            ProtoWriter.WriteString(a15.Id, proto);
+        }
+        // Zero is omitted. Since -0.0 equals 0, a negative zero is dropped as well, while NaN
+        // compares unequal and is written.
+        if (a15.Counter != (float)0)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, proto);
+            ProtoWriter.WriteSingle(a15.Counter, proto);
+        }
+        // Only true is written; false is the implied value when field 3 is absent.
+        if (a15.RewardClaimed != false)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, proto);
+            ProtoWriter.WriteBoolean(a15.RewardClaimed, proto);
+        }
+    }
+
+    /// <summary>
+    /// This method never creates an instance. The caller must pass a non-null AchievementInfo, or
+    /// the first field read dereferences null. Absent fields keep the instance's current values.
+    /// </summary>
+    private static global::DriftwoodIsland.Data.AchievementInfo Read(global::DriftwoodIsland.Data.AchievementInfo a15, ProtoReader proto)
+    {
+        int fieldNumber;
+        while ((fieldNumber = proto.ReadFieldHeader()) > 0) switch (fieldNumber)
+        {
+            case 1:
+                // A null read keeps the existing Id.
+                string s15 = proto.ReadString();
+                if (s15 != null) a15.Id = s15;
+                break;
+            case 2:
+                float x15 = proto.ReadSingle();
+                a15.Counter = x15;
+                break;
+            case 3:
+                bool x16 = proto.ReadBoolean();
+                a15.RewardClaimed = x16;
+                break;
+            default:
+                proto.SkipField();
+                break;
+        }
+        return a15;
+    }
+
+    /// <summary>
+    /// Version, Revision and Tag are each omitted at their default (0, 0, null). A version of 0.0
+    /// with no tag therefore serializes to an empty message.
+    /// </summary>
+    private static void Write(global::DriftwoodIsland.Data.CookBookVersion a16, ProtoWriter proto)
+    {
+        if (a16.GetType() != typeof(global::DriftwoodIsland.Data.CookBookVersion)) TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.CookBookVersion), a16.GetType());
+        if (a16.Version != (int)0)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
+            // Int32 is sign-extended on the wire, so a negative Version costs ten bytes, while
+            // 0–127 costs one.
+            ProtoWriter.WriteInt32(a16.Version, proto);
+        }
+        if (a16.Revision != (int)0)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, proto);
+            ProtoWriter.WriteInt32(a16.Revision, proto);
+        }
+        if (a16.Tag != null)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.String, proto);
+            ProtoWriter.WriteString(a16.Tag, proto);
+        }
+    }
+
+    /// <summary>
+    /// The instance is created lazily in every branch and again after the loop. An empty message
+    /// still yields a CookBookVersion with the constructor's values.
+    /// </summary>
+    private static global::DriftwoodIsland.Data.CookBookVersion Read(global::DriftwoodIsland.Data.CookBookVersion a16, ProtoReader proto)
+    {
+        int fieldNumber;
+        while ((fieldNumber = proto.ReadFieldHeader()) > 0) switch (fieldNumber)
+        {
+            case 1:
+                if (a16 == null) ProtoReader.NoteObject(a16 = new global::DriftwoodIsland.Data.CookBookVersion(), proto);
+                int x16 = proto.ReadInt32();
+                a16.Version = x16;
+                break;
+            case 2:
+                if (a16 == null) ProtoReader.NoteObject(a16 = new global::DriftwoodIsland.Data.CookBookVersion(), proto);
+                int x17 = proto.ReadInt32();
+                a16.Revision = x17;
+                break;
+            case 3:
+                if (a16 == null) ProtoReader.NoteObject(a16 = new global::DriftwoodIsland.Data.CookBookVersion(), proto);
+                string s16 = proto.ReadString();
+                if (s16 != null) a16.Tag = s16;
+                break;
+            default:
+                if (a16 == null) ProtoReader.NoteObject(a16 = new global::DriftwoodIsland.Data.CookBookVersion(), proto);
+                proto.SkipField();
+                break;
+        }
+        if (a16 == null) ProtoReader.NoteObject(a16 = new global::DriftwoodIsland.Data.CookBookVersion(), proto);
+        return a16;
+    }
+
+    /// <summary>
+    /// Field numbers are grouped with gaps: 1–4 for counters, 10–11 for strings, 20–22 for arrays
+    /// and 30 for GroupId. New fields must avoid the numbers already taken.
+    /// </summary>
+    private static void Write(global::DriftwoodIsland.Data.GardenData a18, ProtoWriter proto)
+    {
+        if (a18.GetType() != typeof(global::DriftwoodIsland.Data.GardenData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.GardenData), a18.GetType());
+        // A level id of 0 is indistinguishable from an absent field on the wire.
+        if (a18.LevelId != (int)0)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
+            ProtoWriter.WriteInt32(a18.LevelId, proto);
+        }
+        if (a18.Moves != (int)0)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, proto);
+            ProtoWriter.WriteInt32(a18.Moves, proto);
+        }
+        if (a18.CumulativePoints != (int)0)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, proto);
+            ProtoWriter.WriteInt32(a18.CumulativePoints, proto);
+        }
+        if (a18.CumulativeMoves != (int)0)
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, proto);
+            ProtoWriter.WriteInt32(a18.CumulativeMoves, proto);
+        }
+        if (a18.BoardState != null)
+        {
+            ProtoWriter.WriteFieldHeader(10, WireType.String, proto);
+            ProtoWriter.WriteString(a18.BoardState, proto);
+        }
+        if (a18.Data != null)
+        {
+            ProtoWriter.WriteFieldHeader(11, WireType.String, proto);
+            ProtoWriter.WriteString(a18.Data, proto);
+        }
+        // Arrays are written unpacked, with one header per element. Goals {3, 5}, for example,
+        // becomes two separate field-20 entries, and element order is preserved.
+        if (a18.Goals != null)
+        {
+            int[] arr00;
+            int count00;
+            // An empty array writes nothing, so it cannot be told apart from a null one on the
+            // wire.
+            if ((count00 = (arr00
+ = a18.Goals).Length) != 0)
+            {
+                for (int i00 = 0; i00 < count00; i00++)
+                {
+                    // Elements equal to 0 are still written here; only the whole array is skipped
+                    // when empty.
+                    ProtoWriter.WriteFieldHeader(20, WireType.Variant, proto);
+                    ProtoWriter.WriteInt32(arr00[i00], proto);
+                }
+            }
+        }
+        if (a18.CurrentPiece != null)
+        {
+            int[] arr01;
+            int count01;
+            if ((count01 = (arr01
+ = a18.CurrentPiece).Length) != 0)
+            {
+                for (int i01 = 0; i01 < count01; i01++)
+                {
+                    ProtoWriter.WriteFieldHeader(21, WireType.Variant, proto);
+                    ProtoWriter.WriteInt32(arr01[i01], proto);
+                }
+            }
+        }
+        if (a18.StoragePiece != null)
+        {
+            int[] arr02;
+            int count02;
+            if ((count02 = (arr02
+ = a18.StoragePiece).Length) != 0)
+            {
+                for (int i02 = 0; i02 < count02; i02++)
+                {
+                    ProtoWriter.WriteFieldHeader(22, WireType.Variant, proto);
+                    ProtoWriter.WriteInt32(arr02[i02], proto);
+                }
+            }
+        }
+        // GroupId is written last, but readers match on field number, so the write order does not
+        // constrain the read order.
+        if (a18.GroupId != null)
+        {
+            ProtoWriter.WriteFieldHeader(30, WireType.String, proto);
+            ProtoWriter.WriteString(a18.GroupId, proto);
+        }
+    }
+}
