@@ -4,9 +4,9 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 {
 	private static void Write(global::DriftwoodIsland.Data.Skill a, ProtoBuf.ProtoWriter b)
 	{
-		if(((object) ((object) a).GetType()) != typeof(global::DriftwoodIsland.Data.Skill))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.Skill), ((object) ((object) a).GetType()));
+		if(((object) ((object) a).GetType()) != typeof(global::DriftwoodIsland.Data.Skill))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.Skill), ((object) a).GetType());
 		global::DriftwoodIsland.Data.SkillType PA_0 = ((global::DriftwoodIsland.Data.Skill) a).Type;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 		switch(PA_0) {
 		case global::DriftwoodIsland.Data.SkillType.Casting:
 			ProtoBuf.ProtoWriter.WriteInt32(((int) 0), b);
@@ -33,7 +33,7 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 		bool PA_1 = ((global::DriftwoodIsland.Data.Skill) a).IsHidden;
 		if(((bool) (PA_1)))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteBoolean(((bool) (PA_1)), b);
 		}
 	}
@@ -143,7 +143,7 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 					}
 					else
 					{
-						if(((object) ((object) a).GetType()) != typeof(global::DriftwoodIsland.Data.Amount))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.Amount), ((object) ((object) a).GetType()));
+						if(((object) ((object) a).GetType()) != typeof(global::DriftwoodIsland.Data.Amount))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.Amount), ((object) a).GetType());
 					}
 				}
 			}
@@ -175,19 +175,19 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 		bool PA_12 = ((global::DriftwoodIsland.Data.Amount) a).Unlimited;
 		if(((bool) (PA_12)))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteBoolean(((bool) (PA_12)), b);
 		}
 		bool PA_13 = ((global::DriftwoodIsland.Data.Amount) a).Overflow;
 		if(((bool) (PA_13)))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteBoolean(((bool) (PA_13)), b);
 		}
 		bool PA_14 = ((global::DriftwoodIsland.Data.Amount) a).Underflow;
 		if(((bool) (PA_14)))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteBoolean(((bool) (PA_14)), b);
 		}
 	}
@@ -339,11 +339,11 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 	}
 	private static void Write(global::DriftwoodIsland.Data.Assignment a, ProtoBuf.ProtoWriter b)
 	{
-		if(((object) ((object) a).GetType()) != typeof(global::DriftwoodIsland.Data.Assignment))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.Assignment), ((object) ((object) a).GetType()));
+		if(((object) ((object) a).GetType()) != typeof(global::DriftwoodIsland.Data.Assignment))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.Assignment), ((object) a).GetType());
 		global::DriftwoodIsland.Data.AssignmentState PA_0 = ((global::DriftwoodIsland.Data.Assignment) a).State;
 		if(((global::DriftwoodIsland.Data.AssignmentState) (PA_0))!=0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			switch(PA_0) {
 			case global::DriftwoodIsland.Data.AssignmentState.NotStarted:
 				ProtoBuf.ProtoWriter.WriteInt32(((int) 0), b);
@@ -388,7 +388,7 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 		global::DriftwoodIsland.Data.AssignmentType PA_7 = ((global::DriftwoodIsland.Data.Assignment) a).Type;
 		if(((global::DriftwoodIsland.Data.AssignmentType) (PA_7))!=0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, b);
 			switch(PA_7) {
 			case global::DriftwoodIsland.Data.AssignmentType.Command:
 				ProtoBuf.ProtoWriter.WriteInt32(((int) 0), b);
@@ -593,11 +593,11 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 	}
 	private static void Write(global::DriftwoodIsland.Data.Lock a, ProtoBuf.ProtoWriter b)
 	{
-		if(((object) ((object) a).GetType()) != typeof(global::DriftwoodIsland.Data.Lock))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.Lock), ((object) ((object) a).GetType()));
+		if(((object) ((object) a).GetType()) != typeof(global::DriftwoodIsland.Data.Lock))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.Lock), ((object) a).GetType());
 		bool PA_0 = ((global::DriftwoodIsland.Data.Lock) a).State;
 		if(((bool) (PA_0)))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteBoolean(((bool) (PA_0)), b);
 		}
 		float PA_1 = ((global::DriftwoodIsland.Data.Lock) a).Count;
@@ -609,7 +609,7 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 		bool PA_2 = ((global::DriftwoodIsland.Data.Lock) a).Blacklisted;
 		if(((bool) (PA_2)))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteBoolean(((bool) (PA_2)), b);
 		}
 	}
@@ -665,7 +665,7 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 	}
 	private static void Write(global::DriftwoodIsland.Data.HealthModifier a, ProtoBuf.ProtoWriter b)
 	{
-		if(((object) ((object) a).GetType()) != typeof(global::DriftwoodIsland.Data.HealthModifier))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.HealthModifier), ((object) ((object) a).GetType()));
+		if(((object) ((object) a).GetType()) != typeof(global::DriftwoodIsland.Data.HealthModifier))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.HealthModifier), ((object) a).GetType());
 	}
 	private static global::DriftwoodIsland.Data.HealthModifier Read(global::DriftwoodIsland.Data.HealthModifier a, ProtoBuf.ProtoReader b)
 	{

@@ -13,7 +13,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 	/// Deserialize below must map the same number to the same type, or data written as one type is
 	/// read back as another.
 	/// </summary>
-	protected internal override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
+	protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
 	{
 		switch(key) {
 			// A key outside 0 to 100 writes nothing and raises no error, so an unmapped type
@@ -138,7 +138,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 	/// Reads an object of the key's type from source and returns it boxed. value is the instance
 	/// protobuf-net hands in to read into, or null when there is none.
 	/// </summary>
-	protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+	protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
 	{
 		switch(key) {
 			// Reference types are cast directly. Casting null to a class yields null, so this call

@@ -5,8 +5,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 #pragma warning disable CS0612, CS0618, CS1591, CS3021, IDE0079, IDE1006, RCS1036, RCS1057, RCS1085, RCS1138, RCS1213
-namespace DriftwoodIsland
-{
     public sealed partial class DriftwoodIslandSerializer : TypeModel
     {
         #region Models
@@ -289,7 +287,7 @@ namespace DriftwoodIsland
             var __Type = obj.Type;
             if (__Type != default(global::DriftwoodIsland.Data.SkillType))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest_);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest_);
                 switch (__Type)
                 {
                     case global::DriftwoodIsland.Data.SkillType.Exploration:
@@ -676,5 +674,4 @@ namespace DriftwoodIsland
         #endregion
 
     }
-}
 #pragma warning restore CS0612, CS0618, CS1591, CS3021, IDE0079, IDE1006, RCS1036, RCS1057, RCS1085, RCS1138, RCS1213
