@@ -1,0 +1,7 @@
+namespace DriftwoodIsland.Data
+{
+    public class CampSlot : Slot
+    {
+        public Build _LegacyBuild { get; set; }
+    }
+}

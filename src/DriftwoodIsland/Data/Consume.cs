@@ -1,0 +1,7 @@
+namespace DriftwoodIsland.Data
+{
+    public class Consume : Location
+    {
+        public Item Item { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace DriftwoodIsland.Data
+{
+    public class CostModifier : Modifier
+    {
+    }
+}

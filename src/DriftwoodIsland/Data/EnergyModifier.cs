@@ -1,0 +1,6 @@
+namespace DriftwoodIsland.Data
+{
+    public class EnergyModifier : Modifier
+    {
+    }
+}

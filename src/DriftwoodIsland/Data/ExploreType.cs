@@ -1,0 +1,10 @@
+namespace DriftwoodIsland.Data
+{
+    public enum ExploreType
+    {
+        Explore = 0,
+        Hunt = 1,
+        Pirates = 2,
+        Friend = 3
+    }
+}

@@ -1,0 +1,7 @@
+namespace DriftwoodIsland.Data
+{
+    public class ItemModifier : Modifier
+    {
+        public Item Item { get; set; }
+    }
+}

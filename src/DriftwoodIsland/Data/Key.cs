@@ -1,0 +1,7 @@
+namespace DriftwoodIsland.Data
+{
+    public class Key : Item
+    {
+        public bool Visible { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace DriftwoodIsland.Data
+{
+    public class MapSlot : Slot
+    {
+        public Explore _LegacyExplore { get; set; }
+    }
+}

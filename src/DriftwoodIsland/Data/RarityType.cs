@@ -1,0 +1,9 @@
+namespace DriftwoodIsland.Data
+{
+    public enum RarityType
+    {
+        Common = 0,
+        Rare = 1,
+        Ultra = 2
+    }
+}

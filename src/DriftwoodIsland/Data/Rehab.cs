@@ -1,0 +1,7 @@
+namespace DriftwoodIsland.Data
+{
+    public class Rehab : Location
+    {
+        public int DeathCounter { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace DriftwoodIsland.Data
+{
+    public class SkillModifier : Modifier
+    {
+        public SkillType Type { get; set; }
+    }
+}

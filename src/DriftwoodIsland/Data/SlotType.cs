@@ -1,0 +1,6 @@
+namespace DriftwoodIsland.Data
+{
+    public enum SlotType
+    {
+    }
+}
