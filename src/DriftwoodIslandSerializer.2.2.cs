@@ -8,22 +8,22 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 		global::DriftwoodIsland.Data.SkillType PA_0 = ((global::DriftwoodIsland.Data.Skill) a).Type;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 		switch(PA_0) {
-		case global::DriftwoodIsland.Data.SkillType.Casting:
+		case global::DriftwoodIsland.Data.SkillType.Defence:
 			ProtoBuf.ProtoWriter.WriteInt32(((int) 0), b);
 			break;
-		case global::DriftwoodIsland.Data.SkillType.Moving:
+		case global::DriftwoodIsland.Data.SkillType.Distraction:
 			ProtoBuf.ProtoWriter.WriteInt32(((int) 1), b);
 			break;
-		case global::DriftwoodIsland.Data.SkillType.Swing:
+		case global::DriftwoodIsland.Data.SkillType.Attack:
 			ProtoBuf.ProtoWriter.WriteInt32(((int) 2), b);
 			break;
-		case global::DriftwoodIsland.Data.SkillType.Crush:
+		case global::DriftwoodIsland.Data.SkillType.Combat:
 			ProtoBuf.ProtoWriter.WriteInt32(((int) 3), b);
 			break;
-		case global::DriftwoodIsland.Data.SkillType.Chop:
+		case global::DriftwoodIsland.Data.SkillType.General:
 			ProtoBuf.ProtoWriter.WriteInt32(((int) 4), b);
 			break;
-		case global::DriftwoodIsland.Data.SkillType.Build:
+		case global::DriftwoodIsland.Data.SkillType.ItemFind:
 			ProtoBuf.ProtoWriter.WriteInt32(((int) 5), b);
 			break;
 		default:
@@ -345,13 +345,13 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			switch(PA_0) {
-			case global::DriftwoodIsland.Data.AssignmentState.NotStarted:
+			case global::DriftwoodIsland.Data.AssignmentState.Wonky:
 				ProtoBuf.ProtoWriter.WriteInt32(((int) 0), b);
 				break;
-			case global::DriftwoodIsland.Data.AssignmentState.Working:
+			case global::DriftwoodIsland.Data.AssignmentState.External:
 				ProtoBuf.ProtoWriter.WriteInt32(((int) 1), b);
 				break;
-			case global::DriftwoodIsland.Data.AssignmentState.PendingCompletion:
+			case global::DriftwoodIsland.Data.AssignmentState.Completable:
 				ProtoBuf.ProtoWriter.WriteInt32(((int) 2), b);
 				break;
 			default:
@@ -390,10 +390,10 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, b);
 			switch(PA_7) {
-			case global::DriftwoodIsland.Data.AssignmentType.Command:
+			case global::DriftwoodIsland.Data.AssignmentType.Read:
 				ProtoBuf.ProtoWriter.WriteInt32(((int) 0), b);
 				break;
-			case global::DriftwoodIsland.Data.AssignmentType.Hobby:
+			case global::DriftwoodIsland.Data.AssignmentType.Write:
 				ProtoBuf.ProtoWriter.WriteInt32(((int) 1), b);
 				break;
 			default:

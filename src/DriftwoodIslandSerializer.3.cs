@@ -765,14 +765,14 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 	{
 		// The header is written first, and the enum value follows as a varint.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		// Wire values are fixed: Common=0, Uncommon=1, Rare=2, whatever the enum's underlying
+		// Wire values are fixed: Common=0, Rare=1, Ultra=2, whatever the enum's underlying
 		// numbers are. Reordering the enum members does not change saved data, but every new
 		// member needs a mapping here and in Read.
 		if (obj != DriftwoodIsland.Data.RarityType.Common)
 		{
-			if (obj != DriftwoodIsland.Data.RarityType.Uncommon)
+			if (obj != DriftwoodIsland.Data.RarityType.Rare)
 			{
-				if (obj != DriftwoodIsland.Data.RarityType.Rare)
+				if (obj != DriftwoodIsland.Data.RarityType.Ultra)
 				{
 					// Any RarityType value other than the three mapped ones throws.
 					ProtoWriter.ThrowEnumException(dest, obj);
@@ -796,7 +796,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 	/// <Summary>Reads a object instance from the source raw bytes</Summary>
 	private static DriftwoodIsland.Data.RarityType Read(DriftwoodIsland.Data.RarityType obj, ProtoReader source)
 	{
-		// This must be the inverse of Write. For example, a stored 1 becomes Uncommon. Any number
+		// This must be the inverse of Write. For example, a stored 1 becomes Rare. Any number
 		// outside 0 to 2 throws, so a save with an unknown rarity cannot load.
 		int num = source.ReadInt32();
 		if (num != 0)
@@ -809,12 +809,12 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 				}
 				else
 				{
-					obj = DriftwoodIsland.Data.RarityType.Rare;
+					obj = DriftwoodIsland.Data.RarityType.Ultra;
 				}
 			}
 			else
 			{
-				obj = DriftwoodIsland.Data.RarityType.Uncommon;
+				obj = DriftwoodIsland.Data.RarityType.Rare;
 			}
 		}
 		else

@@ -514,12 +514,12 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
         // The value is wrapped as field 1 of its own message.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (obj) {
-            case SkillType.Forager: ProtoWriter.WriteInt32((int)0, dest);break;
-            case SkillType.Searcher: ProtoWriter.WriteInt32((int)1, dest);break;
-            case SkillType.Hunter: ProtoWriter.WriteInt32((int)2, dest);break;
-            case SkillType.Fisher: ProtoWriter.WriteInt32((int)3, dest);break;
-            case SkillType.Carpenter: ProtoWriter.WriteInt32((int)4, dest);break;
-            case SkillType.Alchemist: ProtoWriter.WriteInt32((int)5, dest);break;
+            case SkillType.Defence: ProtoWriter.WriteInt32((int)0, dest);break;
+            case SkillType.Distraction: ProtoWriter.WriteInt32((int)1, dest);break;
+            case SkillType.Attack: ProtoWriter.WriteInt32((int)2, dest);break;
+            case SkillType.Combat: ProtoWriter.WriteInt32((int)3, dest);break;
+            case SkillType.General: ProtoWriter.WriteInt32((int)4, dest);break;
+            case SkillType.ItemFind: ProtoWriter.WriteInt32((int)5, dest);break;
             // Any value outside the six listed members, such as a cast integer, throws instead of
             // being written.
             default: ProtoWriter.ThrowEnumException(dest,obj);break;
@@ -531,12 +531,12 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
     static SkillType Read(SkillType value, ProtoReader source) {
         int num = source.ReadInt32();
         switch (num) {
-            case 0: return SkillType.Forager;
-            case 1: return SkillType.Searcher;
-            case 2: return SkillType.Hunter;
-            case 3: return SkillType.Fisher;
-            case 4: return SkillType.Carpenter;
-            case 5: return SkillType.Alchemist;
+            case 0: return SkillType.Defence;
+            case 1: return SkillType.Distraction;
+            case 2: return SkillType.Attack;
+            case 3: return SkillType.Combat;
+            case 4: return SkillType.General;
+            case 5: return SkillType.ItemFind;
             // An unknown stored number throws rather than mapping to a default. An older reader
             // fails on a newer member.
             default: source.ThrowEnumException(typeof(SkillType), num);return default(SkillType);

@@ -1018,27 +1018,27 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 	}
 
 	/// <summary>
-	/// ExploreType is written as 0 None, 1 Star, 2 Pirate and 3 Hunt. Other values throw.
+	/// ExploreType is written as 0 Explore, 1 Hunt, 2 Pirates and 3 Friend. Other values throw.
 	/// </summary>
 	private static void Write(ExploreType value, ProtoWriter dest)
 	{
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		if (value == ExploreType.None)
+		if (value == ExploreType.Explore)
 		{
 			ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		if (value == ExploreType.Star)
+		if (value == ExploreType.Hunt)
 		{
 			ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		if (value == ExploreType.Pirate)
+		if (value == ExploreType.Pirates)
 		{
 			ProtoWriter.WriteInt32(2, dest);
 			return;
 		}
-		if (value != ExploreType.Hunt)
+		if (value != ExploreType.Friend)
 		{
 			ProtoWriter.ThrowEnumException(dest, value);
 			return;

@@ -18,10 +18,10 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
 		int exploreType = source.ReadInt32();
 		switch (exploreType)
 		{
-		case 0: result = DriftwoodIsland.Data.ExploreType.Search; break;
-		case 1: result = DriftwoodIsland.Data.ExploreType.Venture; break;
-		case 2: result = DriftwoodIsland.Data.ExploreType.Recuperate; break;
-		case 3: result = DriftwoodIsland.Data.ExploreType.Daydream; break;
+		case 0: result = DriftwoodIsland.Data.ExploreType.Explore; break;
+		case 1: result = DriftwoodIsland.Data.ExploreType.Hunt; break;
+		case 2: result = DriftwoodIsland.Data.ExploreType.Pirates; break;
+		case 3: result = DriftwoodIsland.Data.ExploreType.Friend; break;
 		// Any number without a case is rejected with an exception instead of being cast into an
 		// undefined enum value.
 		default: source.ThrowEnumException(typeof(DriftwoodIsland.Data.ExploreType), exploreType); break;
@@ -64,7 +64,7 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
 		// The omission test uses the enum's underlying zero, while the switch maps members by name
 		// to wire numbers 0, 1 and 2. A member whose underlying value is zero is never written, so
 		// on read it arrives as whatever the constructor sets.
-		if(tmp7 != (DriftwoodIsland.Data.LaborType)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest); switch(tmp7) { case DriftwoodIsland.Data.LaborType.Crofter: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break; case DriftwoodIsland.Data.LaborType.Gardener: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break; case DriftwoodIsland.Data.LaborType.Blacksmith: ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp7); break; } }
+		if(tmp7 != (DriftwoodIsland.Data.LaborType)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest); switch(tmp7) { case DriftwoodIsland.Data.LaborType.None: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break; case DriftwoodIsland.Data.LaborType.Light: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break; case DriftwoodIsland.Data.LaborType.Heavy: ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp7); break; } }
 	}
 	/// <summary>
 	/// Returns the passed object updated in place, or a new Labor when obj is null. It never
@@ -87,9 +87,9 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
 			case 7: if(obj == null) { DriftwoodIsland.Data.Labor tmp = new DriftwoodIsland.Data.Labor(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; } obj.Unlimited = source.ReadBoolean(); break;
 			case 8: if(obj == null) { DriftwoodIsland.Data.Labor tmp = new DriftwoodIsland.Data.Labor(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; } obj.Limit = source.ReadInt32(); break;
 			case 9: if(obj == null) { DriftwoodIsland.Data.Labor tmp = new DriftwoodIsland.Data.Labor(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; } int laborType = source.ReadInt32(); switch (laborType) {
-		case 0: obj.Type = DriftwoodIsland.Data.LaborType.Crofter; break;
-		case 1: obj.Type = DriftwoodIsland.Data.LaborType.Gardener; break;
-		case 2: obj.Type = DriftwoodIsland.Data.LaborType.Blacksmith; break;
+		case 0: obj.Type = DriftwoodIsland.Data.LaborType.None; break;
+		case 1: obj.Type = DriftwoodIsland.Data.LaborType.Light; break;
+		case 2: obj.Type = DriftwoodIsland.Data.LaborType.Heavy; break;
 		default: source.ThrowEnumException(typeof(DriftwoodIsland.Data.LaborType), laborType); break;
 		} break;
 			// Unknown field numbers are skipped rather than rejected. Even a message made only of
@@ -106,7 +106,7 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
 		DriftwoodIsland.Data.PartType tmp0 = obj.Type;
 		// Like LaborType, PartType is mapped by member name, and a value with underlying zero is
 		// omitted. The reader below accepts only wire numbers 0–3.
-		if(tmp0 != (DriftwoodIsland.Data.PartType)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); switch(tmp0) { case DriftwoodIsland.Data.PartType.Root: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break; case DriftwoodIsland.Data.PartType.Head: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break; case DriftwoodIsland.Data.PartType.Torso: ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break; case DriftwoodIsland.Data.PartType.Writhing: ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp0); break; } }
+		if(tmp0 != (DriftwoodIsland.Data.PartType)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); switch(tmp0) { case DriftwoodIsland.Data.PartType.None: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break; case DriftwoodIsland.Data.PartType.Button: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break; case DriftwoodIsland.Data.PartType.Bush: ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break; case DriftwoodIsland.Data.PartType.Grass: ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp0); break; } }
 	}
 	private static DriftwoodIsland.Data.Part Read(DriftwoodIsland.Data.Part obj, global::ProtoBuf.ProtoReader source)
 	{
@@ -114,10 +114,10 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
 		while((num = source.ReadFieldHeader()) > 0) switch(num)
 		{
 			case 1: if(obj == null) { DriftwoodIsland.Data.Part tmp = new DriftwoodIsland.Data.Part(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; } int partType = source.ReadInt32(); switch (partType) {
-		case 0: obj.Type = DriftwoodIsland.Data.PartType.Root; break;
-		case 1: obj.Type = DriftwoodIsland.Data.PartType.Head; break;
-		case 2: obj.Type = DriftwoodIsland.Data.PartType.Torso; break;
-		case 3: obj.Type = DriftwoodIsland.Data.PartType.Writhing; break;
+		case 0: obj.Type = DriftwoodIsland.Data.PartType.None; break;
+		case 1: obj.Type = DriftwoodIsland.Data.PartType.Button; break;
+		case 2: obj.Type = DriftwoodIsland.Data.PartType.Bush; break;
+		case 3: obj.Type = DriftwoodIsland.Data.PartType.Grass; break;
 		default: source.ThrowEnumException(typeof(DriftwoodIsland.Data.PartType), partType); break;
 		} break;
 			default: if(obj == null) { DriftwoodIsland.Data.Part tmp = new DriftwoodIsland.Data.Part(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; } source.SkipField(); break;

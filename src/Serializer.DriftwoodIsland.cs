@@ -250,55 +250,55 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
         switch (a10)
         {
-            case global::DriftwoodIsland.Data.BuildCategory.DriftwoodIsland:
+            case global::DriftwoodIsland.Data.BuildCategory.Special:
                 ProtoWriter.WriteInt32((int)0, proto);
                 break;
-            case global::DriftwoodIsland.Data.BuildCategory.SuikaGames:
+            case global::DriftwoodIsland.Data.BuildCategory.Garden:
                 ProtoWriter.WriteInt32((int)1, proto);
                 break;
-            case global::DriftwoodIsland.Data.BuildCategory.ColorTunnel:
+            case global::DriftwoodIsland.Data.BuildCategory.Decoration:
                 ProtoWriter.WriteInt32((int)2, proto);
                 break;
-            case global::DriftwoodIsland.Data.BuildCategory.TrueCandyCrush:
+            case global::DriftwoodIsland.Data.BuildCategory.Beds:
                 ProtoWriter.WriteInt32((int)3, proto);
                 break;
-            case global::DriftwoodIsland.Data.BuildCategory.Balatro:
+            case global::DriftwoodIsland.Data.BuildCategory.Chairs:
                 ProtoWriter.WriteInt32((int)4, proto);
                 break;
-            case global::DriftwoodIsland.Data.BuildCategory.Watermelon:
+            case global::DriftwoodIsland.Data.BuildCategory.Seating:
                 ProtoWriter.WriteInt32((int)5, proto);
                 break;
-            case global::DriftwoodIsland.Data.BuildCategory.Strawberry:
+            case global::DriftwoodIsland.Data.BuildCategory.Storage:
                 ProtoWriter.WriteInt32((int)6, proto);
                 break;
-            case global::DriftwoodIsland.Data.BuildCategory.Miscellaneous:
+            case global::DriftwoodIsland.Data.BuildCategory.StyleFurniture:
                 ProtoWriter.WriteInt32((int)7, proto);
                 break;
-            case global::DriftwoodIsland.Data.BuildCategory.AchievementsAndShops:
+            case global::DriftwoodIsland.Data.BuildCategory.DryingRack:
                 ProtoWriter.WriteInt32((int)8, proto);
                 break;
-            case global::DriftwoodIsland.Data.BuildCategory.ChallengesAndTestCases:
+            case global::DriftwoodIsland.Data.BuildCategory.Cooking:
                 ProtoWriter.WriteInt32((int)9, proto);
                 break;
-            case global::DriftwoodIsland.Data.BuildCategory.InterestingPattern:
+            case global::DriftwoodIsland.Data.BuildCategory.Brewing:
                 ProtoWriter.WriteInt32((int)10, proto);
                 break;
-            case global::DriftwoodIsland.Data.BuildCategory.Grammage:
+            case global::DriftwoodIsland.Data.BuildCategory.Drying:
                 ProtoWriter.WriteInt32((int)11, proto);
                 break;
-            case global::DriftwoodIsland.Data.BuildCategory.CymaxAndWATER:
+            case global::DriftwoodIsland.Data.BuildCategory.Crafting:
                 ProtoWriter.WriteInt32((int)12, proto);
                 break;
-            case global::DriftwoodIsland.Data.BuildCategory.HtmlAndWebtool:
+            case global::DriftwoodIsland.Data.BuildCategory.Platform:
                 ProtoWriter.WriteInt32((int)13, proto);
                 break;
-            case global::DriftwoodIsland.Data.BuildCategory.EnergyMove:
+            case global::DriftwoodIsland.Data.BuildCategory.Recycling:
                 ProtoWriter.WriteInt32((int)14, proto);
                 break;
-            case global::DriftwoodIsland.Data.BuildCategory.EnergyJuice:
+            case global::DriftwoodIsland.Data.BuildCategory.Explore:
                 ProtoWriter.WriteInt32((int)15, proto);
                 break;
-            case global::DriftwoodIsland.Data.BuildCategory.EnergyPoint:
+            case global::DriftwoodIsland.Data.BuildCategory.Potion:
                 ProtoWriter.WriteInt32((int)16, proto);
                 break;
             default:
@@ -313,23 +313,23 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
         int num = proto.ReadInt32();
         switch (num)
         {
-            case (int)0: r10 = global::DriftwoodIsland.Data.BuildCategory.DriftwoodIsland; break;
-            case (int)1: r10 = global::DriftwoodIsland.Data.BuildCategory.SuikaGames; break;
-            case (int)2: r10 = global::DriftwoodIsland.Data.BuildCategory.ColorTunnel; break;
-            case (int)3: r10 = global::DriftwoodIsland.Data.BuildCategory.TrueCandyCrush; break;
-            case (int)4: r10 = global::DriftwoodIsland.Data.BuildCategory.Balatro; break;
-            case (int)5: r10 = global::DriftwoodIsland.Data.BuildCategory.Watermelon; break;
-            case (int)6: r10 = global::DriftwoodIsland.Data.BuildCategory.Strawberry; break;
-            case (int)7: r10 = global::DriftwoodIsland.Data.BuildCategory.Miscellaneous; break;
-            case (int)8: r10 = global::DriftwoodIsland.Data.BuildCategory.AchievementsAndShops; break;
-            case (int)9: r10 = global::DriftwoodIsland.Data.BuildCategory.ChallengesAndTestCases; break;
-            case (int)10: r10 = global::DriftwoodIsland.Data.BuildCategory.InterestingPattern; break;
-            case (int)11: r10 = global::DriftwoodIsland.Data.BuildCategory.Grammage; break;
-            case (int)12: r10 = global::DriftwoodIsland.Data.BuildCategory.CymaxAndWATER; break;
-            case (int)13: r10 = global::DriftwoodIsland.Data.BuildCategory.HtmlAndWebtool; break;
-            case (int)14: r10 = global::DriftwoodIsland.Data.BuildCategory.EnergyMove; break;
-            case (int)15: r10 = global::DriftwoodIsland.Data.BuildCategory.EnergyJuice; break;
-            case (int)16: r10 = global::DriftwoodIsland.Data.BuildCategory.EnergyPoint; break;
+            case (int)0: r10 = global::DriftwoodIsland.Data.BuildCategory.Special; break;
+            case (int)1: r10 = global::DriftwoodIsland.Data.BuildCategory.Garden; break;
+            case (int)2: r10 = global::DriftwoodIsland.Data.BuildCategory.Decoration; break;
+            case (int)3: r10 = global::DriftwoodIsland.Data.BuildCategory.Beds; break;
+            case (int)4: r10 = global::DriftwoodIsland.Data.BuildCategory.Chairs; break;
+            case (int)5: r10 = global::DriftwoodIsland.Data.BuildCategory.Seating; break;
+            case (int)6: r10 = global::DriftwoodIsland.Data.BuildCategory.Storage; break;
+            case (int)7: r10 = global::DriftwoodIsland.Data.BuildCategory.StyleFurniture; break;
+            case (int)8: r10 = global::DriftwoodIsland.Data.BuildCategory.DryingRack; break;
+            case (int)9: r10 = global::DriftwoodIsland.Data.BuildCategory.Cooking; break;
+            case (int)10: r10 = global::DriftwoodIsland.Data.BuildCategory.Brewing; break;
+            case (int)11: r10 = global::DriftwoodIsland.Data.BuildCategory.Drying; break;
+            case (int)12: r10 = global::DriftwoodIsland.Data.BuildCategory.Crafting; break;
+            case (int)13: r10 = global::DriftwoodIsland.Data.BuildCategory.Platform; break;
+            case (int)14: r10 = global::DriftwoodIsland.Data.BuildCategory.Recycling; break;
+            case (int)15: r10 = global::DriftwoodIsland.Data.BuildCategory.Explore; break;
+            case (int)16: r10 = global::DriftwoodIsland.Data.BuildCategory.Potion; break;
             default: proto.ThrowEnumException(typeof(global::DriftwoodIsland.Data.BuildCategory), num); break;
         }
         return r10;

@@ -290,22 +290,22 @@ using ProtoBuf.Meta;
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest_);
                 switch (__Type)
                 {
-                    case global::DriftwoodIsland.Data.SkillType.Exploration:
+                    case global::DriftwoodIsland.Data.SkillType.Defence:
                         ProtoWriter.WriteInt32((int) 0, dest_);
                         break;
-                    case global::DriftwoodIsland.Data.SkillType.Husbandry:
+                    case global::DriftwoodIsland.Data.SkillType.Distraction:
                         ProtoWriter.WriteInt32((int) 1, dest_);
                         break;
-                    case global::DriftwoodIsland.Data.SkillType.Ickthyology:
+                    case global::DriftwoodIsland.Data.SkillType.Attack:
                         ProtoWriter.WriteInt32((int) 2, dest_);
                         break;
-                    case global::DriftwoodIsland.Data.SkillType.Performance:
+                    case global::DriftwoodIsland.Data.SkillType.Combat:
                         ProtoWriter.WriteInt32((int) 3, dest_);
                         break;
-                    case global::DriftwoodIsland.Data.SkillType.Craftsmanship:
+                    case global::DriftwoodIsland.Data.SkillType.General:
                         ProtoWriter.WriteInt32((int) 4, dest_);
                         break;
-                    case global::DriftwoodIsland.Data.SkillType.Botany:
+                    case global::DriftwoodIsland.Data.SkillType.ItemFind:
                         ProtoWriter.WriteInt32((int) 5, dest_);
                         break;
                     default:
@@ -334,22 +334,22 @@ using ProtoBuf.Meta;
                         switch (raw1)
                         {
                             case 0:
-                                value1 = global::DriftwoodIsland.Data.SkillType.Exploration;
+                                value1 = global::DriftwoodIsland.Data.SkillType.Defence;
                                 break;
                             case 1:
-                                value1 = global::DriftwoodIsland.Data.SkillType.Husbandry;
+                                value1 = global::DriftwoodIsland.Data.SkillType.Distraction;
                                 break;
                             case 2:
-                                value1 = global::DriftwoodIsland.Data.SkillType.Ickthyology;
+                                value1 = global::DriftwoodIsland.Data.SkillType.Attack;
                                 break;
                             case 3:
-                                value1 = global::DriftwoodIsland.Data.SkillType.Performance;
+                                value1 = global::DriftwoodIsland.Data.SkillType.Combat;
                                 break;
                             case 4:
-                                value1 = global::DriftwoodIsland.Data.SkillType.Craftsmanship;
+                                value1 = global::DriftwoodIsland.Data.SkillType.General;
                                 break;
                             case 5:
-                                value1 = global::DriftwoodIsland.Data.SkillType.Botany;
+                                value1 = global::DriftwoodIsland.Data.SkillType.ItemFind;
                                 break;
                             default:
                                 source_.ThrowEnumException(typeof(global::DriftwoodIsland.Data.SkillType), raw1);
