@@ -377,9 +377,9 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 			List<global::DriftwoodIsland.Data.Person> people = (List<global::DriftwoodIsland.Data.Person>)((object) PA_6);
 			{
 				List<global::DriftwoodIsland.Data.Person>.Enumerator PA_4 = people.GetEnumerator();
-				while (((List<global::DriftwoodIsland.Data.Person>.Enumerator) PA_4).MoveNext())
+				while (PA_4.MoveNext())
 				{
-					global::DriftwoodIsland.Data.Person PA_5 = ((List<global::DriftwoodIsland.Data.Person>.Enumerator) (PA_4)).Current;
+					global::DriftwoodIsland.Data.Person PA_5 = PA_4.Current;
 					ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.StartGroup, b);
 					ProtoBuf.BclHelpers.WriteNetObject(((global::DriftwoodIsland.Data.Person) (PA_5)), b, 53, ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor | ProtoBuf.BclHelpers.NetObjectOptions.AsReference);
 				}
@@ -412,9 +412,9 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 		{
 			using(Dictionary<global::DriftwoodIsland.Data.Person, DateTime>.Enumerator stamps = ((Dictionary<global::DriftwoodIsland.Data.Person, DateTime>) ((object) PA_11)).GetEnumerator())
 			{
-				while (((Dictionary<global::DriftwoodIsland.Data.Person, DateTime>.Enumerator) stamps).MoveNext())
+				while (stamps.MoveNext())
 				{
-					KeyValuePair<global::DriftwoodIsland.Data.Person, DateTime> PA_9 = ((Dictionary<global::DriftwoodIsland.Data.Person, DateTime>.Enumerator) (stamps)).Current;
+					KeyValuePair<global::DriftwoodIsland.Data.Person, DateTime> PA_9 = stamps.Current;
 					ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.String, b);
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(((object)null), b);
 					DriftwoodIslandSerializer.Write(((System.Collections.Generic.KeyValuePair<global::DriftwoodIsland.Data.Person, System.DateTime>) (PA_9)), b);
