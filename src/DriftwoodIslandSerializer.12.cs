@@ -12,6 +12,324 @@ using global::DriftwoodIsland.Data;
 
 public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 {
+	private static void Write(global::DriftwoodIsland.Data.GameData obj, ProtoBuf.ProtoWriter writer)
+	{
+		if (((object)obj).GetType() != typeof(global::DriftwoodIsland.Data.GameData))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.GameData), ((object)obj).GetType());
+		}
+		Dictionary<string, global::DriftwoodIsland.Data.Recipe> recipes = obj.Recipes;
+		if (recipes != null)
+		{
+			IEnumerator<KeyValuePair<string, global::DriftwoodIsland.Data.Recipe>> enumerator = recipes.GetEnumerator();
+			try
+			{
+				while (enumerator.MoveNext())
+				{
+					KeyValuePair<string, global::DriftwoodIsland.Data.Recipe> current = enumerator.Current;
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.StartGroup, writer);
+					SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+					Write(current, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+				}
+			}
+			finally
+			{
+				if (enumerator != null)
+				{
+					enumerator.Dispose();
+				}
+			}
+		}
+		List<global::DriftwoodIsland.Data.Assignment> assignments = obj.Assignments;
+		if (assignments != null)
+		{
+			IEnumerator<global::DriftwoodIsland.Data.Assignment> enumerator = assignments.GetEnumerator();
+			try
+			{
+				while (enumerator.MoveNext())
+				{
+					global::DriftwoodIsland.Data.Assignment current = enumerator.Current;
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.StartGroup, writer);
+					ProtoBuf.BclHelpers.WriteNetObject(current, writer, 50, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				}
+			}
+			finally
+			{
+				if (enumerator != null)
+				{
+					enumerator.Dispose();
+				}
+			}
+		}
+		global::DriftwoodIsland.Data.CookBookVersion cookBookVersion = obj.CookBookVersion;
+		if (cookBookVersion != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+			ProtoBuf.BclHelpers.WriteNetObject(cookBookVersion, writer, 70, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+		}
+		Dictionary<string, global::DriftwoodIsland.Data.Base> objects = obj.Objects;
+		if (objects != null)
+		{
+			IEnumerator<KeyValuePair<string, global::DriftwoodIsland.Data.Base>> enumerator = objects.GetEnumerator();
+			try
+			{
+				while (enumerator.MoveNext())
+				{
+					KeyValuePair<string, global::DriftwoodIsland.Data.Base> current = enumerator.Current;
+					ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.StartGroup, writer);
+					SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+					Write(current, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+				}
+			}
+			finally
+			{
+				if (enumerator != null)
+				{
+					enumerator.Dispose();
+				}
+			}
+		}
+		Dictionary<string, List<global::DriftwoodIsland.Data.Base>> groups = obj.Groups;
+		if (groups != null)
+		{
+			IEnumerator<KeyValuePair<string, List<global::DriftwoodIsland.Data.Base>>> enumerator = groups.GetEnumerator();
+			try
+			{
+				while (enumerator.MoveNext())
+				{
+					KeyValuePair<string, List<global::DriftwoodIsland.Data.Base>> current = enumerator.Current;
+					ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.StartGroup, writer);
+					SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+					Write(current, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+				}
+			}
+			finally
+			{
+				if (enumerator != null)
+				{
+					enumerator.Dispose();
+				}
+			}
+		}
+		Dictionary<string, List<global::DriftwoodIsland.Data.Want>> triggers = obj.Triggers;
+		if (triggers != null)
+		{
+			IEnumerator<KeyValuePair<string, List<global::DriftwoodIsland.Data.Want>>> enumerator = triggers.GetEnumerator();
+			try
+			{
+				while (enumerator.MoveNext())
+				{
+					KeyValuePair<string, List<global::DriftwoodIsland.Data.Want>> current = enumerator.Current;
+					ProtoBuf.ProtoWriter.WriteFieldHeader(40, WireType.StartGroup, writer);
+					SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+					Write(current, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+				}
+			}
+			finally
+			{
+				if (enumerator != null)
+				{
+					enumerator.Dispose();
+				}
+			}
+		}
+		Dictionary<string, global::DriftwoodIsland.Data.Story> stories = obj.Stories;
+		if (stories != null)
+		{
+			IEnumerator<KeyValuePair<string, global::DriftwoodIsland.Data.Story>> enumerator = stories.GetEnumerator();
+			try
+			{
+				while (enumerator.MoveNext())
+				{
+					KeyValuePair<string, global::DriftwoodIsland.Data.Story> current = enumerator.Current;
+					ProtoBuf.ProtoWriter.WriteFieldHeader(42, WireType.StartGroup, writer);
+					SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+					Write(current, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+				}
+			}
+			finally
+			{
+				if (enumerator != null)
+				{
+					enumerator.Dispose();
+				}
+			}
+		}
+		Dictionary<string, global::DriftwoodIsland.Data.Base> selected = obj.Selected;
+		if (selected != null)
+		{
+			IEnumerator<KeyValuePair<string, global::DriftwoodIsland.Data.Base>> enumerator = selected.GetEnumerator();
+			try
+			{
+				while (enumerator.MoveNext())
+				{
+					KeyValuePair<string, global::DriftwoodIsland.Data.Base> current = enumerator.Current;
+					ProtoBuf.ProtoWriter.WriteFieldHeader(50, WireType.StartGroup, writer);
+					SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+					Write(current, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+				}
+			}
+			finally
+			{
+				if (enumerator != null)
+				{
+					enumerator.Dispose();
+				}
+			}
+		}
+		Dictionary<global::DriftwoodIsland.Data.Want, List<string>> wants = obj.Wants;
+		if (wants != null)
+		{
+			IEnumerator<KeyValuePair<global::DriftwoodIsland.Data.Want, List<string>>> enumerator = wants.GetEnumerator();
+			try
+			{
+				while (enumerator.MoveNext())
+				{
+					KeyValuePair<global::DriftwoodIsland.Data.Want, List<string>> current = enumerator.Current;
+					ProtoBuf.ProtoWriter.WriteFieldHeader(51, WireType.StartGroup, writer);
+					SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+					Write(current, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+				}
+			}
+			finally
+			{
+				if (enumerator != null)
+				{
+					enumerator.Dispose();
+				}
+			}
+		}
+		Dictionary<string, global::DriftwoodIsland.Data.Amount> wantAmounts = obj.WantAmounts;
+		if (wantAmounts != null)
+		{
+			IEnumerator<KeyValuePair<string, global::DriftwoodIsland.Data.Amount>> enumerator = wantAmounts.GetEnumerator();
+			try
+			{
+				while (enumerator.MoveNext())
+				{
+					KeyValuePair<string, global::DriftwoodIsland.Data.Amount> current = enumerator.Current;
+					ProtoBuf.ProtoWriter.WriteFieldHeader(52, WireType.StartGroup, writer);
+					SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+					Write(current, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+				}
+			}
+			finally
+			{
+				if (enumerator != null)
+				{
+					enumerator.Dispose();
+				}
+			}
+		}
+		List<global::DriftwoodIsland.Data.AchievementInfo> achievements = obj.Achievements;
+		if (achievements != null)
+		{
+			IEnumerator<global::DriftwoodIsland.Data.AchievementInfo> enumerator = achievements.GetEnumerator();
+			try
+			{
+				while (enumerator.MoveNext())
+				{
+					global::DriftwoodIsland.Data.AchievementInfo current = enumerator.Current;
+					ProtoBuf.ProtoWriter.WriteFieldHeader(60, WireType.StartGroup, writer);
+					SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+					Write(current, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+				}
+			}
+			finally
+			{
+				if (enumerator != null)
+				{
+					enumerator.Dispose();
+				}
+			}
+		}
+		global::DriftwoodIsland.Data.Tutorial tutorial = obj.Tutorial;
+		if (tutorial != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(80, WireType.String, writer);
+			ProtoBuf.BclHelpers.WriteNetObject(tutorial, writer, 56, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+		}
+		global::DriftwoodIsland.Data.World world = obj.World;
+		if (world != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(90, WireType.String, writer);
+			ProtoBuf.BclHelpers.WriteNetObject(world, writer, 59, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+		}
+		string uid = obj.UID;
+		if (uid != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(100, WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(uid, writer);
+		}
+		global::DriftwoodIsland.Data.Settings settings = obj.Settings;
+		if (settings != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(101, WireType.String, writer);
+			ProtoBuf.BclHelpers.WriteNetObject(settings, writer, 68, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+		}
+		global::DriftwoodIsland.Data.GardenData gardenData = obj._LegacyGardenData;
+		if (gardenData != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(200, WireType.String, writer);
+			ProtoBuf.BclHelpers.WriteNetObject(gardenData, writer, 71, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+		}
+		Dictionary<string, global::DriftwoodIsland.Data.LiveEvent> liveEvents = obj.LiveEvents;
+		if (liveEvents != null)
+		{
+			IEnumerator<KeyValuePair<string, global::DriftwoodIsland.Data.LiveEvent>> enumerator = liveEvents.GetEnumerator();
+			try
+			{
+				while (enumerator.MoveNext())
+				{
+					KeyValuePair<string, global::DriftwoodIsland.Data.LiveEvent> current = enumerator.Current;
+					ProtoBuf.ProtoWriter.WriteFieldHeader(201, WireType.StartGroup, writer);
+					SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+					Write(current, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+				}
+			}
+			finally
+			{
+				if (enumerator != null)
+				{
+					enumerator.Dispose();
+				}
+			}
+		}
+		Dictionary<string, string> garden = obj.Garden;
+		if (garden != null)
+		{
+			IEnumerator<KeyValuePair<string, string>> enumerator = garden.GetEnumerator();
+			try
+			{
+				while (enumerator.MoveNext())
+				{
+					KeyValuePair<string, string> current = enumerator.Current;
+					ProtoBuf.ProtoWriter.WriteFieldHeader(202, WireType.StartGroup, writer);
+					SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+					Write(current, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+				}
+			}
+			finally
+			{
+				if (enumerator != null)
+				{
+					enumerator.Dispose();
+				}
+			}
+		}
+	}
+
 	private static global::DriftwoodIsland.Data.GameData Read(global::DriftwoodIsland.Data.GameData obj, ProtoBuf.ProtoReader reader)
 	{
 		int field;

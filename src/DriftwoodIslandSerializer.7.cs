@@ -335,4 +335,257 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
 		DriftwoodIsland.Data.LiveEvent tmp1 = obj.Value;
 		if(tmp1 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(tmp1, dest, 73, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
 	}
+	private static KeyValuePair<string, DriftwoodIsland.Data.LiveEvent> Read(KeyValuePair<string, DriftwoodIsland.Data.LiveEvent> obj, global::ProtoBuf.ProtoReader source)
+	{
+		string tmp0 = obj.Key;
+		DriftwoodIsland.Data.LiveEvent tmp1 = obj.Value;
+		int num;
+		while((num = source.ReadFieldHeader()) > 0) switch(num)
+		{
+			case 1: string key = source.ReadString(); if(key != null) { tmp0 = key; } break;
+			case 2: DriftwoodIsland.Data.LiveEvent value = (DriftwoodIsland.Data.LiveEvent)global::ProtoBuf.BclHelpers.ReadNetObject(tmp1, source, 73, typeof(DriftwoodIsland.Data.LiveEvent), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(value != null) { tmp1 = value; } break;
+			default: source.SkipField(); break;
+		}
+		return new KeyValuePair<string, DriftwoodIsland.Data.LiveEvent>(tmp0, tmp1);
+	}
+	private static void Write(KeyValuePair<string, string> obj, global::ProtoBuf.ProtoWriter dest)
+	{
+		string tmp0 = obj.Key;
+		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp0, dest); }
+		string tmp1 = obj.Value;
+		if(tmp1 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp1, dest); }
+	}
+	private static KeyValuePair<string, string> Read(KeyValuePair<string, string> obj, global::ProtoBuf.ProtoReader source)
+	{
+		string tmp0 = obj.Key;
+		string tmp1 = obj.Value;
+		int num;
+		while((num = source.ReadFieldHeader()) > 0) switch(num)
+		{
+			case 1: string key = source.ReadString(); if(key != null) { tmp0 = key; } break;
+			case 2: string value = source.ReadString(); if(value != null) { tmp1 = value; } break;
+			default: source.SkipField(); break;
+		}
+		return new KeyValuePair<string, string>(tmp0, tmp1);
+	}
+	private static void Write(KeyValuePair<int, DriftwoodIsland.Data.Want> obj, global::ProtoBuf.ProtoWriter dest)
+	{
+		int tmp0 = obj.Key;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
+		DriftwoodIsland.Data.Want tmp1 = obj.Value;
+		if(tmp1 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(tmp1, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
+	}
+	private static KeyValuePair<int, DriftwoodIsland.Data.Want> Read(KeyValuePair<int, DriftwoodIsland.Data.Want> obj, global::ProtoBuf.ProtoReader source)
+	{
+		int tmp0 = obj.Key;
+		DriftwoodIsland.Data.Want tmp1 = obj.Value;
+		int num;
+		while((num = source.ReadFieldHeader()) > 0) switch(num)
+		{
+			case 1: tmp0 = source.ReadInt32(); break;
+			case 2: DriftwoodIsland.Data.Want value = (DriftwoodIsland.Data.Want)global::ProtoBuf.BclHelpers.ReadNetObject(tmp1, source, 53, typeof(DriftwoodIsland.Data.Want), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(value != null) { tmp1 = value; } break;
+			default: source.SkipField(); break;
+		}
+		return new KeyValuePair<int, DriftwoodIsland.Data.Want>(tmp0, tmp1);
+	}
+	private static void Write(KeyValuePair<string, List<int>> obj, global::ProtoBuf.ProtoWriter dest)
+	{
+		string tmp0 = obj.Key;
+		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp0, dest); }
+		List<int> tmp1 = obj.Value;
+		if(tmp1 != null) { List<int>.Enumerator en = tmp1.GetEnumerator(); while(en.MoveNext()) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(en.Current, dest); } }
+	}
+	private static KeyValuePair<string, List<int>> Read(KeyValuePair<string, List<int>> obj, global::ProtoBuf.ProtoReader source)
+	{
+		string tmp0 = obj.Key;
+		List<int> tmp1 = obj.Value;
+		int num;
+		while((num = source.ReadFieldHeader()) > 0) switch(num)
+		{
+			case 1: string key = source.ReadString(); if(key != null) { tmp0 = key; } break;
+			case 2: List<int> tmp28 = tmp1; List<int> oldList29 = tmp28 ?? new List<int>(); int fieldNumber30 = source.FieldNumber; do { oldList29.Add(source.ReadInt32()); } while (source.TryReadFieldHeader(fieldNumber30)); List<int> tmp31 = oldList29; tmp28 = (object)tmp28 == (object)tmp31 ? null : tmp31; if(tmp28 != null) { tmp1 = tmp28; } break;
+			default: source.SkipField(); break;
+		}
+		return new KeyValuePair<string, List<int>>(tmp0, tmp1);
+	}
+	private static void Write(KeyValuePair<string, DriftwoodIsland.Data.ShopItem> obj, global::ProtoBuf.ProtoWriter dest)
+	{
+		string tmp0 = obj.Key;
+		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp0, dest); }
+		DriftwoodIsland.Data.ShopItem tmp1 = obj.Value;
+		if(tmp1 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(tmp1, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
+	}
+	private static KeyValuePair<string, DriftwoodIsland.Data.ShopItem> Read(KeyValuePair<string, DriftwoodIsland.Data.ShopItem> obj, global::ProtoBuf.ProtoReader source)
+	{
+		string tmp0 = obj.Key;
+		DriftwoodIsland.Data.ShopItem tmp1 = obj.Value;
+		int num;
+		while((num = source.ReadFieldHeader()) > 0) switch(num)
+		{
+			case 1: string key = source.ReadString(); if(key != null) { tmp0 = key; } break;
+			case 2: DriftwoodIsland.Data.ShopItem value = (DriftwoodIsland.Data.ShopItem)global::ProtoBuf.BclHelpers.ReadNetObject(tmp1, source, 53, typeof(DriftwoodIsland.Data.ShopItem), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(value != null) { tmp1 = value; } break;
+			default: source.SkipField(); break;
+		}
+		return new KeyValuePair<string, DriftwoodIsland.Data.ShopItem>(tmp0, tmp1);
+	}
+	private static void Write(KeyValuePair<int, List<string>> obj, global::ProtoBuf.ProtoWriter dest)
+	{
+		int tmp0 = obj.Key;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
+		List<string> tmp1 = obj.Value;
+		if(tmp1 != null) { List<string>.Enumerator en = tmp1.GetEnumerator(); while(en.MoveNext()) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(en.Current, dest); } }
+	}
+	private static KeyValuePair<int, List<string>> Read(KeyValuePair<int, List<string>> obj, global::ProtoBuf.ProtoReader source)
+	{
+		int tmp0 = obj.Key;
+		List<string> tmp1 = obj.Value;
+		int num;
+		while((num = source.ReadFieldHeader()) > 0) switch(num)
+		{
+			case 1: tmp0 = source.ReadInt32(); break;
+			case 2: List<string> tmp28 = tmp1; List<string> oldList29 = tmp28 ?? new List<string>(); int fieldNumber30 = source.FieldNumber; do { oldList29.Add(source.ReadString()); } while (source.TryReadFieldHeader(fieldNumber30)); List<string> tmp31 = oldList29; tmp28 = (object)tmp28 == (object)tmp31 ? null : tmp31; if(tmp28 != null) { tmp1 = tmp28; } break;
+			default: source.SkipField(); break;
+		}
+		return new KeyValuePair<int, List<string>>(tmp0, tmp1);
+	}
+	private static void Write(KeyValuePair<DriftwoodIsland.Data.Person, DateTime> obj, global::ProtoBuf.ProtoWriter dest)
+	{
+		DriftwoodIsland.Data.Person tmp0 = obj.Key;
+		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(tmp0, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
+		DateTime tmp1 = obj.Value;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteDateTime(tmp1, dest);
+	}
+	private static KeyValuePair<DriftwoodIsland.Data.Person, DateTime> Read(KeyValuePair<DriftwoodIsland.Data.Person, DateTime> obj, global::ProtoBuf.ProtoReader source)
+	{
+		DriftwoodIsland.Data.Person tmp0 = obj.Key;
+		DateTime tmp1 = obj.Value;
+		int num;
+		while((num = source.ReadFieldHeader()) > 0) switch(num)
+		{
+			case 1: DriftwoodIsland.Data.Person key = (DriftwoodIsland.Data.Person)global::ProtoBuf.BclHelpers.ReadNetObject(tmp0, source, 53, typeof(DriftwoodIsland.Data.Person), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(key != null) { tmp0 = key; } break;
+			case 2: tmp1 = ProtoBuf.BclHelpers.ReadDateTime(source); break;
+			default: source.SkipField(); break;
+		}
+		return new KeyValuePair<DriftwoodIsland.Data.Person, DateTime>(tmp0, tmp1);
+	}
+	private static void Write(KeyValuePair<string, DriftwoodIsland.Data.MapSlot> obj, global::ProtoBuf.ProtoWriter dest)
+	{
+		string tmp0 = obj.Key;
+		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp0, dest); }
+		DriftwoodIsland.Data.MapSlot tmp1 = obj.Value;
+		if(tmp1 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(tmp1, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
+	}
+	private static KeyValuePair<string, DriftwoodIsland.Data.MapSlot> Read(KeyValuePair<string, DriftwoodIsland.Data.MapSlot> obj, global::ProtoBuf.ProtoReader source)
+	{
+		string tmp0 = obj.Key;
+		DriftwoodIsland.Data.MapSlot tmp1 = obj.Value;
+		int num;
+		while((num = source.ReadFieldHeader()) > 0) switch(num)
+		{
+			case 1: string key = source.ReadString(); if(key != null) { tmp0 = key; } break;
+			case 2: DriftwoodIsland.Data.MapSlot value = (DriftwoodIsland.Data.MapSlot)global::ProtoBuf.BclHelpers.ReadNetObject(tmp1, source, 53, typeof(DriftwoodIsland.Data.MapSlot), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(value != null) { tmp1 = value; } break;
+			default: source.SkipField(); break;
+		}
+		return new KeyValuePair<string, DriftwoodIsland.Data.MapSlot>(tmp0, tmp1);
+	}
+	private static void Write(KeyValuePair<int, DriftwoodIsland.Data.Slot> obj, global::ProtoBuf.ProtoWriter dest)
+	{
+		int tmp0 = obj.Key;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
+		DriftwoodIsland.Data.Slot tmp1 = obj.Value;
+		if(tmp1 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(tmp1, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
+	}
+	private static KeyValuePair<int, DriftwoodIsland.Data.Slot> Read(KeyValuePair<int, DriftwoodIsland.Data.Slot> obj, global::ProtoBuf.ProtoReader source)
+	{
+		int tmp0 = obj.Key;
+		DriftwoodIsland.Data.Slot tmp1 = obj.Value;
+		int num;
+		while((num = source.ReadFieldHeader()) > 0) switch(num)
+		{
+			case 1: tmp0 = source.ReadInt32(); break;
+			case 2: DriftwoodIsland.Data.Slot value = (DriftwoodIsland.Data.Slot)global::ProtoBuf.BclHelpers.ReadNetObject(tmp1, source, 53, typeof(DriftwoodIsland.Data.Slot), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(value != null) { tmp1 = value; } break;
+			default: source.SkipField(); break;
+		}
+		return new KeyValuePair<int, DriftwoodIsland.Data.Slot>(tmp0, tmp1);
+	}
+	private static void Write(KeyValuePair<string, DriftwoodIsland.Data.CampSlot> obj, global::ProtoBuf.ProtoWriter dest)
+	{
+		string tmp0 = obj.Key;
+		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp0, dest); }
+		DriftwoodIsland.Data.CampSlot tmp1 = obj.Value;
+		if(tmp1 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(tmp1, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
+	}
+	private static KeyValuePair<string, DriftwoodIsland.Data.CampSlot> Read(KeyValuePair<string, DriftwoodIsland.Data.CampSlot> obj, global::ProtoBuf.ProtoReader source)
+	{
+		string tmp0 = obj.Key;
+		DriftwoodIsland.Data.CampSlot tmp1 = obj.Value;
+		int num;
+		while((num = source.ReadFieldHeader()) > 0) switch(num)
+		{
+			case 1: string key = source.ReadString(); if(key != null) { tmp0 = key; } break;
+			case 2: DriftwoodIsland.Data.CampSlot value = (DriftwoodIsland.Data.CampSlot)global::ProtoBuf.BclHelpers.ReadNetObject(tmp1, source, 53, typeof(DriftwoodIsland.Data.CampSlot), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(value != null) { tmp1 = value; } break;
+			default: source.SkipField(); break;
+		}
+		return new KeyValuePair<string, DriftwoodIsland.Data.CampSlot>(tmp0, tmp1);
+	}
+	private static void Write(KeyValuePair<string, List<DriftwoodIsland.Data.CampSlot>> obj, global::ProtoBuf.ProtoWriter dest)
+	{
+		string tmp0 = obj.Key;
+		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp0, dest); }
+		List<DriftwoodIsland.Data.CampSlot> tmp1 = obj.Value;
+		if(tmp1 != null) { List<DriftwoodIsland.Data.CampSlot>.Enumerator en = tmp1.GetEnumerator(); while(en.MoveNext()) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(en.Current, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); } }
+	}
+	private static KeyValuePair<string, List<DriftwoodIsland.Data.CampSlot>> Read(KeyValuePair<string, List<DriftwoodIsland.Data.CampSlot>> obj, global::ProtoBuf.ProtoReader source)
+	{
+		string tmp0 = obj.Key;
+		List<DriftwoodIsland.Data.CampSlot> tmp1 = obj.Value;
+		int num;
+		while((num = source.ReadFieldHeader()) > 0) switch(num)
+		{
+			case 1: string key = source.ReadString(); if(key != null) { tmp0 = key; } break;
+			case 2: List<DriftwoodIsland.Data.CampSlot> tmp28 = tmp1; List<DriftwoodIsland.Data.CampSlot> oldList29 = tmp28 ?? new List<DriftwoodIsland.Data.CampSlot>(); int fieldNumber30 = source.FieldNumber; do { oldList29.Add((DriftwoodIsland.Data.CampSlot)global::ProtoBuf.BclHelpers.ReadNetObject(null, source, 53, typeof(DriftwoodIsland.Data.CampSlot), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor)); } while (source.TryReadFieldHeader(fieldNumber30)); List<DriftwoodIsland.Data.CampSlot> tmp31 = oldList29; tmp28 = (object)tmp28 == (object)tmp31 ? null : tmp31; if(tmp28 != null) { tmp1 = tmp28; } break;
+			default: source.SkipField(); break;
+		}
+		return new KeyValuePair<string, List<DriftwoodIsland.Data.CampSlot>>(tmp0, tmp1);
+	}
+	private static void Write(KeyValuePair<string, List<DriftwoodIsland.Data.Slot>> obj, global::ProtoBuf.ProtoWriter dest)
+	{
+		string tmp0 = obj.Key;
+		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp0, dest); }
+		List<DriftwoodIsland.Data.Slot> tmp1 = obj.Value;
+		if(tmp1 != null) { List<DriftwoodIsland.Data.Slot>.Enumerator en = tmp1.GetEnumerator(); while(en.MoveNext()) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(en.Current, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); } }
+	}
+	private static KeyValuePair<string, List<DriftwoodIsland.Data.Slot>> Read(KeyValuePair<string, List<DriftwoodIsland.Data.Slot>> obj, global::ProtoBuf.ProtoReader source)
+	{
+		string tmp0 = obj.Key;
+		List<DriftwoodIsland.Data.Slot> tmp1 = obj.Value;
+		int num;
+		while((num = source.ReadFieldHeader()) > 0) switch(num)
+		{
+			case 1: string key = source.ReadString(); if(key != null) { tmp0 = key; } break;
+			case 2: List<DriftwoodIsland.Data.Slot> tmp28 = tmp1; List<DriftwoodIsland.Data.Slot> oldList29 = tmp28 ?? new List<DriftwoodIsland.Data.Slot>(); int fieldNumber30 = source.FieldNumber; do { oldList29.Add((DriftwoodIsland.Data.Slot)global::ProtoBuf.BclHelpers.ReadNetObject(null, source, 53, typeof(DriftwoodIsland.Data.Slot), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor)); } while (source.TryReadFieldHeader(fieldNumber30)); List<DriftwoodIsland.Data.Slot> tmp31 = oldList29; tmp28 = (object)tmp28 == (object)tmp31 ? null : tmp31; if(tmp28 != null) { tmp1 = tmp28; } break;
+			default: source.SkipField(); break;
+		}
+		return new KeyValuePair<string, List<DriftwoodIsland.Data.Slot>>(tmp0, tmp1);
+	}
+	private static void Write(KeyValuePair<string, int> obj, global::ProtoBuf.ProtoWriter dest)
+	{
+		string tmp0 = obj.Key;
+		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp0, dest); }
+		int tmp1 = obj.Value;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
+	}
+	private static KeyValuePair<string, int> Read(KeyValuePair<string, int> obj, global::ProtoBuf.ProtoReader source)
+	{
+		string tmp0 = obj.Key;
+		int tmp1 = obj.Value;
+		int num;
+		while((num = source.ReadFieldHeader()) > 0) switch(num)
+		{
+			case 1: string key = source.ReadString(); if(key != null) { tmp0 = key; } break;
+			case 2: tmp1 = source.ReadInt32(); break;
+			default: source.SkipField(); break;
+		}
+		return new KeyValuePair<string, int>(tmp0, tmp1);
+	}
 }

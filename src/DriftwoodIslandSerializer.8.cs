@@ -9,6 +9,127 @@ using DriftwoodIsland.Data;
 public sealed partial class DriftwoodIslandSerializer : TypeModel
 {
 	/// <summary>
+	/// The types of the model, at the index of their key in Serialize and Deserialize below.
+	/// </summary>
+	private static readonly Type[] knownTypes = {
+		typeof(DriftwoodIsland.Data.Skill),
+		typeof(DriftwoodIsland.Data.Health),
+		typeof(DriftwoodIsland.Data.Energy),
+		typeof(DriftwoodIsland.Data.ItemAmount),
+		typeof(DriftwoodIsland.Data.HealthModifier),
+		typeof(DriftwoodIsland.Data.SkillModifier),
+		typeof(DriftwoodIsland.Data.CostModifier),
+		typeof(DriftwoodIsland.Data.ItemModifier),
+		typeof(DriftwoodIsland.Data.ItemAmountModifier),
+		typeof(DriftwoodIsland.Data.EnergyModifier),
+		typeof(DriftwoodIsland.Data.DurationModifier),
+		typeof(DriftwoodIsland.Data.Forage),
+		typeof(DriftwoodIsland.Data.Location),
+		typeof(DriftwoodIsland.Data.Build),
+		typeof(DriftwoodIsland.Data.Consume),
+		typeof(DriftwoodIsland.Data.FriendExplore),
+		typeof(DriftwoodIsland.Data.Explore),
+		typeof(DriftwoodIsland.Data.Resource),
+		typeof(DriftwoodIsland.Data.Item),
+		typeof(DriftwoodIsland.Data.Food),
+		typeof(DriftwoodIsland.Data.Buff),
+		typeof(DriftwoodIsland.Data.Tool),
+		typeof(DriftwoodIsland.Data.Key),
+		typeof(DriftwoodIsland.Data.Want),
+		typeof(DriftwoodIsland.Data.Recipe),
+		typeof(DriftwoodIsland.Data.Story),
+		typeof(DriftwoodIsland.Data.MapSlot),
+		typeof(DriftwoodIsland.Data.Slot),
+		typeof(DriftwoodIsland.Data.CampSlot),
+		typeof(DriftwoodIsland.Data.Camp),
+		typeof(DriftwoodIsland.Data.Map),
+		typeof(DriftwoodIsland.Data.Search),
+		typeof(DriftwoodIsland.Data.Discover),
+		typeof(DriftwoodIsland.Data.Rehab),
+		typeof(DriftwoodIsland.Data.Bird),
+		typeof(DriftwoodIsland.Data.Person),
+		typeof(DriftwoodIsland.Data.Mech),
+		typeof(DriftwoodIsland.Data.ShopItem),
+		typeof(DriftwoodIsland.Data.HuntExplore),
+		typeof(DriftwoodIsland.Data.PirateExplore),
+		typeof(DriftwoodIsland.Data.Labor),
+		typeof(DriftwoodIsland.Data.Part),
+		typeof(DriftwoodIsland.Data.Hat),
+		typeof(DriftwoodIsland.Data.GameData),
+		typeof(DriftwoodIsland.Data.CookBook),
+		typeof(DriftwoodIsland.Data.DescriptionInfo),
+		typeof(DriftwoodIsland.Data.IconInfo),
+		typeof(DriftwoodIsland.Data.LookInfo),
+		typeof(DriftwoodIsland.Data.Duration),
+		typeof(DriftwoodIsland.Data.Amount),
+		typeof(DriftwoodIsland.Data.Assignment),
+		typeof(DriftwoodIsland.Data.Lock),
+		typeof(DriftwoodIsland.Data.Modifier),
+		typeof(DriftwoodIsland.Data.Base),
+		typeof(DriftwoodIsland.Data.BuildType),
+		typeof(DriftwoodIsland.Data.Tier),
+		typeof(DriftwoodIsland.Data.Tutorial),
+		typeof(DriftwoodIsland.Data.Equipment),
+		typeof(DriftwoodIsland.Data.RarityType),
+		typeof(DriftwoodIsland.Data.World),
+		typeof(DriftwoodIsland.Data.TimedEffect),
+		typeof(DriftwoodIsland.Data.LaborTracking),
+		typeof(DriftwoodIsland.Data.RehabEffect),
+		typeof(DriftwoodIsland.Data.SkillType),
+		typeof(DriftwoodIsland.Data.AssignmentState),
+		typeof(DriftwoodIsland.Data.AssignmentType),
+		typeof(DriftwoodIsland.Data.ShopItemType),
+		typeof(DriftwoodIsland.Data.BuildCategory),
+		typeof(DriftwoodIsland.Data.Settings),
+		typeof(DriftwoodIsland.Data.AchievementInfo),
+		typeof(DriftwoodIsland.Data.CookBookVersion),
+		typeof(DriftwoodIsland.Data.GardenData),
+		typeof(DriftwoodIsland.Data.LiveEventState),
+		typeof(DriftwoodIsland.Data.LiveEvent),
+		typeof(DriftwoodIsland.Data.LaborType),
+		typeof(DriftwoodIsland.Data.ItemLayout),
+		typeof(DriftwoodIsland.Data.SlotType),
+		typeof(DriftwoodIsland.Data.VersionOverride),
+		typeof(DriftwoodIsland.Data.RushType),
+		typeof(DriftwoodIsland.Data.PartType),
+		typeof(DriftwoodIsland.Data.ExploreType),
+		typeof(KeyValuePair<string, DriftwoodIsland.Data.Recipe>),
+		typeof(KeyValuePair<string, DriftwoodIsland.Data.Base>),
+		typeof(KeyValuePair<string, List<DriftwoodIsland.Data.Base>>),
+		typeof(KeyValuePair<string, List<DriftwoodIsland.Data.Want>>),
+		typeof(KeyValuePair<string, DriftwoodIsland.Data.Story>),
+		typeof(KeyValuePair<DriftwoodIsland.Data.Want, List<string>>),
+		typeof(KeyValuePair<string, DriftwoodIsland.Data.Amount>),
+		typeof(KeyValuePair<string, DriftwoodIsland.Data.LiveEvent>),
+		typeof(KeyValuePair<string, string>),
+		typeof(KeyValuePair<int, DriftwoodIsland.Data.Want>),
+		typeof(KeyValuePair<string, List<int>>),
+		typeof(KeyValuePair<string, DriftwoodIsland.Data.ShopItem>),
+		typeof(KeyValuePair<int, List<string>>),
+		typeof(KeyValuePair<DriftwoodIsland.Data.Person, DateTime>),
+		typeof(KeyValuePair<string, DriftwoodIsland.Data.MapSlot>),
+		typeof(KeyValuePair<int, DriftwoodIsland.Data.Slot>),
+		typeof(KeyValuePair<string, DriftwoodIsland.Data.CampSlot>),
+		typeof(KeyValuePair<string, List<DriftwoodIsland.Data.CampSlot>>),
+		typeof(KeyValuePair<string, List<DriftwoodIsland.Data.Slot>>),
+		typeof(KeyValuePair<string, int>)
+	};
+
+	/// <summary>
+	/// Returns the key that Serialize and Deserialize use for a type, or -1 for a type outside the
+	/// model. A subtype gets the key of the root of its tree, so that it is written and read through
+	/// the root's Write and Read, which carry the base fields and hand on to the subtype.
+	/// </summary>
+	protected override int GetKeyImpl(Type value)
+	{
+		int key = Array.IndexOf(knownTypes, value);
+		if(key >= 0 && key <= 3) return 49;
+		if(key >= 4 && key <= 10) return 52;
+		if(key >= 11 && key <= 42) return 53;
+		return key;
+	}
+
+	/// <summary>
 	/// Writes value using the routine chosen by key. Each number stands for one type, and
 	/// Deserialize below must map the same number to the same type, or data written as one type is
 	/// read back as another.
