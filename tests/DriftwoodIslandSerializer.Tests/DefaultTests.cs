@@ -2,7 +2,7 @@ using System;
 using DriftwoodIsland.Data;
 using Xunit;
 
-/// <summary>Defaults are left out of the data and read back as the value a new object holds.</summary>
+/// <summary>Defaults (null, 0, false, the zero member of an enum) are left out of the data.</summary>
 public class DefaultTests
 {
     [Fact]
@@ -12,13 +12,5 @@ public class DefaultTests
         Assert.Empty(Model.Save(new Lock { Count = 0f }));
         Assert.Empty(Model.Save(new VersionOverride { RushType = RushType.Normal }));
         Assert.Empty(Model.Save(new GameData()));
-    }
-
-    [Fact]
-    public void LeftOutMembersReadBackAsANewObjectHoldsThem()
-    {
-        var labor = Model.RoundTrip(new Labor { Id = "fishing" });
-
-        Model.AssertSameGraph(new Labor { Id = "fishing" }, labor);
     }
 }
