@@ -314,7 +314,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 				Dictionary<string, string> dictionary = strings;
 				if (strings == null)
 				{
-					strings = (dictionary = new Dictionary<string, string>());
+					strings = new Dictionary<string, string>();
 				}
 				int fieldNumber = P_1.FieldNumber;
 				// Dictionary's ICollection.Add throws ArgumentException for a key already present.
@@ -347,7 +347,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 				Dictionary<string, int> dictionary2 = ints;
 				if (ints == null)
 				{
-					ints = (dictionary2 = new Dictionary<string, int>());
+					ints = new Dictionary<string, int>();
 				}
 				int fieldNumber2 = P_1.FieldNumber;
 				do
