@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using DriftwoodIsland.Data;
 using Xunit;
 
-/// <summary>One test for each job in shared/JOBS.md.</summary>
-public class JobTests
+/// <summary>What a caller saves and loads: a game, the cook book, one object, a single value, a deep copy.</summary>
+public class RoundTripTests
 {
     [Fact]
     public void SavesAndLoadsAGame()
