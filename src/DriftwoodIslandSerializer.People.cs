@@ -4,8 +4,8 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
     private static void Write(global::DriftwoodIsland.Data.Bird obj, global::ProtoBuf.ProtoWriter writer) {
         // Only an exact Bird is accepted. A subclass throws, because this layout has nowhere to
         // put its own fields.
-        if ((object)((object)obj).GetType() != (object)typeof(global::DriftwoodIsland.Data.Bird)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.Bird), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::DriftwoodIsland.Data.Bird)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.Bird), obj.GetType());
         }
         // Defence is never written, so a missing field 1 leaves Type as the object already holds
         // it. A new Bird reads back correctly only if its constructor leaves Type at Defence.
@@ -58,10 +58,10 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
                     break;
             }
         }
-        global::DriftwoodIsland.Data.ItemAmount tmp = obj.Points;
-        if (tmp != null) {
+        global::DriftwoodIsland.Data.ItemAmount points = obj.Points;
+        if (points != null) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.BclHelpers.WriteNetObject(tmp, writer, 49, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            global::ProtoBuf.BclHelpers.WriteNetObject(points, writer, 49, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
     }
     private static global::DriftwoodIsland.Data.Bird Read(global::DriftwoodIsland.Data.Bird obj, global::ProtoBuf.ProtoReader reader) {
@@ -136,8 +136,8 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
                     }
                     // The current Points is passed in so the stream can merge into it. A null
                     // result keeps the existing value rather than clearing it.
-                    global::DriftwoodIsland.Data.ItemAmount replacevalue = (global::DriftwoodIsland.Data.ItemAmount)global::ProtoBuf.BclHelpers.ReadNetObject(obj.Points, reader, 49, typeof(global::DriftwoodIsland.Data.ItemAmount), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-                    if (replacevalue != null) obj.Points = replacevalue;
+                    global::DriftwoodIsland.Data.ItemAmount points = (global::DriftwoodIsland.Data.ItemAmount)global::ProtoBuf.BclHelpers.ReadNetObject(obj.Points, reader, 49, typeof(global::DriftwoodIsland.Data.ItemAmount), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+                    if (points != null) obj.Points = points;
                     break;
                 // Unknown field numbers are skipped, so data carrying fields this model does not
                 // know still loads.
@@ -158,7 +158,7 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
         return obj;
     }
     private static void Write(global::DriftwoodIsland.Data.Person obj, global::ProtoBuf.ProtoWriter writer) {
-        global::DriftwoodIsland.Data.Bird typedVal1 = obj as global::DriftwoodIsland.Data.Bird;
+        global::DriftwoodIsland.Data.Bird bird = obj as global::DriftwoodIsland.Data.Bird;
         // Subtype data goes first, as a length-delimited sub-item under field 800 or 801. A reader
         // meeting it early can build the right type before any base field arrives. Base fields
         // 1-11 then follow at this level. 800 and 801 must stay clear of Person's own field
@@ -168,67 +168,67 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
             global::ProtoBuf.SubItemToken tok = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
             // StartSubItem and EndSubItem must pair around exactly this call, so the length prefix
             // covers only the Bird's own fields.
-            Write(typedVal1, writer);
+            Write(bird, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer);
         }
         else {
-            global::DriftwoodIsland.Data.Mech typedVal2 = obj as global::DriftwoodIsland.Data.Mech;
+            global::DriftwoodIsland.Data.Mech mech = obj as global::DriftwoodIsland.Data.Mech;
             if (obj is global::DriftwoodIsland.Data.Mech) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(801, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken tok = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-                Write(typedVal2, writer);
+                Write(mech, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer);
             }
             else {
                 // Reached only when obj is neither a Bird nor a Mech. Any other subclass throws,
                 // because there is no field here for its extra members.
-                if ((object)((object)obj).GetType() != (object)typeof(global::DriftwoodIsland.Data.Person)) {
-                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.Person), ((object)obj).GetType());
+                if (obj.GetType() != typeof(global::DriftwoodIsland.Data.Person)) {
+                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.Person), obj.GetType());
                 }
             }
         }
-        global::DriftwoodIsland.Data.DescriptionInfo tmp = obj.DescriptionInfo;
-        if (tmp != null) {
+        global::DriftwoodIsland.Data.DescriptionInfo descriptionInfo = obj.DescriptionInfo;
+        if (descriptionInfo != null) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.BclHelpers.WriteNetObject(tmp, writer, 45, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            global::ProtoBuf.BclHelpers.WriteNetObject(descriptionInfo, writer, 45, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
-        global::DriftwoodIsland.Data.IconInfo tmp4 = obj.IconInfo;
-        if (tmp4 != null) {
+        global::DriftwoodIsland.Data.IconInfo iconInfo = obj.IconInfo;
+        if (iconInfo != null) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.BclHelpers.WriteNetObject(tmp4, writer, 46, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            global::ProtoBuf.BclHelpers.WriteNetObject(iconInfo, writer, 46, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
-        global::DriftwoodIsland.Data.LookInfo tmp5 = obj.LookInfo;
-        if (tmp5 != null) {
+        global::DriftwoodIsland.Data.LookInfo lookInfo = obj.LookInfo;
+        if (lookInfo != null) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.BclHelpers.WriteNetObject(tmp5, writer, 47, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            global::ProtoBuf.BclHelpers.WriteNetObject(lookInfo, writer, 47, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
         // Field 4 stays tied to _LegacyHealth. Giving the number to another member would misread
         // data already stored under it.
-        global::DriftwoodIsland.Data.Health tmp6 = obj._LegacyHealth;
-        if (tmp6 != null) {
+        global::DriftwoodIsland.Data.Health legacyHealth = obj._LegacyHealth;
+        if (legacyHealth != null) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.BclHelpers.WriteNetObject(tmp6, writer, 49, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            global::ProtoBuf.BclHelpers.WriteNetObject(legacyHealth, writer, 49, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
-        global::DriftwoodIsland.Data.Energy tmp7 = obj.Energy;
-        if (tmp7 != null) {
+        global::DriftwoodIsland.Data.Energy energy = obj.Energy;
+        if (energy != null) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.BclHelpers.WriteNetObject(tmp7, writer, 49, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            global::ProtoBuf.BclHelpers.WriteNetObject(energy, writer, 49, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
-        global::DriftwoodIsland.Data.Equipment tmp8 = obj.Equipment;
-        if (tmp8 != null) {
+        global::DriftwoodIsland.Data.Equipment equipment = obj.Equipment;
+        if (equipment != null) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.BclHelpers.WriteNetObject(tmp8, writer, 57, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            global::ProtoBuf.BclHelpers.WriteNetObject(equipment, writer, 57, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
-        global::DriftwoodIsland.Data.Assignment tmp9 = obj.Assignment;
-        if (tmp9 != null) {
+        global::DriftwoodIsland.Data.Assignment assignment = obj.Assignment;
+        if (assignment != null) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.BclHelpers.WriteNetObject(tmp9, writer, 50, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            global::ProtoBuf.BclHelpers.WriteNetObject(assignment, writer, 50, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
-        global::System.Collections.Generic.List<global::DriftwoodIsland.Data.Skill> tmp10 = obj.Skills;
+        global::System.Collections.Generic.List<global::DriftwoodIsland.Data.Skill> skills = obj.Skills;
         // Each element gets its own field-8 header. A null list and an empty list both write
         // nothing, so either one reads back as whatever the constructed Person holds.
-        if (tmp10 != null) {
-            global::System.Collections.Generic.List<global::DriftwoodIsland.Data.Skill>.Enumerator en = tmp10.GetEnumerator();
+        if (skills != null) {
+            global::System.Collections.Generic.List<global::DriftwoodIsland.Data.Skill>.Enumerator en = skills.GetEnumerator();
             while (en.MoveNext()) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.StartGroup, writer);
                 global::ProtoBuf.BclHelpers.WriteNetObject(en.Current, writer, 49, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
@@ -236,14 +236,14 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
             en.Dispose();
         }
         // Only true is written. False is left out and reads back as the constructed value.
-        bool tmp11 = obj.Vanilla;
-        if (tmp11) {
+        bool vanilla = obj.Vanilla;
+        if (vanilla) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(tmp11, writer);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(vanilla, writer);
         }
-        global::System.Collections.Generic.List<string> tmp12 = obj._LegacyCanEat;
-        if (tmp12 != null) {
-            global::System.Collections.Generic.List<string>.Enumerator en = tmp12.GetEnumerator();
+        global::System.Collections.Generic.List<string> legacyCanEat = obj._LegacyCanEat;
+        if (legacyCanEat != null) {
+            global::System.Collections.Generic.List<string>.Enumerator en = legacyCanEat.GetEnumerator();
             while (en.MoveNext()) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
                 // UseConstructor is not passed here, unlike the other members, because string has
@@ -252,10 +252,10 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
             }
             en.Dispose();
         }
-        global::DriftwoodIsland.Data.Amount tmp14 = obj.Charge;
-        if (tmp14 != null) {
+        global::DriftwoodIsland.Data.Amount charge = obj.Charge;
+        if (charge != null) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.BclHelpers.WriteNetObject(tmp14, writer, 49, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            global::ProtoBuf.BclHelpers.WriteNetObject(charge, writer, 49, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
     }
     private static global::DriftwoodIsland.Data.Person Read(global::DriftwoodIsland.Data.Person obj, global::ProtoBuf.ProtoReader reader) {
@@ -270,50 +270,50 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
                     }
                     // As with every reference member below, the existing value is merged into, and
                     // a null result never clears the property.
-                    global::DriftwoodIsland.Data.DescriptionInfo replacevalue = (global::DriftwoodIsland.Data.DescriptionInfo)global::ProtoBuf.BclHelpers.ReadNetObject(obj.DescriptionInfo, reader, 45, typeof(global::DriftwoodIsland.Data.DescriptionInfo), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-                    if (replacevalue != null) obj.DescriptionInfo = replacevalue;
+                    global::DriftwoodIsland.Data.DescriptionInfo descriptionInfo = (global::DriftwoodIsland.Data.DescriptionInfo)global::ProtoBuf.BclHelpers.ReadNetObject(obj.DescriptionInfo, reader, 45, typeof(global::DriftwoodIsland.Data.DescriptionInfo), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+                    if (descriptionInfo != null) obj.DescriptionInfo = descriptionInfo;
                     break;
                 case 2:
                     if (obj == null) {
                         global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::DriftwoodIsland.Data.Person()), reader);
                     }
-                    global::DriftwoodIsland.Data.IconInfo replacevalue4 = (global::DriftwoodIsland.Data.IconInfo)global::ProtoBuf.BclHelpers.ReadNetObject(obj.IconInfo, reader, 46, typeof(global::DriftwoodIsland.Data.IconInfo), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-                    if (replacevalue4 != null) obj.IconInfo = replacevalue4;
+                    global::DriftwoodIsland.Data.IconInfo iconInfo = (global::DriftwoodIsland.Data.IconInfo)global::ProtoBuf.BclHelpers.ReadNetObject(obj.IconInfo, reader, 46, typeof(global::DriftwoodIsland.Data.IconInfo), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+                    if (iconInfo != null) obj.IconInfo = iconInfo;
                     break;
                 case 3:
                     if (obj == null) {
                         global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::DriftwoodIsland.Data.Person()), reader);
                     }
-                    global::DriftwoodIsland.Data.LookInfo replacevalue5 = (global::DriftwoodIsland.Data.LookInfo)global::ProtoBuf.BclHelpers.ReadNetObject(obj.LookInfo, reader, 47, typeof(global::DriftwoodIsland.Data.LookInfo), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-                    if (replacevalue5 != null) obj.LookInfo = replacevalue5;
+                    global::DriftwoodIsland.Data.LookInfo lookInfo = (global::DriftwoodIsland.Data.LookInfo)global::ProtoBuf.BclHelpers.ReadNetObject(obj.LookInfo, reader, 47, typeof(global::DriftwoodIsland.Data.LookInfo), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+                    if (lookInfo != null) obj.LookInfo = lookInfo;
                     break;
                 case 4:
                     if (obj == null) {
                         global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::DriftwoodIsland.Data.Person()), reader);
                     }
-                    global::DriftwoodIsland.Data.Health replacevalue6 = (global::DriftwoodIsland.Data.Health)global::ProtoBuf.BclHelpers.ReadNetObject(obj._LegacyHealth, reader, 49, typeof(global::DriftwoodIsland.Data.Health), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-                    if (replacevalue6 != null) obj._LegacyHealth = replacevalue6;
+                    global::DriftwoodIsland.Data.Health legacyHealth = (global::DriftwoodIsland.Data.Health)global::ProtoBuf.BclHelpers.ReadNetObject(obj._LegacyHealth, reader, 49, typeof(global::DriftwoodIsland.Data.Health), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+                    if (legacyHealth != null) obj._LegacyHealth = legacyHealth;
                     break;
                 case 5:
                     if (obj == null) {
                         global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::DriftwoodIsland.Data.Person()), reader);
                     }
-                    global::DriftwoodIsland.Data.Energy replacevalue7 = (global::DriftwoodIsland.Data.Energy)global::ProtoBuf.BclHelpers.ReadNetObject(obj.Energy, reader, 49, typeof(global::DriftwoodIsland.Data.Energy), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-                    if (replacevalue7 != null) obj.Energy = replacevalue7;
+                    global::DriftwoodIsland.Data.Energy energy = (global::DriftwoodIsland.Data.Energy)global::ProtoBuf.BclHelpers.ReadNetObject(obj.Energy, reader, 49, typeof(global::DriftwoodIsland.Data.Energy), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+                    if (energy != null) obj.Energy = energy;
                     break;
                 case 6:
                     if (obj == null) {
                         global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::DriftwoodIsland.Data.Person()), reader);
                     }
-                    global::DriftwoodIsland.Data.Equipment replacevalue8 = (global::DriftwoodIsland.Data.Equipment)global::ProtoBuf.BclHelpers.ReadNetObject(obj.Equipment, reader, 57, typeof(global::DriftwoodIsland.Data.Equipment), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-                    if (replacevalue8 != null) obj.Equipment = replacevalue8;
+                    global::DriftwoodIsland.Data.Equipment equipment = (global::DriftwoodIsland.Data.Equipment)global::ProtoBuf.BclHelpers.ReadNetObject(obj.Equipment, reader, 57, typeof(global::DriftwoodIsland.Data.Equipment), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+                    if (equipment != null) obj.Equipment = equipment;
                     break;
                 case 7:
                     if (obj == null) {
                         global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::DriftwoodIsland.Data.Person()), reader);
                     }
-                    global::DriftwoodIsland.Data.Assignment replacevalue9 = (global::DriftwoodIsland.Data.Assignment)global::ProtoBuf.BclHelpers.ReadNetObject(obj.Assignment, reader, 50, typeof(global::DriftwoodIsland.Data.Assignment), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-                    if (replacevalue9 != null) obj.Assignment = replacevalue9;
+                    global::DriftwoodIsland.Data.Assignment assignment = (global::DriftwoodIsland.Data.Assignment)global::ProtoBuf.BclHelpers.ReadNetObject(obj.Assignment, reader, 50, typeof(global::DriftwoodIsland.Data.Assignment), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+                    if (assignment != null) obj.Assignment = assignment;
                     break;
                 case 8:
                     if (obj == null) {
@@ -334,8 +334,7 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
                     if (obj == null) {
                         global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::DriftwoodIsland.Data.Person()), reader);
                     }
-                    bool tmpvalue31 = reader.ReadBoolean();
-                    obj.Vanilla = tmpvalue31;
+                    obj.Vanilla = reader.ReadBoolean();
                     break;
                 case 10:
                     if (obj == null) {
@@ -354,42 +353,40 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
                     if (obj == null) {
                         global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::DriftwoodIsland.Data.Person()), reader);
                     }
-                    global::DriftwoodIsland.Data.Amount replacevalue14 = (global::DriftwoodIsland.Data.Amount)global::ProtoBuf.BclHelpers.ReadNetObject(obj.Charge, reader, 49, typeof(global::DriftwoodIsland.Data.Amount), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-                    if (replacevalue14 != null) obj.Charge = replacevalue14;
+                    global::DriftwoodIsland.Data.Amount charge = (global::DriftwoodIsland.Data.Amount)global::ProtoBuf.BclHelpers.ReadNetObject(obj.Charge, reader, 49, typeof(global::DriftwoodIsland.Data.Amount), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+                    if (charge != null) obj.Charge = charge;
                     break;
                 case 800: {
                     // A base field read before this one may already have built a plain Person. In
                     // that case a new Bird is registered and Merge copies what was read so far
                     // into it, so the result is a Bird wherever field 800 falls in the stream.
-                    global::DriftwoodIsland.Data.Bird subItemVal100 = obj as global::DriftwoodIsland.Data.Bird;
-                    if (subItemVal100 == null && obj != null) {
-                        global::DriftwoodIsland.Data.Bird created100 = new global::DriftwoodIsland.Data.Bird();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)created100, reader);
-                        subItemVal100 = (global::DriftwoodIsland.Data.Bird)global::ProtoBuf.ProtoReader.Merge(reader, obj, created100);
+                    global::DriftwoodIsland.Data.Bird bird = obj as global::DriftwoodIsland.Data.Bird;
+                    if (bird == null && obj != null) {
+                        global::DriftwoodIsland.Data.Bird created = new global::DriftwoodIsland.Data.Bird();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        bird = (global::DriftwoodIsland.Data.Bird)global::ProtoBuf.ProtoReader.Merge(reader, obj, created);
                     }
-                    global::DriftwoodIsland.Data.Bird typedVal100 = subItemVal100;
-                    var currentToken100 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                    global::DriftwoodIsland.Data.Bird typedvalue100 = Read(typedVal100, reader);
-                    global::ProtoBuf.ProtoReader.EndSubItem(currentToken100, reader);
+                    var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                    global::DriftwoodIsland.Data.Bird result = Read(bird, reader);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     // From here obj is the Bird, so any base fields that follow are applied to it
                     // and it is what the method returns.
-                    obj = typedvalue100;
+                    obj = result;
                     break;
                 }
                 case 801: {
                     // Same as for field 800: a Person already built from earlier base fields is
                     // merged into a new Mech, so the Mech type survives any field order.
-                    global::DriftwoodIsland.Data.Mech subItemVal101 = obj as global::DriftwoodIsland.Data.Mech;
-                    if (subItemVal101 == null && obj != null) {
-                        global::DriftwoodIsland.Data.Mech created101 = new global::DriftwoodIsland.Data.Mech();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)created101, reader);
-                        subItemVal101 = (global::DriftwoodIsland.Data.Mech)global::ProtoBuf.ProtoReader.Merge(reader, obj, created101);
+                    global::DriftwoodIsland.Data.Mech mech = obj as global::DriftwoodIsland.Data.Mech;
+                    if (mech == null && obj != null) {
+                        global::DriftwoodIsland.Data.Mech created = new global::DriftwoodIsland.Data.Mech();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        mech = (global::DriftwoodIsland.Data.Mech)global::ProtoBuf.ProtoReader.Merge(reader, obj, created);
                     }
-                    global::DriftwoodIsland.Data.Mech typedVal101 = subItemVal101;
-                    var currentToken101 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                    global::DriftwoodIsland.Data.Mech typedvalue101 = Read(typedVal101, reader);
-                    global::ProtoBuf.ProtoReader.EndSubItem(currentToken101, reader);
-                    obj = typedvalue101;
+                    var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                    global::DriftwoodIsland.Data.Mech result = Read(mech, reader);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    obj = result;
                     break;
                 }
                 // Unknown field numbers are skipped after making sure a Person exists.
@@ -409,26 +406,26 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
     }
     private static void Write(global::DriftwoodIsland.Data.Mech obj, global::ProtoBuf.ProtoWriter writer) {
         // Only an exact Mech is accepted. A subclass throws, for the same reason as Bird.
-        if ((object)((object)obj).GetType() != (object)typeof(global::DriftwoodIsland.Data.Mech)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.Mech), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::DriftwoodIsland.Data.Mech)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.Mech), obj.GetType());
         }
-        global::System.Collections.Generic.List<global::DriftwoodIsland.Data.Item> tmp26 = obj.Items;
+        global::System.Collections.Generic.List<global::DriftwoodIsland.Data.Item> items = obj.Items;
         // Every item is written under its own field-1 header. A null list and an empty list both
         // produce no bytes.
-        if (tmp26 != null) {
-            global::System.Collections.Generic.List<global::DriftwoodIsland.Data.Item>.Enumerator en = tmp26.GetEnumerator();
+        if (items != null) {
+            global::System.Collections.Generic.List<global::DriftwoodIsland.Data.Item>.Enumerator en = items.GetEnumerator();
             while (en.MoveNext()) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.StartGroup, writer);
                 global::ProtoBuf.BclHelpers.WriteNetObject(en.Current, writer, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
             }
             en.Dispose();
         }
-        global::System.Collections.Generic.List<global::DriftwoodIsland.Data.Person> tmp27 = obj.Crew;
+        global::System.Collections.Generic.List<global::DriftwoodIsland.Data.Person> crew = obj.Crew;
         // Crew members are written under repeated field-2 headers. Each goes through
         // WriteNetObject with AsReference, so a Person that appears more than once is tracked by
         // reference rather than copied.
-        if (tmp27 != null) {
-            global::System.Collections.Generic.List<global::DriftwoodIsland.Data.Person>.Enumerator en = tmp27.GetEnumerator();
+        if (crew != null) {
+            global::System.Collections.Generic.List<global::DriftwoodIsland.Data.Person>.Enumerator en = crew.GetEnumerator();
             while (en.MoveNext()) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.StartGroup, writer);
                 global::ProtoBuf.BclHelpers.WriteNetObject(en.Current, writer, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
