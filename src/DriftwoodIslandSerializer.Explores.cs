@@ -11,51 +11,47 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Base(), reader);
-                    var tmp0 = reader.ReadString();
-                    if (tmp0 != null) obj.Id = tmp0;
+                    var id = reader.ReadString();
+                    if (id != null) obj.Id = id;
                     break;
                 case 2:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Base(), reader);
-                    var tmp1 = reader.ReadString();
-                    if (tmp1 != null) obj.Group = tmp1;
+                    var group = reader.ReadString();
+                    if (group != null) obj.Group = group;
                     break;
                 case 3:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Base(), reader);
-                    var tmp2 = (DriftwoodIsland.Data.Lock)ProtoBuf.BclHelpers.ReadNetObject(obj.Lock, reader, 51, typeof(DriftwoodIsland.Data.Lock), ProtoBuf.BclHelpers.NetObjectOptions.AsReference);
-                    if (tmp2 != null) obj.Lock = tmp2;
+                    var lockValue = (DriftwoodIsland.Data.Lock)ProtoBuf.BclHelpers.ReadNetObject(obj.Lock, reader, 51, typeof(DriftwoodIsland.Data.Lock), ProtoBuf.BclHelpers.NetObjectOptions.AsReference);
+                    if (lockValue != null) obj.Lock = lockValue;
                     break;
                 case 4:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Base(), reader);
-                    var tmp3 = reader.ReadString();
-                    if (tmp3 != null) obj.Generated = tmp3;
+                    var generated = reader.ReadString();
+                    if (generated != null) obj.Generated = generated;
                     break;
                 case 10:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Base(), reader);
-                    var tmp4 = reader.ReadBoolean();
-                    obj.IsNew = tmp4;
+                    obj.IsNew = reader.ReadBoolean();
                     break;
                 case 11:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Base(), reader);
-                    var tmp5 = reader.ReadInt32();
-                    obj.UseCount = tmp5;
+                    obj.UseCount = reader.ReadInt32();
                     break;
                 case 20:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Base(), reader);
-                    var tmp6 = ProtoBuf.BclHelpers.ReadDateTime(reader);
-                    obj.CreationTime = tmp6;
+                    obj.CreationTime = ProtoBuf.BclHelpers.ReadDateTime(reader);
                     break;
                 case 30:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Base(), reader);
-                    var tmp7 = obj.Memory;
-                    var oldItems7 = tmp7;
-                    if (tmp7 == null) tmp7 = new System.Collections.Generic.List<System.String>();
-                    var oldfield = reader.FieldNumber;
+                    var memory = obj.Memory;
+                    var oldMemory = memory;
+                    if (memory == null) memory = new System.Collections.Generic.List<System.String>();
                     do
                     {
-                        tmp7.Add(reader.ReadString());
-                    } while (reader.TryReadFieldHeader(oldfield));
-                    tmp7 = (object)tmp7 == (object)oldItems7 ? null : tmp7;
-                    if (tmp7 != null) obj.Memory = tmp7;
+                        memory.Add(reader.ReadString());
+                    } while (reader.TryReadFieldHeader(field));
+                    memory = memory == oldMemory ? null : memory;
+                    if (memory != null) obj.Memory = memory;
                     break;
                 case 400:
                     {
@@ -256,31 +252,28 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 2:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Build(), reader);
-                    var tmp2 = (DriftwoodIsland.Data.Tier)ProtoBuf.BclHelpers.ReadNetObject(obj.Tier, reader, 55, typeof(DriftwoodIsland.Data.Tier), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-                    if (tmp2 != null) obj.Tier = tmp2;
+                    var tier = (DriftwoodIsland.Data.Tier)ProtoBuf.BclHelpers.ReadNetObject(obj.Tier, reader, 55, typeof(DriftwoodIsland.Data.Tier), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+                    if (tier != null) obj.Tier = tier;
                     break;
                 case 5:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Build(), reader);
-                    var tmp5 = obj.Parts;
-                    var oldItems5 = tmp5;
-                    if (tmp5 == null) tmp5 = new System.Collections.Generic.List<DriftwoodIsland.Data.ItemAmount>();
-                    var oldfield = reader.FieldNumber;
+                    var parts = obj.Parts;
+                    var oldParts = parts;
+                    if (parts == null) parts = new System.Collections.Generic.List<DriftwoodIsland.Data.ItemAmount>();
                     do
                     {
-                        tmp5.Add((DriftwoodIsland.Data.ItemAmount)ProtoBuf.BclHelpers.ReadNetObject(null, reader, 49, typeof(DriftwoodIsland.Data.ItemAmount), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor));
-                    } while (reader.TryReadFieldHeader(oldfield));
-                    tmp5 = (object)tmp5 == (object)oldItems5 ? null : tmp5;
-                    if (tmp5 != null) obj.Parts = tmp5;
+                        parts.Add((DriftwoodIsland.Data.ItemAmount)ProtoBuf.BclHelpers.ReadNetObject(null, reader, 49, typeof(DriftwoodIsland.Data.ItemAmount), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor));
+                    } while (reader.TryReadFieldHeader(field));
+                    parts = parts == oldParts ? null : parts;
+                    if (parts != null) obj.Parts = parts;
                     break;
                 case 6:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Build(), reader);
-                    var tmp6 = reader.ReadInt32();
-                    obj.SlotId = tmp6;
+                    obj.SlotId = reader.ReadInt32();
                     break;
                 case 7:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Build(), reader);
-                    var tmp7 = reader.ReadBoolean();
-                    obj.Question = tmp7;
+                    obj.Question = reader.ReadBoolean();
                     break;
                 default:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Build(), reader);
@@ -314,8 +307,8 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Consume(), reader);
-                    var tmp1 = (DriftwoodIsland.Data.Item)ProtoBuf.BclHelpers.ReadNetObject(obj.Item, reader, -1, null, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.DynamicType | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-                    if (tmp1 != null) obj.Item = tmp1;
+                    var item = (DriftwoodIsland.Data.Item)ProtoBuf.BclHelpers.ReadNetObject(obj.Item, reader, -1, null, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.DynamicType | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+                    if (item != null) obj.Item = item;
                     break;
                 default:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Consume(), reader);
@@ -349,8 +342,8 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.FriendExplore(), reader);
-                    var tmp1 = (DriftwoodIsland.Data.MapSlot)ProtoBuf.BclHelpers.ReadNetObject(obj._LegacySlot, reader, 53, typeof(DriftwoodIsland.Data.MapSlot), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-                    if (tmp1 != null) obj._LegacySlot = tmp1;
+                    var legacySlot = (DriftwoodIsland.Data.MapSlot)ProtoBuf.BclHelpers.ReadNetObject(obj._LegacySlot, reader, 53, typeof(DriftwoodIsland.Data.MapSlot), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+                    if (legacySlot != null) obj._LegacySlot = legacySlot;
                     break;
                 default:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.FriendExplore(), reader);
@@ -454,42 +447,40 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Explore(), reader);
-                    var tmp1 = (DriftwoodIsland.Data.Discover)ProtoBuf.BclHelpers.ReadNetObject(obj.Discover, reader, 53, typeof(DriftwoodIsland.Data.Discover), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-                    if (tmp1 != null) obj.Discover = tmp1;
+                    var discover = (DriftwoodIsland.Data.Discover)ProtoBuf.BclHelpers.ReadNetObject(obj.Discover, reader, 53, typeof(DriftwoodIsland.Data.Discover), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+                    if (discover != null) obj.Discover = discover;
                     break;
                 case 2:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Explore(), reader);
-                    var tmp2 = (DriftwoodIsland.Data.Search)ProtoBuf.BclHelpers.ReadNetObject(obj.Search, reader, 53, typeof(DriftwoodIsland.Data.Search), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-                    if (tmp2 != null) obj.Search = tmp2;
+                    var search = (DriftwoodIsland.Data.Search)ProtoBuf.BclHelpers.ReadNetObject(obj.Search, reader, 53, typeof(DriftwoodIsland.Data.Search), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+                    if (search != null) obj.Search = search;
                     break;
                 case 3:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Explore(), reader);
-                    var tmp3 = reader.ReadInt32();
-                    obj.SlotId = tmp3;
+                    obj.SlotId = reader.ReadInt32();
                     break;
                 case 4:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DriftwoodIsland.Data.Explore(), reader);
-                    var tmp4 = reader.ReadInt32();
-                    switch (tmp4)
+                    var typeNumber = reader.ReadInt32();
+                    switch (typeNumber)
                     {
                         case 0:
-                            tmp4 = (int)global::DriftwoodIsland.Data.ExploreType.Explore;
+                            typeNumber = (int)global::DriftwoodIsland.Data.ExploreType.Explore;
                             break;
                         case 1:
-                            tmp4 = (int)global::DriftwoodIsland.Data.ExploreType.Hunt;
+                            typeNumber = (int)global::DriftwoodIsland.Data.ExploreType.Hunt;
                             break;
                         case 2:
-                            tmp4 = (int)global::DriftwoodIsland.Data.ExploreType.Pirates;
+                            typeNumber = (int)global::DriftwoodIsland.Data.ExploreType.Pirates;
                             break;
                         case 3:
-                            tmp4 = (int)global::DriftwoodIsland.Data.ExploreType.Friend;
+                            typeNumber = (int)global::DriftwoodIsland.Data.ExploreType.Friend;
                             break;
                         default:
-                            reader.ThrowEnumException(typeof(global::DriftwoodIsland.Data.ExploreType), tmp4);
+                            reader.ThrowEnumException(typeof(global::DriftwoodIsland.Data.ExploreType), typeNumber);
                             break;
                     }
-                    var tmp4x = (DriftwoodIsland.Data.ExploreType)tmp4;
-                    obj.Type = tmp4x;
+                    obj.Type = (DriftwoodIsland.Data.ExploreType)typeNumber;
                     break;
                 case 625:
                     {
