@@ -38,33 +38,33 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
 		// Only the exact type is accepted. A subclass instance is rejected here because its extra
 		// members would not be written.
 		if(obj.GetType() != typeof(DriftwoodIsland.Data.Labor)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DriftwoodIsland.Data.Labor), obj.GetType()); }
-		DriftwoodIsland.Data.ItemModifier tmp0 = obj.ItemModifier;
+		DriftwoodIsland.Data.ItemModifier itemModifier = obj.ItemModifier;
 		// The key passed here must equal the one passed to ReadNetObject for field 1 in Read.
 		// AsReference writes an object that is shared several times only once, so a shared
 		// ItemModifier comes back as one shared instance.
-		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(tmp0, dest, 52, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
-		int tmp1 = obj.Level;
+		if(itemModifier != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(itemModifier, dest, 52, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
+		int level = obj.Level;
 		// Zero, false and null are not written at all. On read the property keeps the value the
 		// constructor gives it, so Level 0 round-trips as the constructor's Level rather than as a
 		// written 0.
-		if(tmp1 != (int)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest); }
-		int tmp2 = obj.Slots;
-		if(tmp2 != (int)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest); }
-		float tmp3 = obj.BaseFactor;
+		if(level != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(level, dest); }
+		int slots = obj.Slots;
+		if(slots != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(slots, dest); }
+		float baseFactor = obj.BaseFactor;
 		// BaseFactor and SkillFactor are compared with exact float equality. Only 0 (and -0) is
 		// omitted, and any other value, however small, is written as 4 fixed bytes.
-		if(tmp3 != (float)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed32, dest); ProtoBuf.ProtoWriter.WriteSingle(tmp3, dest); }
-		float tmp4 = obj.SkillFactor;
-		if(tmp4 != (float)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Fixed32, dest); ProtoBuf.ProtoWriter.WriteSingle(tmp4, dest); }
-		bool tmp5 = obj.Unlimited;
-		if(tmp5) { ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteBoolean(tmp5, dest); }
-		int tmp6 = obj.Limit;
-		if(tmp6 != (int)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp6, dest); }
-		DriftwoodIsland.Data.LaborType tmp7 = obj.Type;
-		// The omission test uses the enum's underlying zero, while the switch maps members by name
+		if(baseFactor != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed32, dest); ProtoBuf.ProtoWriter.WriteSingle(baseFactor, dest); }
+		float skillFactor = obj.SkillFactor;
+		if(skillFactor != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Fixed32, dest); ProtoBuf.ProtoWriter.WriteSingle(skillFactor, dest); }
+		bool unlimited = obj.Unlimited;
+		if(unlimited) { ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteBoolean(unlimited, dest); }
+		int limit = obj.Limit;
+		if(limit != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(limit, dest); }
+		DriftwoodIsland.Data.LaborType type = obj.Type;
+		// The omission test skips None (underlying zero), while the switch maps members by name
 		// to wire numbers 0, 1 and 2. A member whose underlying value is zero is never written, so
 		// on read it arrives as whatever the constructor sets.
-		if(tmp7 != (DriftwoodIsland.Data.LaborType)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest); switch(tmp7) { case DriftwoodIsland.Data.LaborType.None: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break; case DriftwoodIsland.Data.LaborType.Light: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break; case DriftwoodIsland.Data.LaborType.Heavy: ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp7); break; } }
+		if(type != DriftwoodIsland.Data.LaborType.None) { ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest); switch(type) { case DriftwoodIsland.Data.LaborType.None: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break; case DriftwoodIsland.Data.LaborType.Light: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break; case DriftwoodIsland.Data.LaborType.Heavy: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, type); break; } }
 	}
 	/// <summary>
 	/// Returns the passed object updated in place, or a new Labor when obj is null. It never
@@ -79,7 +79,7 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
 			// read, so a reference inside that data back to this Labor resolves to the same
 			// instance. A null result from ReadNetObject leaves the existing ItemModifier
 			// untouched.
-			case 1: if(obj == null) { DriftwoodIsland.Data.Labor tmp = new DriftwoodIsland.Data.Labor(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; } DriftwoodIsland.Data.ItemModifier tmp8 = (DriftwoodIsland.Data.ItemModifier)global::ProtoBuf.BclHelpers.ReadNetObject(obj.ItemModifier, source, 52, typeof(DriftwoodIsland.Data.ItemModifier), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(tmp8 != null) { obj.ItemModifier = tmp8; } break;
+			case 1: if(obj == null) { DriftwoodIsland.Data.Labor tmp = new DriftwoodIsland.Data.Labor(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; } DriftwoodIsland.Data.ItemModifier itemModifier = (DriftwoodIsland.Data.ItemModifier)global::ProtoBuf.BclHelpers.ReadNetObject(obj.ItemModifier, source, 52, typeof(DriftwoodIsland.Data.ItemModifier), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(itemModifier != null) { obj.ItemModifier = itemModifier; } break;
 			case 2: if(obj == null) { DriftwoodIsland.Data.Labor tmp = new DriftwoodIsland.Data.Labor(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; } obj.Level = source.ReadInt32(); break;
 			case 3: if(obj == null) { DriftwoodIsland.Data.Labor tmp = new DriftwoodIsland.Data.Labor(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; } obj.Slots = source.ReadInt32(); break;
 			case 5: if(obj == null) { DriftwoodIsland.Data.Labor tmp = new DriftwoodIsland.Data.Labor(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; } obj.BaseFactor = source.ReadSingle(); break;
@@ -103,10 +103,10 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
 	private static void Write(DriftwoodIsland.Data.Part obj, global::ProtoBuf.ProtoWriter dest)
 	{
 		if(obj.GetType() != typeof(DriftwoodIsland.Data.Part)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DriftwoodIsland.Data.Part), obj.GetType()); }
-		DriftwoodIsland.Data.PartType tmp0 = obj.Type;
+		DriftwoodIsland.Data.PartType type = obj.Type;
 		// Like LaborType, PartType is mapped by member name, and a value with underlying zero is
 		// omitted. The reader below accepts only wire numbers 0–3.
-		if(tmp0 != (DriftwoodIsland.Data.PartType)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); switch(tmp0) { case DriftwoodIsland.Data.PartType.None: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break; case DriftwoodIsland.Data.PartType.Button: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break; case DriftwoodIsland.Data.PartType.Bush: ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break; case DriftwoodIsland.Data.PartType.Grass: ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp0); break; } }
+		if(type != DriftwoodIsland.Data.PartType.None) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); switch(type) { case DriftwoodIsland.Data.PartType.None: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break; case DriftwoodIsland.Data.PartType.Button: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break; case DriftwoodIsland.Data.PartType.Bush: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break; case DriftwoodIsland.Data.PartType.Grass: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, type); break; } }
 	}
 	private static DriftwoodIsland.Data.Part Read(DriftwoodIsland.Data.Part obj, global::ProtoBuf.ProtoReader source)
 	{
@@ -128,11 +128,11 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
 	private static void Write(DriftwoodIsland.Data.Hat obj, global::ProtoBuf.ProtoWriter dest)
 	{
 		if(obj.GetType() != typeof(DriftwoodIsland.Data.Hat)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DriftwoodIsland.Data.Hat), obj.GetType()); }
-		List<DriftwoodIsland.Data.SkillModifier> tmp0 = obj.SkillModifiers;
+		List<DriftwoodIsland.Data.SkillModifier> skillModifiers = obj.SkillModifiers;
 		// Each element becomes its own field-1 entry, written as a group rather than
 		// length-prefixed. A null list and an empty list both write nothing, so the reader cannot
 		// tell them apart.
-		if(tmp0 != null) { List<DriftwoodIsland.Data.SkillModifier>.Enumerator en = tmp0.GetEnumerator(); while(en.MoveNext()) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.StartGroup, dest); ProtoBuf.BclHelpers.WriteNetObject(en.Current, dest, 52, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); } }
+		if(skillModifiers != null) { List<DriftwoodIsland.Data.SkillModifier>.Enumerator en = skillModifiers.GetEnumerator(); while(en.MoveNext()) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.StartGroup, dest); ProtoBuf.BclHelpers.WriteNetObject(en.Current, dest, 52, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); } }
 	}
 	private static DriftwoodIsland.Data.Hat Read(DriftwoodIsland.Data.Hat obj, global::ProtoBuf.ProtoReader source)
 	{
@@ -143,7 +143,7 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
 			// Consecutive field-1 entries are drained in the do/while, e.g. three entries give
 			// three Adds. The identity test assigns the property only when a new list was created,
 			// so an existing list is kept by reference.
-			case 1: if(obj == null) { DriftwoodIsland.Data.Hat tmp = new DriftwoodIsland.Data.Hat(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; } List<DriftwoodIsland.Data.SkillModifier> tmp18 = obj.SkillModifiers; List<DriftwoodIsland.Data.SkillModifier> oldList19 = tmp18 ?? new List<DriftwoodIsland.Data.SkillModifier>(); int fieldNumber20 = source.FieldNumber; do { oldList19.Add((DriftwoodIsland.Data.SkillModifier)global::ProtoBuf.BclHelpers.ReadNetObject(null, source, 52, typeof(DriftwoodIsland.Data.SkillModifier), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor)); } while (source.TryReadFieldHeader(fieldNumber20)); List<DriftwoodIsland.Data.SkillModifier> tmp21 = oldList19; tmp18 = (object)tmp18 == (object)tmp21 ? null : tmp21; if(tmp18 != null) { obj.SkillModifiers = tmp18; } break;
+			case 1: if(obj == null) { DriftwoodIsland.Data.Hat tmp = new DriftwoodIsland.Data.Hat(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; } List<DriftwoodIsland.Data.SkillModifier> skillModifiers = obj.SkillModifiers; List<DriftwoodIsland.Data.SkillModifier> target = skillModifiers ?? new List<DriftwoodIsland.Data.SkillModifier>(); int fieldNumber = source.FieldNumber; do { target.Add((DriftwoodIsland.Data.SkillModifier)global::ProtoBuf.BclHelpers.ReadNetObject(null, source, 52, typeof(DriftwoodIsland.Data.SkillModifier), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor)); } while (source.TryReadFieldHeader(fieldNumber)); skillModifiers = skillModifiers == target ? null : target; if(skillModifiers != null) { obj.SkillModifiers = skillModifiers; } break;
 			default: if(obj == null) { DriftwoodIsland.Data.Hat tmp = new DriftwoodIsland.Data.Hat(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; } source.SkipField(); break;
 		}
 		if(obj == null) { DriftwoodIsland.Data.Hat tmp = new DriftwoodIsland.Data.Hat(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
