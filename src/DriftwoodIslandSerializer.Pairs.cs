@@ -234,7 +234,7 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
 			// Base items are appended to the incoming pair's list when it has one, so that list is
 			// changed in place and returned again. A new list is made only when the seed value is
 			// null.
-			case 2: List<DriftwoodIsland.Data.Base> tmp28 = tmp1; List<DriftwoodIsland.Data.Base> oldList29 = tmp28 ?? new List<DriftwoodIsland.Data.Base>(); int fieldNumber30 = source.FieldNumber; do { oldList29.Add((DriftwoodIsland.Data.Base)global::ProtoBuf.BclHelpers.ReadNetObject(null, source, 53, typeof(DriftwoodIsland.Data.Base), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor)); } while (source.TryReadFieldHeader(fieldNumber30)); List<DriftwoodIsland.Data.Base> tmp31 = oldList29; tmp28 = (object)tmp28 == (object)tmp31 ? null : tmp31; if(tmp28 != null) { tmp1 = tmp28; } break;
+			case 2: List<DriftwoodIsland.Data.Base> list = tmp1; List<DriftwoodIsland.Data.Base> target = list ?? new List<DriftwoodIsland.Data.Base>(); int fieldNumber = source.FieldNumber; do { target.Add((DriftwoodIsland.Data.Base)global::ProtoBuf.BclHelpers.ReadNetObject(null, source, 53, typeof(DriftwoodIsland.Data.Base), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor)); } while (source.TryReadFieldHeader(fieldNumber)); list = list == target ? null : target; if(list != null) { tmp1 = list; } break;
 			default: source.SkipField(); break;
 		}
 		return new KeyValuePair<string, List<DriftwoodIsland.Data.Base>>(tmp0, tmp1);
@@ -254,7 +254,7 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
 		while((num = source.ReadFieldHeader()) > 0) switch(num)
 		{
 			case 1: string key = source.ReadString(); if(key != null) { tmp0 = key; } break;
-			case 2: List<DriftwoodIsland.Data.Want> tmp28 = tmp1; List<DriftwoodIsland.Data.Want> oldList29 = tmp28 ?? new List<DriftwoodIsland.Data.Want>(); int fieldNumber30 = source.FieldNumber; do { oldList29.Add((DriftwoodIsland.Data.Want)global::ProtoBuf.BclHelpers.ReadNetObject(null, source, 53, typeof(DriftwoodIsland.Data.Want), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor)); } while (source.TryReadFieldHeader(fieldNumber30)); List<DriftwoodIsland.Data.Want> tmp31 = oldList29; tmp28 = (object)tmp28 == (object)tmp31 ? null : tmp31; if(tmp28 != null) { tmp1 = tmp28; } break;
+			case 2: List<DriftwoodIsland.Data.Want> list = tmp1; List<DriftwoodIsland.Data.Want> target = list ?? new List<DriftwoodIsland.Data.Want>(); int fieldNumber = source.FieldNumber; do { target.Add((DriftwoodIsland.Data.Want)global::ProtoBuf.BclHelpers.ReadNetObject(null, source, 53, typeof(DriftwoodIsland.Data.Want), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor)); } while (source.TryReadFieldHeader(fieldNumber)); list = list == target ? null : target; if(list != null) { tmp1 = list; } break;
 			default: source.SkipField(); break;
 		}
 		return new KeyValuePair<string, List<DriftwoodIsland.Data.Want>>(tmp0, tmp1);
@@ -301,7 +301,7 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
 			case 1: DriftwoodIsland.Data.Want key = (DriftwoodIsland.Data.Want)global::ProtoBuf.BclHelpers.ReadNetObject(tmp0, source, 53, typeof(DriftwoodIsland.Data.Want), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(key != null) { tmp0 = key; } break;
 			// Strings are read with no null check, so every field-2 entry adds exactly one element
 			// to the list.
-			case 2: List<string> tmp28 = tmp1; List<string> oldList29 = tmp28 ?? new List<string>(); int fieldNumber30 = source.FieldNumber; do { oldList29.Add(source.ReadString()); } while (source.TryReadFieldHeader(fieldNumber30)); List<string> tmp31 = oldList29; tmp28 = (object)tmp28 == (object)tmp31 ? null : tmp31; if(tmp28 != null) { tmp1 = tmp28; } break;
+			case 2: List<string> list = tmp1; List<string> target = list ?? new List<string>(); int fieldNumber = source.FieldNumber; do { target.Add(source.ReadString()); } while (source.TryReadFieldHeader(fieldNumber)); list = list == target ? null : target; if(list != null) { tmp1 = list; } break;
 			default: source.SkipField(); break;
 		}
 		return new KeyValuePair<DriftwoodIsland.Data.Want, List<string>>(tmp0, tmp1);
@@ -403,7 +403,7 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
 		while((num = source.ReadFieldHeader()) > 0) switch(num)
 		{
 			case 1: string key = source.ReadString(); if(key != null) { tmp0 = key; } break;
-			case 2: List<int> tmp28 = tmp1; List<int> oldList29 = tmp28 ?? new List<int>(); int fieldNumber30 = source.FieldNumber; do { oldList29.Add(source.ReadInt32()); } while (source.TryReadFieldHeader(fieldNumber30)); List<int> tmp31 = oldList29; tmp28 = (object)tmp28 == (object)tmp31 ? null : tmp31; if(tmp28 != null) { tmp1 = tmp28; } break;
+			case 2: List<int> list = tmp1; List<int> target = list ?? new List<int>(); int fieldNumber = source.FieldNumber; do { target.Add(source.ReadInt32()); } while (source.TryReadFieldHeader(fieldNumber)); list = list == target ? null : target; if(list != null) { tmp1 = list; } break;
 			default: source.SkipField(); break;
 		}
 		return new KeyValuePair<string, List<int>>(tmp0, tmp1);
@@ -443,7 +443,7 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
 		while((num = source.ReadFieldHeader()) > 0) switch(num)
 		{
 			case 1: tmp0 = source.ReadInt32(); break;
-			case 2: List<string> tmp28 = tmp1; List<string> oldList29 = tmp28 ?? new List<string>(); int fieldNumber30 = source.FieldNumber; do { oldList29.Add(source.ReadString()); } while (source.TryReadFieldHeader(fieldNumber30)); List<string> tmp31 = oldList29; tmp28 = (object)tmp28 == (object)tmp31 ? null : tmp31; if(tmp28 != null) { tmp1 = tmp28; } break;
+			case 2: List<string> list = tmp1; List<string> target = list ?? new List<string>(); int fieldNumber = source.FieldNumber; do { target.Add(source.ReadString()); } while (source.TryReadFieldHeader(fieldNumber)); list = list == target ? null : target; if(list != null) { tmp1 = list; } break;
 			default: source.SkipField(); break;
 		}
 		return new KeyValuePair<int, List<string>>(tmp0, tmp1);
@@ -543,7 +543,7 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
 		while((num = source.ReadFieldHeader()) > 0) switch(num)
 		{
 			case 1: string key = source.ReadString(); if(key != null) { tmp0 = key; } break;
-			case 2: List<DriftwoodIsland.Data.CampSlot> tmp28 = tmp1; List<DriftwoodIsland.Data.CampSlot> oldList29 = tmp28 ?? new List<DriftwoodIsland.Data.CampSlot>(); int fieldNumber30 = source.FieldNumber; do { oldList29.Add((DriftwoodIsland.Data.CampSlot)global::ProtoBuf.BclHelpers.ReadNetObject(null, source, 53, typeof(DriftwoodIsland.Data.CampSlot), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor)); } while (source.TryReadFieldHeader(fieldNumber30)); List<DriftwoodIsland.Data.CampSlot> tmp31 = oldList29; tmp28 = (object)tmp28 == (object)tmp31 ? null : tmp31; if(tmp28 != null) { tmp1 = tmp28; } break;
+			case 2: List<DriftwoodIsland.Data.CampSlot> list = tmp1; List<DriftwoodIsland.Data.CampSlot> target = list ?? new List<DriftwoodIsland.Data.CampSlot>(); int fieldNumber = source.FieldNumber; do { target.Add((DriftwoodIsland.Data.CampSlot)global::ProtoBuf.BclHelpers.ReadNetObject(null, source, 53, typeof(DriftwoodIsland.Data.CampSlot), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor)); } while (source.TryReadFieldHeader(fieldNumber)); list = list == target ? null : target; if(list != null) { tmp1 = list; } break;
 			default: source.SkipField(); break;
 		}
 		return new KeyValuePair<string, List<DriftwoodIsland.Data.CampSlot>>(tmp0, tmp1);
@@ -563,7 +563,7 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
 		while((num = source.ReadFieldHeader()) > 0) switch(num)
 		{
 			case 1: string key = source.ReadString(); if(key != null) { tmp0 = key; } break;
-			case 2: List<DriftwoodIsland.Data.Slot> tmp28 = tmp1; List<DriftwoodIsland.Data.Slot> oldList29 = tmp28 ?? new List<DriftwoodIsland.Data.Slot>(); int fieldNumber30 = source.FieldNumber; do { oldList29.Add((DriftwoodIsland.Data.Slot)global::ProtoBuf.BclHelpers.ReadNetObject(null, source, 53, typeof(DriftwoodIsland.Data.Slot), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor)); } while (source.TryReadFieldHeader(fieldNumber30)); List<DriftwoodIsland.Data.Slot> tmp31 = oldList29; tmp28 = (object)tmp28 == (object)tmp31 ? null : tmp31; if(tmp28 != null) { tmp1 = tmp28; } break;
+			case 2: List<DriftwoodIsland.Data.Slot> list = tmp1; List<DriftwoodIsland.Data.Slot> target = list ?? new List<DriftwoodIsland.Data.Slot>(); int fieldNumber = source.FieldNumber; do { target.Add((DriftwoodIsland.Data.Slot)global::ProtoBuf.BclHelpers.ReadNetObject(null, source, 53, typeof(DriftwoodIsland.Data.Slot), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor)); } while (source.TryReadFieldHeader(fieldNumber)); list = list == target ? null : target; if(list != null) { tmp1 = list; } break;
 			default: source.SkipField(); break;
 		}
 		return new KeyValuePair<string, List<DriftwoodIsland.Data.Slot>>(tmp0, tmp1);
