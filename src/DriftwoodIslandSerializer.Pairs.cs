@@ -173,111 +173,111 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
 	/// </summary>
 	private static void Write(KeyValuePair<string, DriftwoodIsland.Data.Recipe> obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		string tmp0 = obj.Key;
-		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp0, dest); }
-		DriftwoodIsland.Data.Recipe tmp1 = obj.Value;
-		if(tmp1 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(tmp1, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
+		string pairKey = obj.Key;
+		if(pairKey != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(pairKey, dest); }
+		DriftwoodIsland.Data.Recipe pairValue = obj.Value;
+		if(pairValue != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(pairValue, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
 	}
 	private static KeyValuePair<string, DriftwoodIsland.Data.Recipe> Read(KeyValuePair<string, DriftwoodIsland.Data.Recipe> obj, global::ProtoBuf.ProtoReader source)
 	{
 		// KeyValuePair is immutable, so key and value are gathered in locals seeded from the
 		// incoming pair, and a new pair is built at the end. No NoteObject is called because a
 		// pair is a value type and cannot be shared by reference.
-		string tmp0 = obj.Key;
-		DriftwoodIsland.Data.Recipe tmp1 = obj.Value;
+		string pairKey = obj.Key;
+		DriftwoodIsland.Data.Recipe pairValue = obj.Value;
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) switch(num)
 		{
 			// If a key appears twice, the last one read wins. A missing key leaves the seed, which
 			// is null for a default pair.
-			case 1: string key = source.ReadString(); if(key != null) { tmp0 = key; } break;
-			case 2: DriftwoodIsland.Data.Recipe value = (DriftwoodIsland.Data.Recipe)global::ProtoBuf.BclHelpers.ReadNetObject(tmp1, source, 53, typeof(DriftwoodIsland.Data.Recipe), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(value != null) { tmp1 = value; } break;
+			case 1: string key = source.ReadString(); if(key != null) { pairKey = key; } break;
+			case 2: DriftwoodIsland.Data.Recipe value = (DriftwoodIsland.Data.Recipe)global::ProtoBuf.BclHelpers.ReadNetObject(pairValue, source, 53, typeof(DriftwoodIsland.Data.Recipe), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(value != null) { pairValue = value; } break;
 			default: source.SkipField(); break;
 		}
-		return new KeyValuePair<string, DriftwoodIsland.Data.Recipe>(tmp0, tmp1);
+		return new KeyValuePair<string, DriftwoodIsland.Data.Recipe>(pairKey, pairValue);
 	}
 	private static void Write(KeyValuePair<string, DriftwoodIsland.Data.Base> obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		string tmp0 = obj.Key;
-		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp0, dest); }
-		DriftwoodIsland.Data.Base tmp1 = obj.Value;
-		if(tmp1 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(tmp1, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
+		string pairKey = obj.Key;
+		if(pairKey != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(pairKey, dest); }
+		DriftwoodIsland.Data.Base pairValue = obj.Value;
+		if(pairValue != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(pairValue, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
 	}
 	private static KeyValuePair<string, DriftwoodIsland.Data.Base> Read(KeyValuePair<string, DriftwoodIsland.Data.Base> obj, global::ProtoBuf.ProtoReader source)
 	{
-		string tmp0 = obj.Key;
-		DriftwoodIsland.Data.Base tmp1 = obj.Value;
+		string pairKey = obj.Key;
+		DriftwoodIsland.Data.Base pairValue = obj.Value;
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) switch(num)
 		{
-			case 1: string key = source.ReadString(); if(key != null) { tmp0 = key; } break;
-			case 2: DriftwoodIsland.Data.Base value = (DriftwoodIsland.Data.Base)global::ProtoBuf.BclHelpers.ReadNetObject(tmp1, source, 53, typeof(DriftwoodIsland.Data.Base), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(value != null) { tmp1 = value; } break;
+			case 1: string key = source.ReadString(); if(key != null) { pairKey = key; } break;
+			case 2: DriftwoodIsland.Data.Base value = (DriftwoodIsland.Data.Base)global::ProtoBuf.BclHelpers.ReadNetObject(pairValue, source, 53, typeof(DriftwoodIsland.Data.Base), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(value != null) { pairValue = value; } break;
 			default: source.SkipField(); break;
 		}
-		return new KeyValuePair<string, DriftwoodIsland.Data.Base>(tmp0, tmp1);
+		return new KeyValuePair<string, DriftwoodIsland.Data.Base>(pairKey, pairValue);
 	}
 	private static void Write(KeyValuePair<string, List<DriftwoodIsland.Data.Base>> obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		string tmp0 = obj.Key;
-		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp0, dest); }
-		List<DriftwoodIsland.Data.Base> tmp1 = obj.Value;
-		if(tmp1 != null) { List<DriftwoodIsland.Data.Base>.Enumerator en = tmp1.GetEnumerator(); while(en.MoveNext()) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(en.Current, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); } }
+		string pairKey = obj.Key;
+		if(pairKey != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(pairKey, dest); }
+		List<DriftwoodIsland.Data.Base> pairValue = obj.Value;
+		if(pairValue != null) { List<DriftwoodIsland.Data.Base>.Enumerator en = pairValue.GetEnumerator(); while(en.MoveNext()) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(en.Current, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); } }
 	}
 	private static KeyValuePair<string, List<DriftwoodIsland.Data.Base>> Read(KeyValuePair<string, List<DriftwoodIsland.Data.Base>> obj, global::ProtoBuf.ProtoReader source)
 	{
-		string tmp0 = obj.Key;
-		List<DriftwoodIsland.Data.Base> tmp1 = obj.Value;
+		string pairKey = obj.Key;
+		List<DriftwoodIsland.Data.Base> pairValue = obj.Value;
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) switch(num)
 		{
-			case 1: string key = source.ReadString(); if(key != null) { tmp0 = key; } break;
+			case 1: string key = source.ReadString(); if(key != null) { pairKey = key; } break;
 			// Base items are appended to the incoming pair's list when it has one, so that list is
 			// changed in place and returned again. A new list is made only when the seed value is
 			// null.
-			case 2: List<DriftwoodIsland.Data.Base> list = tmp1; List<DriftwoodIsland.Data.Base> target = list ?? new List<DriftwoodIsland.Data.Base>(); int fieldNumber = source.FieldNumber; do { target.Add((DriftwoodIsland.Data.Base)global::ProtoBuf.BclHelpers.ReadNetObject(null, source, 53, typeof(DriftwoodIsland.Data.Base), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor)); } while (source.TryReadFieldHeader(fieldNumber)); list = list == target ? null : target; if(list != null) { tmp1 = list; } break;
+			case 2: List<DriftwoodIsland.Data.Base> list = pairValue; List<DriftwoodIsland.Data.Base> target = list ?? new List<DriftwoodIsland.Data.Base>(); int fieldNumber = source.FieldNumber; do { target.Add((DriftwoodIsland.Data.Base)global::ProtoBuf.BclHelpers.ReadNetObject(null, source, 53, typeof(DriftwoodIsland.Data.Base), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor)); } while (source.TryReadFieldHeader(fieldNumber)); list = list == target ? null : target; if(list != null) { pairValue = list; } break;
 			default: source.SkipField(); break;
 		}
-		return new KeyValuePair<string, List<DriftwoodIsland.Data.Base>>(tmp0, tmp1);
+		return new KeyValuePair<string, List<DriftwoodIsland.Data.Base>>(pairKey, pairValue);
 	}
 	private static void Write(KeyValuePair<string, List<DriftwoodIsland.Data.Want>> obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		string tmp0 = obj.Key;
-		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp0, dest); }
-		List<DriftwoodIsland.Data.Want> tmp1 = obj.Value;
-		if(tmp1 != null) { List<DriftwoodIsland.Data.Want>.Enumerator en = tmp1.GetEnumerator(); while(en.MoveNext()) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(en.Current, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); } }
+		string pairKey = obj.Key;
+		if(pairKey != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(pairKey, dest); }
+		List<DriftwoodIsland.Data.Want> pairValue = obj.Value;
+		if(pairValue != null) { List<DriftwoodIsland.Data.Want>.Enumerator en = pairValue.GetEnumerator(); while(en.MoveNext()) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(en.Current, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); } }
 	}
 	private static KeyValuePair<string, List<DriftwoodIsland.Data.Want>> Read(KeyValuePair<string, List<DriftwoodIsland.Data.Want>> obj, global::ProtoBuf.ProtoReader source)
 	{
-		string tmp0 = obj.Key;
-		List<DriftwoodIsland.Data.Want> tmp1 = obj.Value;
+		string pairKey = obj.Key;
+		List<DriftwoodIsland.Data.Want> pairValue = obj.Value;
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) switch(num)
 		{
-			case 1: string key = source.ReadString(); if(key != null) { tmp0 = key; } break;
-			case 2: List<DriftwoodIsland.Data.Want> list = tmp1; List<DriftwoodIsland.Data.Want> target = list ?? new List<DriftwoodIsland.Data.Want>(); int fieldNumber = source.FieldNumber; do { target.Add((DriftwoodIsland.Data.Want)global::ProtoBuf.BclHelpers.ReadNetObject(null, source, 53, typeof(DriftwoodIsland.Data.Want), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor)); } while (source.TryReadFieldHeader(fieldNumber)); list = list == target ? null : target; if(list != null) { tmp1 = list; } break;
+			case 1: string key = source.ReadString(); if(key != null) { pairKey = key; } break;
+			case 2: List<DriftwoodIsland.Data.Want> list = pairValue; List<DriftwoodIsland.Data.Want> target = list ?? new List<DriftwoodIsland.Data.Want>(); int fieldNumber = source.FieldNumber; do { target.Add((DriftwoodIsland.Data.Want)global::ProtoBuf.BclHelpers.ReadNetObject(null, source, 53, typeof(DriftwoodIsland.Data.Want), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor)); } while (source.TryReadFieldHeader(fieldNumber)); list = list == target ? null : target; if(list != null) { pairValue = list; } break;
 			default: source.SkipField(); break;
 		}
-		return new KeyValuePair<string, List<DriftwoodIsland.Data.Want>>(tmp0, tmp1);
+		return new KeyValuePair<string, List<DriftwoodIsland.Data.Want>>(pairKey, pairValue);
 	}
 	private static void Write(KeyValuePair<string, DriftwoodIsland.Data.Story> obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		string tmp0 = obj.Key;
-		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp0, dest); }
-		DriftwoodIsland.Data.Story tmp1 = obj.Value;
-		if(tmp1 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(tmp1, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
+		string pairKey = obj.Key;
+		if(pairKey != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(pairKey, dest); }
+		DriftwoodIsland.Data.Story pairValue = obj.Value;
+		if(pairValue != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(pairValue, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
 	}
 	private static KeyValuePair<string, DriftwoodIsland.Data.Story> Read(KeyValuePair<string, DriftwoodIsland.Data.Story> obj, global::ProtoBuf.ProtoReader source)
 	{
-		string tmp0 = obj.Key;
-		DriftwoodIsland.Data.Story tmp1 = obj.Value;
+		string pairKey = obj.Key;
+		DriftwoodIsland.Data.Story pairValue = obj.Value;
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) switch(num)
 		{
-			case 1: string key = source.ReadString(); if(key != null) { tmp0 = key; } break;
-			case 2: DriftwoodIsland.Data.Story value = (DriftwoodIsland.Data.Story)global::ProtoBuf.BclHelpers.ReadNetObject(tmp1, source, 53, typeof(DriftwoodIsland.Data.Story), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(value != null) { tmp1 = value; } break;
+			case 1: string key = source.ReadString(); if(key != null) { pairKey = key; } break;
+			case 2: DriftwoodIsland.Data.Story value = (DriftwoodIsland.Data.Story)global::ProtoBuf.BclHelpers.ReadNetObject(pairValue, source, 53, typeof(DriftwoodIsland.Data.Story), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(value != null) { pairValue = value; } break;
 			default: source.SkipField(); break;
 		}
-		return new KeyValuePair<string, DriftwoodIsland.Data.Story>(tmp0, tmp1);
+		return new KeyValuePair<string, DriftwoodIsland.Data.Story>(pairKey, pairValue);
 	}
 	/// <summary>
 	/// Here the key is an object, written with reference tracking, so equal keys across entries are
@@ -286,306 +286,306 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
 	/// </summary>
 	private static void Write(KeyValuePair<DriftwoodIsland.Data.Want, List<string>> obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		DriftwoodIsland.Data.Want tmp0 = obj.Key;
-		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(tmp0, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
-		List<string> tmp1 = obj.Value;
-		if(tmp1 != null) { List<string>.Enumerator en = tmp1.GetEnumerator(); while(en.MoveNext()) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(en.Current, dest); } }
+		DriftwoodIsland.Data.Want pairKey = obj.Key;
+		if(pairKey != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(pairKey, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
+		List<string> pairValue = obj.Value;
+		if(pairValue != null) { List<string>.Enumerator en = pairValue.GetEnumerator(); while(en.MoveNext()) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(en.Current, dest); } }
 	}
 	private static KeyValuePair<DriftwoodIsland.Data.Want, List<string>> Read(KeyValuePair<DriftwoodIsland.Data.Want, List<string>> obj, global::ProtoBuf.ProtoReader source)
 	{
-		DriftwoodIsland.Data.Want tmp0 = obj.Key;
-		List<string> tmp1 = obj.Value;
+		DriftwoodIsland.Data.Want pairKey = obj.Key;
+		List<string> pairValue = obj.Value;
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) switch(num)
 		{
-			case 1: DriftwoodIsland.Data.Want key = (DriftwoodIsland.Data.Want)global::ProtoBuf.BclHelpers.ReadNetObject(tmp0, source, 53, typeof(DriftwoodIsland.Data.Want), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(key != null) { tmp0 = key; } break;
+			case 1: DriftwoodIsland.Data.Want key = (DriftwoodIsland.Data.Want)global::ProtoBuf.BclHelpers.ReadNetObject(pairKey, source, 53, typeof(DriftwoodIsland.Data.Want), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(key != null) { pairKey = key; } break;
 			// Strings are read with no null check, so every field-2 entry adds exactly one element
 			// to the list.
-			case 2: List<string> list = tmp1; List<string> target = list ?? new List<string>(); int fieldNumber = source.FieldNumber; do { target.Add(source.ReadString()); } while (source.TryReadFieldHeader(fieldNumber)); list = list == target ? null : target; if(list != null) { tmp1 = list; } break;
+			case 2: List<string> list = pairValue; List<string> target = list ?? new List<string>(); int fieldNumber = source.FieldNumber; do { target.Add(source.ReadString()); } while (source.TryReadFieldHeader(fieldNumber)); list = list == target ? null : target; if(list != null) { pairValue = list; } break;
 			default: source.SkipField(); break;
 		}
-		return new KeyValuePair<DriftwoodIsland.Data.Want, List<string>>(tmp0, tmp1);
+		return new KeyValuePair<DriftwoodIsland.Data.Want, List<string>>(pairKey, pairValue);
 	}
 	private static void Write(KeyValuePair<string, DriftwoodIsland.Data.Amount> obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		string tmp0 = obj.Key;
-		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp0, dest); }
-		DriftwoodIsland.Data.Amount tmp1 = obj.Value;
+		string pairKey = obj.Key;
+		if(pairKey != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(pairKey, dest); }
+		DriftwoodIsland.Data.Amount pairValue = obj.Value;
 		// Amount uses a different key from Recipe, Base, Story and Want. Write and Read must keep
 		// passing the same number for Amount, or the stored value will not read back.
-		if(tmp1 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(tmp1, dest, 49, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
+		if(pairValue != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(pairValue, dest, 49, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
 	}
 	private static KeyValuePair<string, DriftwoodIsland.Data.Amount> Read(KeyValuePair<string, DriftwoodIsland.Data.Amount> obj, global::ProtoBuf.ProtoReader source)
 	{
-		string tmp0 = obj.Key;
-		DriftwoodIsland.Data.Amount tmp1 = obj.Value;
+		string pairKey = obj.Key;
+		DriftwoodIsland.Data.Amount pairValue = obj.Value;
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) switch(num)
 		{
-			case 1: string key = source.ReadString(); if(key != null) { tmp0 = key; } break;
-			case 2: DriftwoodIsland.Data.Amount value = (DriftwoodIsland.Data.Amount)global::ProtoBuf.BclHelpers.ReadNetObject(tmp1, source, 49, typeof(DriftwoodIsland.Data.Amount), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(value != null) { tmp1 = value; } break;
+			case 1: string key = source.ReadString(); if(key != null) { pairKey = key; } break;
+			case 2: DriftwoodIsland.Data.Amount value = (DriftwoodIsland.Data.Amount)global::ProtoBuf.BclHelpers.ReadNetObject(pairValue, source, 49, typeof(DriftwoodIsland.Data.Amount), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(value != null) { pairValue = value; } break;
 			default: source.SkipField(); break;
 		}
-		return new KeyValuePair<string, DriftwoodIsland.Data.Amount>(tmp0, tmp1);
+		return new KeyValuePair<string, DriftwoodIsland.Data.Amount>(pairKey, pairValue);
 	}
 	private static void Write(KeyValuePair<string, DriftwoodIsland.Data.LiveEvent> obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		string tmp0 = obj.Key;
-		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp0, dest); }
-		DriftwoodIsland.Data.LiveEvent tmp1 = obj.Value;
-		if(tmp1 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(tmp1, dest, 73, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
+		string pairKey = obj.Key;
+		if(pairKey != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(pairKey, dest); }
+		DriftwoodIsland.Data.LiveEvent pairValue = obj.Value;
+		if(pairValue != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(pairValue, dest, 73, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
 	}
 	private static KeyValuePair<string, DriftwoodIsland.Data.LiveEvent> Read(KeyValuePair<string, DriftwoodIsland.Data.LiveEvent> obj, global::ProtoBuf.ProtoReader source)
 	{
-		string tmp0 = obj.Key;
-		DriftwoodIsland.Data.LiveEvent tmp1 = obj.Value;
+		string pairKey = obj.Key;
+		DriftwoodIsland.Data.LiveEvent pairValue = obj.Value;
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) switch(num)
 		{
-			case 1: string key = source.ReadString(); if(key != null) { tmp0 = key; } break;
-			case 2: DriftwoodIsland.Data.LiveEvent value = (DriftwoodIsland.Data.LiveEvent)global::ProtoBuf.BclHelpers.ReadNetObject(tmp1, source, 73, typeof(DriftwoodIsland.Data.LiveEvent), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(value != null) { tmp1 = value; } break;
+			case 1: string key = source.ReadString(); if(key != null) { pairKey = key; } break;
+			case 2: DriftwoodIsland.Data.LiveEvent value = (DriftwoodIsland.Data.LiveEvent)global::ProtoBuf.BclHelpers.ReadNetObject(pairValue, source, 73, typeof(DriftwoodIsland.Data.LiveEvent), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(value != null) { pairValue = value; } break;
 			default: source.SkipField(); break;
 		}
-		return new KeyValuePair<string, DriftwoodIsland.Data.LiveEvent>(tmp0, tmp1);
+		return new KeyValuePair<string, DriftwoodIsland.Data.LiveEvent>(pairKey, pairValue);
 	}
 	private static void Write(KeyValuePair<string, string> obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		string tmp0 = obj.Key;
-		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp0, dest); }
-		string tmp1 = obj.Value;
-		if(tmp1 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp1, dest); }
+		string pairKey = obj.Key;
+		if(pairKey != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(pairKey, dest); }
+		string pairValue = obj.Value;
+		if(pairValue != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(pairValue, dest); }
 	}
 	private static KeyValuePair<string, string> Read(KeyValuePair<string, string> obj, global::ProtoBuf.ProtoReader source)
 	{
-		string tmp0 = obj.Key;
-		string tmp1 = obj.Value;
+		string pairKey = obj.Key;
+		string pairValue = obj.Value;
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) switch(num)
 		{
-			case 1: string key = source.ReadString(); if(key != null) { tmp0 = key; } break;
-			case 2: string value = source.ReadString(); if(value != null) { tmp1 = value; } break;
+			case 1: string key = source.ReadString(); if(key != null) { pairKey = key; } break;
+			case 2: string value = source.ReadString(); if(value != null) { pairValue = value; } break;
 			default: source.SkipField(); break;
 		}
-		return new KeyValuePair<string, string>(tmp0, tmp1);
+		return new KeyValuePair<string, string>(pairKey, pairValue);
 	}
 	private static void Write(KeyValuePair<int, DriftwoodIsland.Data.Want> obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		int tmp0 = obj.Key;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
-		DriftwoodIsland.Data.Want tmp1 = obj.Value;
-		if(tmp1 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(tmp1, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
+		int pairKey = obj.Key;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(pairKey, dest);
+		DriftwoodIsland.Data.Want pairValue = obj.Value;
+		if(pairValue != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(pairValue, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
 	}
 	private static KeyValuePair<int, DriftwoodIsland.Data.Want> Read(KeyValuePair<int, DriftwoodIsland.Data.Want> obj, global::ProtoBuf.ProtoReader source)
 	{
-		int tmp0 = obj.Key;
-		DriftwoodIsland.Data.Want tmp1 = obj.Value;
+		int pairKey = obj.Key;
+		DriftwoodIsland.Data.Want pairValue = obj.Value;
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) switch(num)
 		{
-			case 1: tmp0 = source.ReadInt32(); break;
-			case 2: DriftwoodIsland.Data.Want value = (DriftwoodIsland.Data.Want)global::ProtoBuf.BclHelpers.ReadNetObject(tmp1, source, 53, typeof(DriftwoodIsland.Data.Want), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(value != null) { tmp1 = value; } break;
+			case 1: pairKey = source.ReadInt32(); break;
+			case 2: DriftwoodIsland.Data.Want value = (DriftwoodIsland.Data.Want)global::ProtoBuf.BclHelpers.ReadNetObject(pairValue, source, 53, typeof(DriftwoodIsland.Data.Want), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(value != null) { pairValue = value; } break;
 			default: source.SkipField(); break;
 		}
-		return new KeyValuePair<int, DriftwoodIsland.Data.Want>(tmp0, tmp1);
+		return new KeyValuePair<int, DriftwoodIsland.Data.Want>(pairKey, pairValue);
 	}
 	private static void Write(KeyValuePair<string, List<int>> obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		string tmp0 = obj.Key;
-		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp0, dest); }
-		List<int> tmp1 = obj.Value;
-		if(tmp1 != null) { List<int>.Enumerator en = tmp1.GetEnumerator(); while(en.MoveNext()) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(en.Current, dest); } }
+		string pairKey = obj.Key;
+		if(pairKey != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(pairKey, dest); }
+		List<int> pairValue = obj.Value;
+		if(pairValue != null) { List<int>.Enumerator en = pairValue.GetEnumerator(); while(en.MoveNext()) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(en.Current, dest); } }
 	}
 	private static KeyValuePair<string, List<int>> Read(KeyValuePair<string, List<int>> obj, global::ProtoBuf.ProtoReader source)
 	{
-		string tmp0 = obj.Key;
-		List<int> tmp1 = obj.Value;
+		string pairKey = obj.Key;
+		List<int> pairValue = obj.Value;
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) switch(num)
 		{
-			case 1: string key = source.ReadString(); if(key != null) { tmp0 = key; } break;
-			case 2: List<int> list = tmp1; List<int> target = list ?? new List<int>(); int fieldNumber = source.FieldNumber; do { target.Add(source.ReadInt32()); } while (source.TryReadFieldHeader(fieldNumber)); list = list == target ? null : target; if(list != null) { tmp1 = list; } break;
+			case 1: string key = source.ReadString(); if(key != null) { pairKey = key; } break;
+			case 2: List<int> list = pairValue; List<int> target = list ?? new List<int>(); int fieldNumber = source.FieldNumber; do { target.Add(source.ReadInt32()); } while (source.TryReadFieldHeader(fieldNumber)); list = list == target ? null : target; if(list != null) { pairValue = list; } break;
 			default: source.SkipField(); break;
 		}
-		return new KeyValuePair<string, List<int>>(tmp0, tmp1);
+		return new KeyValuePair<string, List<int>>(pairKey, pairValue);
 	}
 	private static void Write(KeyValuePair<string, DriftwoodIsland.Data.ShopItem> obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		string tmp0 = obj.Key;
-		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp0, dest); }
-		DriftwoodIsland.Data.ShopItem tmp1 = obj.Value;
-		if(tmp1 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(tmp1, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
+		string pairKey = obj.Key;
+		if(pairKey != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(pairKey, dest); }
+		DriftwoodIsland.Data.ShopItem pairValue = obj.Value;
+		if(pairValue != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(pairValue, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
 	}
 	private static KeyValuePair<string, DriftwoodIsland.Data.ShopItem> Read(KeyValuePair<string, DriftwoodIsland.Data.ShopItem> obj, global::ProtoBuf.ProtoReader source)
 	{
-		string tmp0 = obj.Key;
-		DriftwoodIsland.Data.ShopItem tmp1 = obj.Value;
+		string pairKey = obj.Key;
+		DriftwoodIsland.Data.ShopItem pairValue = obj.Value;
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) switch(num)
 		{
-			case 1: string key = source.ReadString(); if(key != null) { tmp0 = key; } break;
-			case 2: DriftwoodIsland.Data.ShopItem value = (DriftwoodIsland.Data.ShopItem)global::ProtoBuf.BclHelpers.ReadNetObject(tmp1, source, 53, typeof(DriftwoodIsland.Data.ShopItem), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(value != null) { tmp1 = value; } break;
+			case 1: string key = source.ReadString(); if(key != null) { pairKey = key; } break;
+			case 2: DriftwoodIsland.Data.ShopItem value = (DriftwoodIsland.Data.ShopItem)global::ProtoBuf.BclHelpers.ReadNetObject(pairValue, source, 53, typeof(DriftwoodIsland.Data.ShopItem), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(value != null) { pairValue = value; } break;
 			default: source.SkipField(); break;
 		}
-		return new KeyValuePair<string, DriftwoodIsland.Data.ShopItem>(tmp0, tmp1);
+		return new KeyValuePair<string, DriftwoodIsland.Data.ShopItem>(pairKey, pairValue);
 	}
 	private static void Write(KeyValuePair<int, List<string>> obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		int tmp0 = obj.Key;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
-		List<string> tmp1 = obj.Value;
-		if(tmp1 != null) { List<string>.Enumerator en = tmp1.GetEnumerator(); while(en.MoveNext()) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(en.Current, dest); } }
+		int pairKey = obj.Key;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(pairKey, dest);
+		List<string> pairValue = obj.Value;
+		if(pairValue != null) { List<string>.Enumerator en = pairValue.GetEnumerator(); while(en.MoveNext()) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(en.Current, dest); } }
 	}
 	private static KeyValuePair<int, List<string>> Read(KeyValuePair<int, List<string>> obj, global::ProtoBuf.ProtoReader source)
 	{
-		int tmp0 = obj.Key;
-		List<string> tmp1 = obj.Value;
+		int pairKey = obj.Key;
+		List<string> pairValue = obj.Value;
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) switch(num)
 		{
-			case 1: tmp0 = source.ReadInt32(); break;
-			case 2: List<string> list = tmp1; List<string> target = list ?? new List<string>(); int fieldNumber = source.FieldNumber; do { target.Add(source.ReadString()); } while (source.TryReadFieldHeader(fieldNumber)); list = list == target ? null : target; if(list != null) { tmp1 = list; } break;
+			case 1: pairKey = source.ReadInt32(); break;
+			case 2: List<string> list = pairValue; List<string> target = list ?? new List<string>(); int fieldNumber = source.FieldNumber; do { target.Add(source.ReadString()); } while (source.TryReadFieldHeader(fieldNumber)); list = list == target ? null : target; if(list != null) { pairValue = list; } break;
 			default: source.SkipField(); break;
 		}
-		return new KeyValuePair<int, List<string>>(tmp0, tmp1);
+		return new KeyValuePair<int, List<string>>(pairKey, pairValue);
 	}
 	private static void Write(KeyValuePair<DriftwoodIsland.Data.Person, DateTime> obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		DriftwoodIsland.Data.Person tmp0 = obj.Key;
-		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(tmp0, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
-		DateTime tmp1 = obj.Value;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteDateTime(tmp1, dest);
+		DriftwoodIsland.Data.Person pairKey = obj.Key;
+		if(pairKey != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(pairKey, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
+		DateTime pairValue = obj.Value;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteDateTime(pairValue, dest);
 	}
 	private static KeyValuePair<DriftwoodIsland.Data.Person, DateTime> Read(KeyValuePair<DriftwoodIsland.Data.Person, DateTime> obj, global::ProtoBuf.ProtoReader source)
 	{
-		DriftwoodIsland.Data.Person tmp0 = obj.Key;
-		DateTime tmp1 = obj.Value;
+		DriftwoodIsland.Data.Person pairKey = obj.Key;
+		DateTime pairValue = obj.Value;
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) switch(num)
 		{
-			case 1: DriftwoodIsland.Data.Person key = (DriftwoodIsland.Data.Person)global::ProtoBuf.BclHelpers.ReadNetObject(tmp0, source, 53, typeof(DriftwoodIsland.Data.Person), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(key != null) { tmp0 = key; } break;
-			case 2: tmp1 = ProtoBuf.BclHelpers.ReadDateTime(source); break;
+			case 1: DriftwoodIsland.Data.Person key = (DriftwoodIsland.Data.Person)global::ProtoBuf.BclHelpers.ReadNetObject(pairKey, source, 53, typeof(DriftwoodIsland.Data.Person), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(key != null) { pairKey = key; } break;
+			case 2: pairValue = ProtoBuf.BclHelpers.ReadDateTime(source); break;
 			default: source.SkipField(); break;
 		}
-		return new KeyValuePair<DriftwoodIsland.Data.Person, DateTime>(tmp0, tmp1);
+		return new KeyValuePair<DriftwoodIsland.Data.Person, DateTime>(pairKey, pairValue);
 	}
 	private static void Write(KeyValuePair<string, DriftwoodIsland.Data.MapSlot> obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		string tmp0 = obj.Key;
-		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp0, dest); }
-		DriftwoodIsland.Data.MapSlot tmp1 = obj.Value;
-		if(tmp1 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(tmp1, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
+		string pairKey = obj.Key;
+		if(pairKey != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(pairKey, dest); }
+		DriftwoodIsland.Data.MapSlot pairValue = obj.Value;
+		if(pairValue != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(pairValue, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
 	}
 	private static KeyValuePair<string, DriftwoodIsland.Data.MapSlot> Read(KeyValuePair<string, DriftwoodIsland.Data.MapSlot> obj, global::ProtoBuf.ProtoReader source)
 	{
-		string tmp0 = obj.Key;
-		DriftwoodIsland.Data.MapSlot tmp1 = obj.Value;
+		string pairKey = obj.Key;
+		DriftwoodIsland.Data.MapSlot pairValue = obj.Value;
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) switch(num)
 		{
-			case 1: string key = source.ReadString(); if(key != null) { tmp0 = key; } break;
-			case 2: DriftwoodIsland.Data.MapSlot value = (DriftwoodIsland.Data.MapSlot)global::ProtoBuf.BclHelpers.ReadNetObject(tmp1, source, 53, typeof(DriftwoodIsland.Data.MapSlot), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(value != null) { tmp1 = value; } break;
+			case 1: string key = source.ReadString(); if(key != null) { pairKey = key; } break;
+			case 2: DriftwoodIsland.Data.MapSlot value = (DriftwoodIsland.Data.MapSlot)global::ProtoBuf.BclHelpers.ReadNetObject(pairValue, source, 53, typeof(DriftwoodIsland.Data.MapSlot), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(value != null) { pairValue = value; } break;
 			default: source.SkipField(); break;
 		}
-		return new KeyValuePair<string, DriftwoodIsland.Data.MapSlot>(tmp0, tmp1);
+		return new KeyValuePair<string, DriftwoodIsland.Data.MapSlot>(pairKey, pairValue);
 	}
 	private static void Write(KeyValuePair<int, DriftwoodIsland.Data.Slot> obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		int tmp0 = obj.Key;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
-		DriftwoodIsland.Data.Slot tmp1 = obj.Value;
-		if(tmp1 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(tmp1, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
+		int pairKey = obj.Key;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(pairKey, dest);
+		DriftwoodIsland.Data.Slot pairValue = obj.Value;
+		if(pairValue != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(pairValue, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
 	}
 	private static KeyValuePair<int, DriftwoodIsland.Data.Slot> Read(KeyValuePair<int, DriftwoodIsland.Data.Slot> obj, global::ProtoBuf.ProtoReader source)
 	{
-		int tmp0 = obj.Key;
-		DriftwoodIsland.Data.Slot tmp1 = obj.Value;
+		int pairKey = obj.Key;
+		DriftwoodIsland.Data.Slot pairValue = obj.Value;
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) switch(num)
 		{
-			case 1: tmp0 = source.ReadInt32(); break;
-			case 2: DriftwoodIsland.Data.Slot value = (DriftwoodIsland.Data.Slot)global::ProtoBuf.BclHelpers.ReadNetObject(tmp1, source, 53, typeof(DriftwoodIsland.Data.Slot), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(value != null) { tmp1 = value; } break;
+			case 1: pairKey = source.ReadInt32(); break;
+			case 2: DriftwoodIsland.Data.Slot value = (DriftwoodIsland.Data.Slot)global::ProtoBuf.BclHelpers.ReadNetObject(pairValue, source, 53, typeof(DriftwoodIsland.Data.Slot), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(value != null) { pairValue = value; } break;
 			default: source.SkipField(); break;
 		}
-		return new KeyValuePair<int, DriftwoodIsland.Data.Slot>(tmp0, tmp1);
+		return new KeyValuePair<int, DriftwoodIsland.Data.Slot>(pairKey, pairValue);
 	}
 	private static void Write(KeyValuePair<string, DriftwoodIsland.Data.CampSlot> obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		string tmp0 = obj.Key;
-		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp0, dest); }
-		DriftwoodIsland.Data.CampSlot tmp1 = obj.Value;
-		if(tmp1 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(tmp1, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
+		string pairKey = obj.Key;
+		if(pairKey != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(pairKey, dest); }
+		DriftwoodIsland.Data.CampSlot pairValue = obj.Value;
+		if(pairValue != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(pairValue, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); }
 	}
 	private static KeyValuePair<string, DriftwoodIsland.Data.CampSlot> Read(KeyValuePair<string, DriftwoodIsland.Data.CampSlot> obj, global::ProtoBuf.ProtoReader source)
 	{
-		string tmp0 = obj.Key;
-		DriftwoodIsland.Data.CampSlot tmp1 = obj.Value;
+		string pairKey = obj.Key;
+		DriftwoodIsland.Data.CampSlot pairValue = obj.Value;
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) switch(num)
 		{
-			case 1: string key = source.ReadString(); if(key != null) { tmp0 = key; } break;
-			case 2: DriftwoodIsland.Data.CampSlot value = (DriftwoodIsland.Data.CampSlot)global::ProtoBuf.BclHelpers.ReadNetObject(tmp1, source, 53, typeof(DriftwoodIsland.Data.CampSlot), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(value != null) { tmp1 = value; } break;
+			case 1: string key = source.ReadString(); if(key != null) { pairKey = key; } break;
+			case 2: DriftwoodIsland.Data.CampSlot value = (DriftwoodIsland.Data.CampSlot)global::ProtoBuf.BclHelpers.ReadNetObject(pairValue, source, 53, typeof(DriftwoodIsland.Data.CampSlot), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); if(value != null) { pairValue = value; } break;
 			default: source.SkipField(); break;
 		}
-		return new KeyValuePair<string, DriftwoodIsland.Data.CampSlot>(tmp0, tmp1);
+		return new KeyValuePair<string, DriftwoodIsland.Data.CampSlot>(pairKey, pairValue);
 	}
 	private static void Write(KeyValuePair<string, List<DriftwoodIsland.Data.CampSlot>> obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		string tmp0 = obj.Key;
-		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp0, dest); }
-		List<DriftwoodIsland.Data.CampSlot> tmp1 = obj.Value;
-		if(tmp1 != null) { List<DriftwoodIsland.Data.CampSlot>.Enumerator en = tmp1.GetEnumerator(); while(en.MoveNext()) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(en.Current, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); } }
+		string pairKey = obj.Key;
+		if(pairKey != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(pairKey, dest); }
+		List<DriftwoodIsland.Data.CampSlot> pairValue = obj.Value;
+		if(pairValue != null) { List<DriftwoodIsland.Data.CampSlot>.Enumerator en = pairValue.GetEnumerator(); while(en.MoveNext()) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(en.Current, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); } }
 	}
 	private static KeyValuePair<string, List<DriftwoodIsland.Data.CampSlot>> Read(KeyValuePair<string, List<DriftwoodIsland.Data.CampSlot>> obj, global::ProtoBuf.ProtoReader source)
 	{
-		string tmp0 = obj.Key;
-		List<DriftwoodIsland.Data.CampSlot> tmp1 = obj.Value;
+		string pairKey = obj.Key;
+		List<DriftwoodIsland.Data.CampSlot> pairValue = obj.Value;
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) switch(num)
 		{
-			case 1: string key = source.ReadString(); if(key != null) { tmp0 = key; } break;
-			case 2: List<DriftwoodIsland.Data.CampSlot> list = tmp1; List<DriftwoodIsland.Data.CampSlot> target = list ?? new List<DriftwoodIsland.Data.CampSlot>(); int fieldNumber = source.FieldNumber; do { target.Add((DriftwoodIsland.Data.CampSlot)global::ProtoBuf.BclHelpers.ReadNetObject(null, source, 53, typeof(DriftwoodIsland.Data.CampSlot), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor)); } while (source.TryReadFieldHeader(fieldNumber)); list = list == target ? null : target; if(list != null) { tmp1 = list; } break;
+			case 1: string key = source.ReadString(); if(key != null) { pairKey = key; } break;
+			case 2: List<DriftwoodIsland.Data.CampSlot> list = pairValue; List<DriftwoodIsland.Data.CampSlot> target = list ?? new List<DriftwoodIsland.Data.CampSlot>(); int fieldNumber = source.FieldNumber; do { target.Add((DriftwoodIsland.Data.CampSlot)global::ProtoBuf.BclHelpers.ReadNetObject(null, source, 53, typeof(DriftwoodIsland.Data.CampSlot), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor)); } while (source.TryReadFieldHeader(fieldNumber)); list = list == target ? null : target; if(list != null) { pairValue = list; } break;
 			default: source.SkipField(); break;
 		}
-		return new KeyValuePair<string, List<DriftwoodIsland.Data.CampSlot>>(tmp0, tmp1);
+		return new KeyValuePair<string, List<DriftwoodIsland.Data.CampSlot>>(pairKey, pairValue);
 	}
 	private static void Write(KeyValuePair<string, List<DriftwoodIsland.Data.Slot>> obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		string tmp0 = obj.Key;
-		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp0, dest); }
-		List<DriftwoodIsland.Data.Slot> tmp1 = obj.Value;
-		if(tmp1 != null) { List<DriftwoodIsland.Data.Slot>.Enumerator en = tmp1.GetEnumerator(); while(en.MoveNext()) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(en.Current, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); } }
+		string pairKey = obj.Key;
+		if(pairKey != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(pairKey, dest); }
+		List<DriftwoodIsland.Data.Slot> pairValue = obj.Value;
+		if(pairValue != null) { List<DriftwoodIsland.Data.Slot>.Enumerator en = pairValue.GetEnumerator(); while(en.MoveNext()) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); ProtoBuf.BclHelpers.WriteNetObject(en.Current, dest, 53, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor); } }
 	}
 	private static KeyValuePair<string, List<DriftwoodIsland.Data.Slot>> Read(KeyValuePair<string, List<DriftwoodIsland.Data.Slot>> obj, global::ProtoBuf.ProtoReader source)
 	{
-		string tmp0 = obj.Key;
-		List<DriftwoodIsland.Data.Slot> tmp1 = obj.Value;
+		string pairKey = obj.Key;
+		List<DriftwoodIsland.Data.Slot> pairValue = obj.Value;
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) switch(num)
 		{
-			case 1: string key = source.ReadString(); if(key != null) { tmp0 = key; } break;
-			case 2: List<DriftwoodIsland.Data.Slot> list = tmp1; List<DriftwoodIsland.Data.Slot> target = list ?? new List<DriftwoodIsland.Data.Slot>(); int fieldNumber = source.FieldNumber; do { target.Add((DriftwoodIsland.Data.Slot)global::ProtoBuf.BclHelpers.ReadNetObject(null, source, 53, typeof(DriftwoodIsland.Data.Slot), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor)); } while (source.TryReadFieldHeader(fieldNumber)); list = list == target ? null : target; if(list != null) { tmp1 = list; } break;
+			case 1: string key = source.ReadString(); if(key != null) { pairKey = key; } break;
+			case 2: List<DriftwoodIsland.Data.Slot> list = pairValue; List<DriftwoodIsland.Data.Slot> target = list ?? new List<DriftwoodIsland.Data.Slot>(); int fieldNumber = source.FieldNumber; do { target.Add((DriftwoodIsland.Data.Slot)global::ProtoBuf.BclHelpers.ReadNetObject(null, source, 53, typeof(DriftwoodIsland.Data.Slot), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference|global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor)); } while (source.TryReadFieldHeader(fieldNumber)); list = list == target ? null : target; if(list != null) { pairValue = list; } break;
 			default: source.SkipField(); break;
 		}
-		return new KeyValuePair<string, List<DriftwoodIsland.Data.Slot>>(tmp0, tmp1);
+		return new KeyValuePair<string, List<DriftwoodIsland.Data.Slot>>(pairKey, pairValue);
 	}
 	private static void Write(KeyValuePair<string, int> obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		string tmp0 = obj.Key;
-		if(tmp0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp0, dest); }
-		int tmp1 = obj.Value;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
+		string pairKey = obj.Key;
+		if(pairKey != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(pairKey, dest); }
+		int pairValue = obj.Value;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(pairValue, dest);
 	}
 	private static KeyValuePair<string, int> Read(KeyValuePair<string, int> obj, global::ProtoBuf.ProtoReader source)
 	{
-		string tmp0 = obj.Key;
-		int tmp1 = obj.Value;
+		string pairKey = obj.Key;
+		int pairValue = obj.Value;
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) switch(num)
 		{
-			case 1: string key = source.ReadString(); if(key != null) { tmp0 = key; } break;
-			case 2: tmp1 = source.ReadInt32(); break;
+			case 1: string key = source.ReadString(); if(key != null) { pairKey = key; } break;
+			case 2: pairValue = source.ReadInt32(); break;
 			default: source.SkipField(); break;
 		}
-		return new KeyValuePair<string, int>(tmp0, tmp1);
+		return new KeyValuePair<string, int>(pairKey, pairValue);
 	}
 }
