@@ -52,22 +52,22 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 				int key = b.ReadInt32();
 				switch(key) {
 				case 0:
-					((global::DriftwoodIsland.Data.Skill) a).Type = ((global::DriftwoodIsland.Data.SkillType) 0);
+					a.Type = global::DriftwoodIsland.Data.SkillType.Defence;
 					break;
 				case 1:
-					((global::DriftwoodIsland.Data.Skill) a).Type = ((global::DriftwoodIsland.Data.SkillType) 1);
+					a.Type = global::DriftwoodIsland.Data.SkillType.Distraction;
 					break;
 				case 2:
-					((global::DriftwoodIsland.Data.Skill) a).Type = ((global::DriftwoodIsland.Data.SkillType) 2);
+					a.Type = global::DriftwoodIsland.Data.SkillType.Attack;
 					break;
 				case 3:
-					((global::DriftwoodIsland.Data.Skill) a).Type = ((global::DriftwoodIsland.Data.SkillType) 3);
+					a.Type = global::DriftwoodIsland.Data.SkillType.Combat;
 					break;
 				case 4:
-					((global::DriftwoodIsland.Data.Skill) a).Type = ((global::DriftwoodIsland.Data.SkillType) 4);
+					a.Type = global::DriftwoodIsland.Data.SkillType.General;
 					break;
 				case 5:
-					((global::DriftwoodIsland.Data.Skill) a).Type = ((global::DriftwoodIsland.Data.SkillType) 5);
+					a.Type = global::DriftwoodIsland.Data.SkillType.ItemFind;
 					break;
 				default:
 					b.ThrowEnumException(typeof(global::DriftwoodIsland.Data.SkillType), key);
@@ -438,13 +438,13 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 				int key = b.ReadInt32();
 				switch(key) {
 				case 0:
-					((global::DriftwoodIsland.Data.Assignment) a).State = ((global::DriftwoodIsland.Data.AssignmentState) 0);
+					a.State = global::DriftwoodIsland.Data.AssignmentState.Wonky;
 					break;
 				case 1:
-					((global::DriftwoodIsland.Data.Assignment) a).State = ((global::DriftwoodIsland.Data.AssignmentState) 1);
+					a.State = global::DriftwoodIsland.Data.AssignmentState.External;
 					break;
 				case 2:
-					((global::DriftwoodIsland.Data.Assignment) a).State = ((global::DriftwoodIsland.Data.AssignmentState) 2);
+					a.State = global::DriftwoodIsland.Data.AssignmentState.Completable;
 					break;
 				default:
 					b.ThrowEnumException(typeof(global::DriftwoodIsland.Data.AssignmentState), key);
@@ -521,10 +521,10 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 				int key_0 = b.ReadInt32();
 				switch(key_0) {
 				case 0:
-					((global::DriftwoodIsland.Data.Assignment) a).Type = ((global::DriftwoodIsland.Data.AssignmentType) 0);
+					a.Type = global::DriftwoodIsland.Data.AssignmentType.Read;
 					break;
 				case 1:
-					((global::DriftwoodIsland.Data.Assignment) a).Type = ((global::DriftwoodIsland.Data.AssignmentType) 1);
+					a.Type = global::DriftwoodIsland.Data.AssignmentType.Write;
 					break;
 				default:
 					b.ThrowEnumException(typeof(global::DriftwoodIsland.Data.AssignmentType), key_0);
