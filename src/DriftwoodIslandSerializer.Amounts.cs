@@ -5,9 +5,9 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(global::DriftwoodIsland.Data.Skill a, ProtoBuf.ProtoWriter b)
 	{
 		if(((object) ((object) a).GetType()) != typeof(global::DriftwoodIsland.Data.Skill))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.Skill), ((object) a).GetType());
-		global::DriftwoodIsland.Data.SkillType PA_0 = ((global::DriftwoodIsland.Data.Skill) a).Type;
+		global::DriftwoodIsland.Data.SkillType type = a.Type;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-		switch(PA_0) {
+		switch(type) {
 		case global::DriftwoodIsland.Data.SkillType.Defence:
 			ProtoBuf.ProtoWriter.WriteInt32(((int) 0), b);
 			break;
@@ -27,14 +27,14 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteInt32(((int) 5), b);
 			break;
 		default:
-			ProtoBuf.ProtoWriter.ThrowEnumException(b, ((object) (PA_0)));
+			ProtoBuf.ProtoWriter.ThrowEnumException(b, type);
 			break;
 		}
-		bool PA_1 = ((global::DriftwoodIsland.Data.Skill) a).IsHidden;
-		if(((bool) (PA_1)))
+		bool isHidden = a.IsHidden;
+		if(isHidden)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteBoolean(((bool) (PA_1)), b);
+			ProtoBuf.ProtoWriter.WriteBoolean(isHidden, b);
 		}
 	}
 	private static global::DriftwoodIsland.Data.Skill Read(global::DriftwoodIsland.Data.Skill a, ProtoBuf.ProtoReader b)
@@ -103,43 +103,43 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 	}
 	private static void Write(global::DriftwoodIsland.Data.Amount a, ProtoBuf.ProtoWriter b)
 	{
-		global::DriftwoodIsland.Data.Health PA_0 = ((object) a) as global::DriftwoodIsland.Data.Health;
+		global::DriftwoodIsland.Data.Health health = a as global::DriftwoodIsland.Data.Health;
 		if(((object) (((object) a)) is global::DriftwoodIsland.Data.Health))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(550, ProtoBuf.WireType.String, b);
-			ProtoBuf.SubItemToken PA_1 = ProtoBuf.ProtoWriter.StartSubItem(((object)null), b);
-			DriftwoodIslandSerializer.Write(((global::DriftwoodIsland.Data.Health) (PA_0)), b);
-			ProtoBuf.ProtoWriter.EndSubItem(PA_1, b);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, b);
+			DriftwoodIslandSerializer.Write(health, b);
+			ProtoBuf.ProtoWriter.EndSubItem(token, b);
 		}
 		else
 		{
-			global::DriftwoodIsland.Data.Energy PA_2 = ((object) a) as global::DriftwoodIsland.Data.Energy;
+			global::DriftwoodIsland.Data.Energy energy = a as global::DriftwoodIsland.Data.Energy;
 			if(((object) (((object) a)) is global::DriftwoodIsland.Data.Energy))
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(551, ProtoBuf.WireType.String, b);
-				ProtoBuf.SubItemToken PA_3 = ProtoBuf.ProtoWriter.StartSubItem(((object)null), b);
-				DriftwoodIslandSerializer.Write(((global::DriftwoodIsland.Data.Energy) (PA_2)), b);
-				ProtoBuf.ProtoWriter.EndSubItem(PA_3, b);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, b);
+				DriftwoodIslandSerializer.Write(energy, b);
+				ProtoBuf.ProtoWriter.EndSubItem(token, b);
 			}
 			else
 			{
-				global::DriftwoodIsland.Data.ItemAmount PA_4 = ((object) a) as global::DriftwoodIsland.Data.ItemAmount;
+				global::DriftwoodIsland.Data.ItemAmount itemAmount = a as global::DriftwoodIsland.Data.ItemAmount;
 				if(((object) (((object) a)) is global::DriftwoodIsland.Data.ItemAmount))
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(552, ProtoBuf.WireType.String, b);
-					ProtoBuf.SubItemToken PA_5 = ProtoBuf.ProtoWriter.StartSubItem(((object)null), b);
-					DriftwoodIslandSerializer.Write(((global::DriftwoodIsland.Data.ItemAmount) (PA_4)), b);
-					ProtoBuf.ProtoWriter.EndSubItem(PA_5, b);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, b);
+					DriftwoodIslandSerializer.Write(itemAmount, b);
+					ProtoBuf.ProtoWriter.EndSubItem(token, b);
 				}
 				else
 				{
-					global::DriftwoodIsland.Data.Skill PA_6 = ((object) a) as global::DriftwoodIsland.Data.Skill;
+					global::DriftwoodIsland.Data.Skill skill = a as global::DriftwoodIsland.Data.Skill;
 					if(((object) (((object) a)) is global::DriftwoodIsland.Data.Skill))
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(553, ProtoBuf.WireType.String, b);
-						ProtoBuf.SubItemToken PA_7 = ProtoBuf.ProtoWriter.StartSubItem(((object)null), b);
-						DriftwoodIslandSerializer.Write(((global::DriftwoodIsland.Data.Skill) (PA_6)), b);
-						ProtoBuf.ProtoWriter.EndSubItem(PA_7, b);
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, b);
+						DriftwoodIslandSerializer.Write(skill, b);
+						ProtoBuf.ProtoWriter.EndSubItem(token, b);
 					}
 					else
 					{
@@ -148,47 +148,47 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 				}
 			}
 		}
-		float PA_8 = ((global::DriftwoodIsland.Data.Amount) a).Min;
-		if(((float) (PA_8))!=((float)0))
+		float min = a.Min;
+		if(min!=0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, b);
-			ProtoBuf.ProtoWriter.WriteSingle(((float) (PA_8)), b);
+			ProtoBuf.ProtoWriter.WriteSingle(min, b);
 		}
-		float PA_9 = ((global::DriftwoodIsland.Data.Amount) a).Max;
-		if(((float) (PA_9))!=((float)0))
+		float max = a.Max;
+		if(max!=0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, b);
-			ProtoBuf.ProtoWriter.WriteSingle(((float) (PA_9)), b);
+			ProtoBuf.ProtoWriter.WriteSingle(max, b);
 		}
-		float PA_10 = ((global::DriftwoodIsland.Data.Amount) a).RawCurrent;
-		if(((float) (PA_10))!=((float)0))
+		float rawCurrent = a.RawCurrent;
+		if(rawCurrent!=0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, b);
-			ProtoBuf.ProtoWriter.WriteSingle(((float) (PA_10)), b);
+			ProtoBuf.ProtoWriter.WriteSingle(rawCurrent, b);
 		}
-		float PA_11 = ((global::DriftwoodIsland.Data.Amount) a).Sequence;
-		if(((float) (PA_11))!=((float)0))
+		float sequence = a.Sequence;
+		if(sequence!=0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed32, b);
-			ProtoBuf.ProtoWriter.WriteSingle(((float) (PA_11)), b);
+			ProtoBuf.ProtoWriter.WriteSingle(sequence, b);
 		}
-		bool PA_12 = ((global::DriftwoodIsland.Data.Amount) a).Unlimited;
-		if(((bool) (PA_12)))
+		bool unlimited = a.Unlimited;
+		if(unlimited)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteBoolean(((bool) (PA_12)), b);
+			ProtoBuf.ProtoWriter.WriteBoolean(unlimited, b);
 		}
-		bool PA_13 = ((global::DriftwoodIsland.Data.Amount) a).Overflow;
-		if(((bool) (PA_13)))
+		bool overflow = a.Overflow;
+		if(overflow)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteBoolean(((bool) (PA_13)), b);
+			ProtoBuf.ProtoWriter.WriteBoolean(overflow, b);
 		}
-		bool PA_14 = ((global::DriftwoodIsland.Data.Amount) a).Underflow;
-		if(((bool) (PA_14)))
+		bool underflow = a.Underflow;
+		if(underflow)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteBoolean(((bool) (PA_14)), b);
+			ProtoBuf.ProtoWriter.WriteBoolean(underflow, b);
 		}
 	}
 	private static global::DriftwoodIsland.Data.Amount Read(global::DriftwoodIsland.Data.Amount a, ProtoBuf.ProtoReader b)
@@ -340,11 +340,11 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(global::DriftwoodIsland.Data.Assignment a, ProtoBuf.ProtoWriter b)
 	{
 		if(((object) ((object) a).GetType()) != typeof(global::DriftwoodIsland.Data.Assignment))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.Assignment), ((object) a).GetType());
-		global::DriftwoodIsland.Data.AssignmentState PA_0 = ((global::DriftwoodIsland.Data.Assignment) a).State;
-		if(((global::DriftwoodIsland.Data.AssignmentState) (PA_0))!=0)
+		global::DriftwoodIsland.Data.AssignmentState state = a.State;
+		if(state!=0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-			switch(PA_0) {
+			switch(state) {
 			case global::DriftwoodIsland.Data.AssignmentState.Wonky:
 				ProtoBuf.ProtoWriter.WriteInt32(((int) 0), b);
 				break;
@@ -355,41 +355,40 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 				ProtoBuf.ProtoWriter.WriteInt32(((int) 2), b);
 				break;
 			default:
-				ProtoBuf.ProtoWriter.ThrowEnumException(b, ((object) (PA_0)));
+				ProtoBuf.ProtoWriter.ThrowEnumException(b, state);
 				break;
 			}
 		}
-		DateTime PA_1 = ((global::DriftwoodIsland.Data.Assignment) a).Start;
+		DateTime start = a.Start;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-		ProtoBuf.BclHelpers.WriteDateTime(((System.DateTime) (PA_1)), b);
-		DateTime PA_2 = ((global::DriftwoodIsland.Data.Assignment) a).End;
+		ProtoBuf.BclHelpers.WriteDateTime(start, b);
+		DateTime end = a.End;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
-		ProtoBuf.BclHelpers.WriteDateTime(((System.DateTime) (PA_2)), b);
-		global::DriftwoodIsland.Data.Location PA_3 = ((global::DriftwoodIsland.Data.Assignment) a).Location;
-		if((((object) (PA_3)) != (object) null))
+		ProtoBuf.BclHelpers.WriteDateTime(end, b);
+		global::DriftwoodIsland.Data.Location location = a.Location;
+		if(location != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, b);
-			ProtoBuf.BclHelpers.WriteNetObject(((global::DriftwoodIsland.Data.Location) (PA_3)), b, -1, ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor | ProtoBuf.BclHelpers.NetObjectOptions.DynamicType | ProtoBuf.BclHelpers.NetObjectOptions.AsReference);
+			ProtoBuf.BclHelpers.WriteNetObject(location, b, -1, ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor | ProtoBuf.BclHelpers.NetObjectOptions.DynamicType | ProtoBuf.BclHelpers.NetObjectOptions.AsReference);
 		}
-		List<global::DriftwoodIsland.Data.Person> PA_6 = ((global::DriftwoodIsland.Data.Assignment) a).People;
-		if((((object) (PA_6)) != (object) null))
+		List<global::DriftwoodIsland.Data.Person> people = a.People;
+		if(people != null)
 		{
-			List<global::DriftwoodIsland.Data.Person> people = (List<global::DriftwoodIsland.Data.Person>)((object) PA_6);
 			{
-				List<global::DriftwoodIsland.Data.Person>.Enumerator PA_4 = people.GetEnumerator();
-				while (PA_4.MoveNext())
+				List<global::DriftwoodIsland.Data.Person>.Enumerator enumerator = people.GetEnumerator();
+				while (enumerator.MoveNext())
 				{
-					global::DriftwoodIsland.Data.Person PA_5 = PA_4.Current;
+					global::DriftwoodIsland.Data.Person person = enumerator.Current;
 					ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.StartGroup, b);
-					ProtoBuf.BclHelpers.WriteNetObject(((global::DriftwoodIsland.Data.Person) (PA_5)), b, 53, ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor | ProtoBuf.BclHelpers.NetObjectOptions.AsReference);
+					ProtoBuf.BclHelpers.WriteNetObject(person, b, 53, ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor | ProtoBuf.BclHelpers.NetObjectOptions.AsReference);
 				}
 			}
 		}
-		global::DriftwoodIsland.Data.AssignmentType PA_7 = ((global::DriftwoodIsland.Data.Assignment) a).Type;
-		if(((global::DriftwoodIsland.Data.AssignmentType) (PA_7))!=0)
+		global::DriftwoodIsland.Data.AssignmentType type = a.Type;
+		if(type!=0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, b);
-			switch(PA_7) {
+			switch(type) {
 			case global::DriftwoodIsland.Data.AssignmentType.Read:
 				ProtoBuf.ProtoWriter.WriteInt32(((int) 0), b);
 				break;
@@ -397,27 +396,27 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 				ProtoBuf.ProtoWriter.WriteInt32(((int) 1), b);
 				break;
 			default:
-				ProtoBuf.ProtoWriter.ThrowEnumException(b, ((object) (PA_7)));
+				ProtoBuf.ProtoWriter.ThrowEnumException(b, type);
 				break;
 			}
 		}
-		double PA_8 = ((global::DriftwoodIsland.Data.Assignment) a).Progress;
-		if(((double) (PA_8))!=((double)0))
+		double progress = a.Progress;
+		if(progress!=0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Fixed64, b);
-			ProtoBuf.ProtoWriter.WriteDouble(((double) (PA_8)), b);
+			ProtoBuf.ProtoWriter.WriteDouble(progress, b);
 		}
-		Dictionary<global::DriftwoodIsland.Data.Person, DateTime> PA_11 = ((global::DriftwoodIsland.Data.Assignment) a).TimeStamps;
-		if((((object) (PA_11)) != (object) null))
+		Dictionary<global::DriftwoodIsland.Data.Person, DateTime> timeStamps = a.TimeStamps;
+		if(timeStamps != null)
 		{
-			using(Dictionary<global::DriftwoodIsland.Data.Person, DateTime>.Enumerator stamps = ((Dictionary<global::DriftwoodIsland.Data.Person, DateTime>) ((object) PA_11)).GetEnumerator())
+			using(Dictionary<global::DriftwoodIsland.Data.Person, DateTime>.Enumerator stamps = timeStamps.GetEnumerator())
 			{
 				while (stamps.MoveNext())
 				{
-					KeyValuePair<global::DriftwoodIsland.Data.Person, DateTime> PA_9 = stamps.Current;
+					KeyValuePair<global::DriftwoodIsland.Data.Person, DateTime> pair = stamps.Current;
 					ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.String, b);
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(((object)null), b);
-					DriftwoodIslandSerializer.Write(((System.Collections.Generic.KeyValuePair<global::DriftwoodIsland.Data.Person, System.DateTime>) (PA_9)), b);
+					DriftwoodIslandSerializer.Write(pair, b);
 					ProtoBuf.ProtoWriter.EndSubItem(token, b);
 				}
 			}
@@ -594,23 +593,23 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(global::DriftwoodIsland.Data.Lock a, ProtoBuf.ProtoWriter b)
 	{
 		if(((object) ((object) a).GetType()) != typeof(global::DriftwoodIsland.Data.Lock))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.Lock), ((object) a).GetType());
-		bool PA_0 = ((global::DriftwoodIsland.Data.Lock) a).State;
-		if(((bool) (PA_0)))
+		bool state = a.State;
+		if(state)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteBoolean(((bool) (PA_0)), b);
+			ProtoBuf.ProtoWriter.WriteBoolean(state, b);
 		}
-		float PA_1 = ((global::DriftwoodIsland.Data.Lock) a).Count;
-		if(((float) (PA_1))!=((float)0))
+		float count = a.Count;
+		if(count!=0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, b);
-			ProtoBuf.ProtoWriter.WriteSingle(((float) (PA_1)), b);
+			ProtoBuf.ProtoWriter.WriteSingle(count, b);
 		}
-		bool PA_2 = ((global::DriftwoodIsland.Data.Lock) a).Blacklisted;
-		if(((bool) (PA_2)))
+		bool blacklisted = a.Blacklisted;
+		if(blacklisted)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteBoolean(((bool) (PA_2)), b);
+			ProtoBuf.ProtoWriter.WriteBoolean(blacklisted, b);
 		}
 	}
 	private static global::DriftwoodIsland.Data.Lock Read(global::DriftwoodIsland.Data.Lock a, ProtoBuf.ProtoReader b)
