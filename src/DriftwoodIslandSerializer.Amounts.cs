@@ -199,141 +199,133 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 			case 1:
 				if((((object) (a)) == null))
 				{
-					global::DriftwoodIsland.Data.Amount PA_0 = new global::DriftwoodIsland.Data.Amount();
-					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
-					a = PA_0;
+					global::DriftwoodIsland.Data.Amount created = new global::DriftwoodIsland.Data.Amount();
+					ProtoBuf.ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				((global::DriftwoodIsland.Data.Amount) a).Min = ((float) (b.ReadSingle()));
 				break;
 			case 2:
 				if((((object) (a)) == null))
 				{
-					global::DriftwoodIsland.Data.Amount PA_0 = new global::DriftwoodIsland.Data.Amount();
-					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
-					a = PA_0;
+					global::DriftwoodIsland.Data.Amount created = new global::DriftwoodIsland.Data.Amount();
+					ProtoBuf.ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				((global::DriftwoodIsland.Data.Amount) a).Max = ((float) (b.ReadSingle()));
 				break;
 			case 3:
 				if((((object) (a)) == null))
 				{
-					global::DriftwoodIsland.Data.Amount PA_0 = new global::DriftwoodIsland.Data.Amount();
-					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
-					a = PA_0;
+					global::DriftwoodIsland.Data.Amount created = new global::DriftwoodIsland.Data.Amount();
+					ProtoBuf.ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				((global::DriftwoodIsland.Data.Amount) a).RawCurrent = ((float) (b.ReadSingle()));
 				break;
 			case 4:
 				if((((object) (a)) == null))
 				{
-					global::DriftwoodIsland.Data.Amount PA_0 = new global::DriftwoodIsland.Data.Amount();
-					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
-					a = PA_0;
+					global::DriftwoodIsland.Data.Amount created = new global::DriftwoodIsland.Data.Amount();
+					ProtoBuf.ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				((global::DriftwoodIsland.Data.Amount) a).Sequence = ((float) (b.ReadSingle()));
 				break;
 			case 5:
 				if((((object) (a)) == null))
 				{
-					global::DriftwoodIsland.Data.Amount PA_0 = new global::DriftwoodIsland.Data.Amount();
-					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
-					a = PA_0;
+					global::DriftwoodIsland.Data.Amount created = new global::DriftwoodIsland.Data.Amount();
+					ProtoBuf.ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				((global::DriftwoodIsland.Data.Amount) a).Unlimited = ((bool) (b.ReadBoolean()));
 				break;
 			case 6:
 				if((((object) (a)) == null))
 				{
-					global::DriftwoodIsland.Data.Amount PA_0 = new global::DriftwoodIsland.Data.Amount();
-					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
-					a = PA_0;
+					global::DriftwoodIsland.Data.Amount created = new global::DriftwoodIsland.Data.Amount();
+					ProtoBuf.ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				((global::DriftwoodIsland.Data.Amount) a).Overflow = ((bool) (b.ReadBoolean()));
 				break;
 			case 7:
 				if((((object) (a)) == null))
 				{
-					global::DriftwoodIsland.Data.Amount PA_0 = new global::DriftwoodIsland.Data.Amount();
-					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
-					a = PA_0;
+					global::DriftwoodIsland.Data.Amount created = new global::DriftwoodIsland.Data.Amount();
+					ProtoBuf.ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				((global::DriftwoodIsland.Data.Amount) a).Underflow = ((bool) (b.ReadBoolean()));
 				break;
 			case 550:
 				if((((object) (a)) != null) && !((object) (((object) a)) is global::DriftwoodIsland.Data.Health))
 				{
-					ProtoBuf.ProtoReader PA_0 = b;
-					global::DriftwoodIsland.Data.Amount PA_1 = a;
-					global::DriftwoodIsland.Data.Health PA_2 = new global::DriftwoodIsland.Data.Health();
-					ProtoBuf.ProtoReader.NoteObject(PA_2, b);
-					a = ((global::DriftwoodIsland.Data.Amount) (ProtoBuf.ProtoReader.Merge(PA_0, PA_1, PA_2)));
+					global::DriftwoodIsland.Data.Health created = new global::DriftwoodIsland.Data.Health();
+					ProtoBuf.ProtoReader.NoteObject(created, b);
+					a = (global::DriftwoodIsland.Data.Amount) ProtoBuf.ProtoReader.Merge(b, a, created);
 				}
-				global::DriftwoodIsland.Data.Health PA_3 = ((global::DriftwoodIsland.Data.Health) a);
-				ProtoBuf.SubItemToken PA_4 = ProtoBuf.ProtoReader.StartSubItem(b);
-				global::DriftwoodIsland.Data.Health PA_5 = DriftwoodIslandSerializer.Read(PA_3, b);
-				ProtoBuf.ProtoReader.EndSubItem(PA_4, b);
-				a = PA_5;
+				global::DriftwoodIsland.Data.Health health = (global::DriftwoodIsland.Data.Health) a;
+				ProtoBuf.SubItemToken healthToken = ProtoBuf.ProtoReader.StartSubItem(b);
+				global::DriftwoodIsland.Data.Health healthResult = DriftwoodIslandSerializer.Read(health, b);
+				ProtoBuf.ProtoReader.EndSubItem(healthToken, b);
+				a = healthResult;
 				break;
 			case 551:
 				if((((object) (a)) != null) && !((object) (((object) a)) is global::DriftwoodIsland.Data.Energy))
 				{
-					ProtoBuf.ProtoReader PA_0 = b;
-					global::DriftwoodIsland.Data.Amount PA_1 = a;
-					global::DriftwoodIsland.Data.Energy PA_2 = new global::DriftwoodIsland.Data.Energy();
-					ProtoBuf.ProtoReader.NoteObject(PA_2, b);
-					a = ((global::DriftwoodIsland.Data.Amount) (ProtoBuf.ProtoReader.Merge(PA_0, PA_1, PA_2)));
+					global::DriftwoodIsland.Data.Energy created = new global::DriftwoodIsland.Data.Energy();
+					ProtoBuf.ProtoReader.NoteObject(created, b);
+					a = (global::DriftwoodIsland.Data.Amount) ProtoBuf.ProtoReader.Merge(b, a, created);
 				}
-				global::DriftwoodIsland.Data.Energy PA_6 = ((global::DriftwoodIsland.Data.Energy) a);
-				ProtoBuf.SubItemToken PA_7 = ProtoBuf.ProtoReader.StartSubItem(b);
-				global::DriftwoodIsland.Data.Energy PA_8 = DriftwoodIslandSerializer.Read(PA_6, b);
-				ProtoBuf.ProtoReader.EndSubItem(PA_7, b);
-				a = PA_8;
+				global::DriftwoodIsland.Data.Energy energy = (global::DriftwoodIsland.Data.Energy) a;
+				ProtoBuf.SubItemToken energyToken = ProtoBuf.ProtoReader.StartSubItem(b);
+				global::DriftwoodIsland.Data.Energy energyResult = DriftwoodIslandSerializer.Read(energy, b);
+				ProtoBuf.ProtoReader.EndSubItem(energyToken, b);
+				a = energyResult;
 				break;
 			case 552:
 				if((((object) (a)) != null) && !((object) (((object) a)) is global::DriftwoodIsland.Data.ItemAmount))
 				{
-					ProtoBuf.ProtoReader PA_0 = b;
-					global::DriftwoodIsland.Data.Amount PA_1 = a;
-					global::DriftwoodIsland.Data.ItemAmount PA_2 = new global::DriftwoodIsland.Data.ItemAmount();
-					ProtoBuf.ProtoReader.NoteObject(PA_2, b);
-					a = ((global::DriftwoodIsland.Data.Amount) (ProtoBuf.ProtoReader.Merge(PA_0, PA_1, PA_2)));
+					global::DriftwoodIsland.Data.ItemAmount created = new global::DriftwoodIsland.Data.ItemAmount();
+					ProtoBuf.ProtoReader.NoteObject(created, b);
+					a = (global::DriftwoodIsland.Data.Amount) ProtoBuf.ProtoReader.Merge(b, a, created);
 				}
-				global::DriftwoodIsland.Data.ItemAmount PA_9 = ((global::DriftwoodIsland.Data.ItemAmount) a);
-				ProtoBuf.SubItemToken PA_10 = ProtoBuf.ProtoReader.StartSubItem(b);
-				global::DriftwoodIsland.Data.ItemAmount PA_11 = DriftwoodIslandSerializer.Read(PA_9, b);
-				ProtoBuf.ProtoReader.EndSubItem(PA_10, b);
-				a = PA_11;
+				global::DriftwoodIsland.Data.ItemAmount itemAmount = (global::DriftwoodIsland.Data.ItemAmount) a;
+				ProtoBuf.SubItemToken itemAmountToken = ProtoBuf.ProtoReader.StartSubItem(b);
+				global::DriftwoodIsland.Data.ItemAmount itemAmountResult = DriftwoodIslandSerializer.Read(itemAmount, b);
+				ProtoBuf.ProtoReader.EndSubItem(itemAmountToken, b);
+				a = itemAmountResult;
 				break;
 			case 553:
 				if((((object) (a)) != null) && !((object) (((object) a)) is global::DriftwoodIsland.Data.Skill))
 				{
-					ProtoBuf.ProtoReader PA_0 = b;
-					global::DriftwoodIsland.Data.Amount PA_1 = a;
-					global::DriftwoodIsland.Data.Skill PA_2 = new global::DriftwoodIsland.Data.Skill();
-					ProtoBuf.ProtoReader.NoteObject(PA_2, b);
-					a = ((global::DriftwoodIsland.Data.Amount) (ProtoBuf.ProtoReader.Merge(PA_0, PA_1, PA_2)));
+					global::DriftwoodIsland.Data.Skill created = new global::DriftwoodIsland.Data.Skill();
+					ProtoBuf.ProtoReader.NoteObject(created, b);
+					a = (global::DriftwoodIsland.Data.Amount) ProtoBuf.ProtoReader.Merge(b, a, created);
 				}
-				global::DriftwoodIsland.Data.Skill PA_12 = ((global::DriftwoodIsland.Data.Skill) a);
-				ProtoBuf.SubItemToken PA_13 = ProtoBuf.ProtoReader.StartSubItem(b);
-				global::DriftwoodIsland.Data.Skill PA_14 = DriftwoodIslandSerializer.Read(PA_12, b);
-				ProtoBuf.ProtoReader.EndSubItem(PA_13, b);
-				a = PA_14;
+				global::DriftwoodIsland.Data.Skill skill = (global::DriftwoodIsland.Data.Skill) a;
+				ProtoBuf.SubItemToken skillToken = ProtoBuf.ProtoReader.StartSubItem(b);
+				global::DriftwoodIsland.Data.Skill skillResult = DriftwoodIslandSerializer.Read(skill, b);
+				ProtoBuf.ProtoReader.EndSubItem(skillToken, b);
+				a = skillResult;
 				break;
 			default:
 				if((((object) (a)) == null))
 				{
-					global::DriftwoodIsland.Data.Amount PA_0 = new global::DriftwoodIsland.Data.Amount();
-					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
-					a = PA_0;
+					global::DriftwoodIsland.Data.Amount created = new global::DriftwoodIsland.Data.Amount();
+					ProtoBuf.ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				b.SkipField();
 				break;
 			}
 		if((((object) (a)) == null))
 		{
-			global::DriftwoodIsland.Data.Amount PA_0 = new global::DriftwoodIsland.Data.Amount();
-			ProtoBuf.ProtoReader.NoteObject(PA_0, b);
-			a = PA_0;
+			global::DriftwoodIsland.Data.Amount created = new global::DriftwoodIsland.Data.Amount();
+			ProtoBuf.ProtoReader.NoteObject(created, b);
+			a = created;
 		}
 		return (global::DriftwoodIsland.Data.Amount) a;
 	}
@@ -476,10 +468,10 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 					a = PA_0;
 				}
 				{
-					global::DriftwoodIsland.Data.Location PA_1 = (global::DriftwoodIsland.Data.Location) ProtoBuf.BclHelpers.ReadNetObject(((global::DriftwoodIsland.Data.Location) (((global::DriftwoodIsland.Data.Assignment) a).Location)), b, -1, null, ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor | ProtoBuf.BclHelpers.NetObjectOptions.DynamicType | ProtoBuf.BclHelpers.NetObjectOptions.AsReference);
-					if((((object) (PA_1)) != (object) null))
+					global::DriftwoodIsland.Data.Location location = (global::DriftwoodIsland.Data.Location) ProtoBuf.BclHelpers.ReadNetObject(a.Location, b, -1, null, ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor | ProtoBuf.BclHelpers.NetObjectOptions.DynamicType | ProtoBuf.BclHelpers.NetObjectOptions.AsReference);
+					if(location != null)
 					{
-						((global::DriftwoodIsland.Data.Assignment) a).Location = ((global::DriftwoodIsland.Data.Location) (PA_1));
+						a.Location = location;
 					}
 				}
 				break;
@@ -494,8 +486,7 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 				List<global::DriftwoodIsland.Data.Person> newLst = oldLst;
 				if((((object) (oldLst)) == null))
 				{
-					List<global::DriftwoodIsland.Data.Person> PA_12 = new List<global::DriftwoodIsland.Data.Person>();
-					oldLst = PA_12;
+					oldLst = new List<global::DriftwoodIsland.Data.Person>();
 				}
 				int num;
 				num = b.FieldNumber;
@@ -550,20 +541,16 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 				System.Collections.Generic.Dictionary<global::DriftwoodIsland.Data.Person, System.DateTime> newDic = oldDic;
 				if((((object) (oldDic)) == null))
 				{
-					System.Collections.Generic.Dictionary<global::DriftwoodIsland.Data.Person, System.DateTime> PA_13 = new System.Collections.Generic.Dictionary<global::DriftwoodIsland.Data.Person, System.DateTime>();
-					oldDic = PA_13;
+					oldDic = new System.Collections.Generic.Dictionary<global::DriftwoodIsland.Data.Person, System.DateTime>();
 				}
 				int num_0;
 				num_0 = b.FieldNumber;
 				do
 				{
-					System.Collections.Generic.Dictionary<global::DriftwoodIsland.Data.Person, System.DateTime> PA_14 = oldDic;
-					System.Collections.Generic.KeyValuePair<global::DriftwoodIsland.Data.Person, System.DateTime> PA_9 = default(System.Collections.Generic.KeyValuePair<global::DriftwoodIsland.Data.Person, System.DateTime>);
-					System.Collections.Generic.KeyValuePair<global::DriftwoodIsland.Data.Person, System.DateTime> PA_10 = ((System.Collections.Generic.KeyValuePair<global::DriftwoodIsland.Data.Person, System.DateTime>) (PA_9));
-					ProtoBuf.SubItemToken token_0 = ProtoBuf.ProtoReader.StartSubItem(b);
-					System.Collections.Generic.KeyValuePair<global::DriftwoodIsland.Data.Person, System.DateTime> PA_11 = DriftwoodIslandSerializer.Read(((System.Collections.Generic.KeyValuePair<global::DriftwoodIsland.Data.Person, System.DateTime>) (PA_10)), b);
-					ProtoBuf.ProtoReader.EndSubItem(token_0, b);
-					((System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<global::DriftwoodIsland.Data.Person, System.DateTime>>) (PA_14)).Add(((System.Collections.Generic.KeyValuePair<global::DriftwoodIsland.Data.Person, System.DateTime>) (PA_11)));
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
+					System.Collections.Generic.KeyValuePair<global::DriftwoodIsland.Data.Person, System.DateTime> pair = DriftwoodIslandSerializer.Read(default(System.Collections.Generic.KeyValuePair<global::DriftwoodIsland.Data.Person, System.DateTime>), b);
+					ProtoBuf.ProtoReader.EndSubItem(token, b);
+					((System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<global::DriftwoodIsland.Data.Person, System.DateTime>>) oldDic).Add(pair);
 				}
 				while (b.TryReadFieldHeader(((int) (num_0))));
 				newDic = (((object) oldDic) == ((object) newDic)) ? null : oldDic;
@@ -674,18 +661,18 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 			default:
 				if((((object) (a)) == null))
 				{
-					global::DriftwoodIsland.Data.HealthModifier PA_0 = new global::DriftwoodIsland.Data.HealthModifier();
-					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
-					a = PA_0;
+					global::DriftwoodIsland.Data.HealthModifier created = new global::DriftwoodIsland.Data.HealthModifier();
+					ProtoBuf.ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				b.SkipField();
 				break;
 			}
 		if((((object) (a)) == null))
 		{
-			global::DriftwoodIsland.Data.HealthModifier PA_0 = new global::DriftwoodIsland.Data.HealthModifier();
-			ProtoBuf.ProtoReader.NoteObject(PA_0, b);
-			a = PA_0;
+			global::DriftwoodIsland.Data.HealthModifier created = new global::DriftwoodIsland.Data.HealthModifier();
+			ProtoBuf.ProtoReader.NoteObject(created, b);
+			a = created;
 		}
 		return (global::DriftwoodIsland.Data.HealthModifier) a;
 	}
