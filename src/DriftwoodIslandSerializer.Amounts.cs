@@ -366,14 +366,12 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 		List<global::DriftwoodIsland.Data.Person> people = a.People;
 		if(people != null)
 		{
+			List<global::DriftwoodIsland.Data.Person>.Enumerator enumerator = people.GetEnumerator();
+			while (enumerator.MoveNext())
 			{
-				List<global::DriftwoodIsland.Data.Person>.Enumerator enumerator = people.GetEnumerator();
-				while (enumerator.MoveNext())
-				{
-					global::DriftwoodIsland.Data.Person person = enumerator.Current;
-					ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.StartGroup, b);
-					ProtoBuf.BclHelpers.WriteNetObject(person, b, 53, ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor | ProtoBuf.BclHelpers.NetObjectOptions.AsReference);
-				}
+				global::DriftwoodIsland.Data.Person person = enumerator.Current;
+				ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.StartGroup, b);
+				ProtoBuf.BclHelpers.WriteNetObject(person, b, 53, ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor | ProtoBuf.BclHelpers.NetObjectOptions.AsReference);
 			}
 		}
 		global::DriftwoodIsland.Data.AssignmentType type = a.Type;
