@@ -121,54 +121,54 @@ using ProtoBuf.Meta;
                     case 1:
                         if (obj == null)
                         {
-                            global::DriftwoodIsland.Data.Modifier newObj1 = new global::DriftwoodIsland.Data.Modifier();
-                            ProtoReader.NoteObject(newObj1, source_);
-                            obj = newObj1;
+                            global::DriftwoodIsland.Data.Modifier created = new global::DriftwoodIsland.Data.Modifier();
+                            ProtoReader.NoteObject(created, source_);
+                            obj = created;
                         }
                         obj.Min = source_.ReadSingle();
                         break;
                     case 2:
                         if (obj == null)
                         {
-                            global::DriftwoodIsland.Data.Modifier newObj1 = new global::DriftwoodIsland.Data.Modifier();
-                            ProtoReader.NoteObject(newObj1, source_);
-                            obj = newObj1;
+                            global::DriftwoodIsland.Data.Modifier created = new global::DriftwoodIsland.Data.Modifier();
+                            ProtoReader.NoteObject(created, source_);
+                            obj = created;
                         }
                         obj.Max = source_.ReadSingle();
                         break;
                     case 3:
                         if (obj == null)
                         {
-                            global::DriftwoodIsland.Data.Modifier newObj1 = new global::DriftwoodIsland.Data.Modifier();
-                            ProtoReader.NoteObject(newObj1, source_);
-                            obj = newObj1;
+                            global::DriftwoodIsland.Data.Modifier created = new global::DriftwoodIsland.Data.Modifier();
+                            ProtoReader.NoteObject(created, source_);
+                            obj = created;
                         }
                         obj.Current = source_.ReadSingle();
                         break;
                     case 4:
                         if (obj == null)
                         {
-                            global::DriftwoodIsland.Data.Modifier newObj1 = new global::DriftwoodIsland.Data.Modifier();
-                            ProtoReader.NoteObject(newObj1, source_);
-                            obj = newObj1;
+                            global::DriftwoodIsland.Data.Modifier created = new global::DriftwoodIsland.Data.Modifier();
+                            ProtoReader.NoteObject(created, source_);
+                            obj = created;
                         }
                         obj.PercentCurrent = source_.ReadSingle();
                         break;
                     case 5:
                         if (obj == null)
                         {
-                            global::DriftwoodIsland.Data.Modifier newObj1 = new global::DriftwoodIsland.Data.Modifier();
-                            ProtoReader.NoteObject(newObj1, source_);
-                            obj = newObj1;
+                            global::DriftwoodIsland.Data.Modifier created = new global::DriftwoodIsland.Data.Modifier();
+                            ProtoReader.NoteObject(created, source_);
+                            obj = created;
                         }
                         obj.PercentMax = source_.ReadSingle();
                         break;
                     case 6:
                         if (obj == null)
                         {
-                            global::DriftwoodIsland.Data.Modifier newObj1 = new global::DriftwoodIsland.Data.Modifier();
-                            ProtoReader.NoteObject(newObj1, source_);
-                            obj = newObj1;
+                            global::DriftwoodIsland.Data.Modifier created = new global::DriftwoodIsland.Data.Modifier();
+                            ProtoReader.NoteObject(created, source_);
+                            obj = created;
                         }
                         string value6 = source_.ReadString();
                         if (value6 != null) obj.TargetMax = value6;
@@ -176,9 +176,9 @@ using ProtoBuf.Meta;
                     case 7:
                         if (obj == null)
                         {
-                            global::DriftwoodIsland.Data.Modifier newObj1 = new global::DriftwoodIsland.Data.Modifier();
-                            ProtoReader.NoteObject(newObj1, source_);
-                            obj = newObj1;
+                            global::DriftwoodIsland.Data.Modifier created = new global::DriftwoodIsland.Data.Modifier();
+                            ProtoReader.NoteObject(created, source_);
+                            obj = created;
                         }
                         string value7 = source_.ReadString();
                         if (value7 != null) obj.TargetCurrent = value7;
@@ -186,9 +186,9 @@ using ProtoBuf.Meta;
                     case 500:
                         if (obj != null && !(obj is global::DriftwoodIsland.Data.EnergyModifier))
                         {
-                            global::DriftwoodIsland.Data.EnergyModifier newObj500 = new global::DriftwoodIsland.Data.EnergyModifier();
-                            ProtoReader.NoteObject(newObj500, source_);
-                            obj = (global::DriftwoodIsland.Data.Modifier)ProtoReader.Merge(source_, obj, newObj500);
+                            global::DriftwoodIsland.Data.EnergyModifier created = new global::DriftwoodIsland.Data.EnergyModifier();
+                            ProtoReader.NoteObject(created, source_);
+                            obj = (global::DriftwoodIsland.Data.Modifier)ProtoReader.Merge(source_, obj, created);
                         }
                         var __token500 = ProtoReader.StartSubItem(source_);
                         obj = Read((global::DriftwoodIsland.Data.EnergyModifier)obj, source_);
@@ -197,9 +197,9 @@ using ProtoBuf.Meta;
                     case 501:
                         if (obj != null && !(obj is global::DriftwoodIsland.Data.HealthModifier))
                         {
-                            global::DriftwoodIsland.Data.HealthModifier newObj501 = new global::DriftwoodIsland.Data.HealthModifier();
-                            ProtoReader.NoteObject(newObj501, source_);
-                            obj = (global::DriftwoodIsland.Data.Modifier)ProtoReader.Merge(source_, obj, newObj501);
+                            global::DriftwoodIsland.Data.HealthModifier created = new global::DriftwoodIsland.Data.HealthModifier();
+                            ProtoReader.NoteObject(created, source_);
+                            obj = (global::DriftwoodIsland.Data.Modifier)ProtoReader.Merge(source_, obj, created);
                         }
                         var __token501 = ProtoReader.StartSubItem(source_);
                         obj = Read((global::DriftwoodIsland.Data.HealthModifier)obj, source_);
@@ -208,9 +208,9 @@ using ProtoBuf.Meta;
                     case 502:
                         if (obj != null && !(obj is global::DriftwoodIsland.Data.SkillModifier))
                         {
-                            global::DriftwoodIsland.Data.SkillModifier newObj502 = new global::DriftwoodIsland.Data.SkillModifier();
-                            ProtoReader.NoteObject(newObj502, source_);
-                            obj = (global::DriftwoodIsland.Data.Modifier)ProtoReader.Merge(source_, obj, newObj502);
+                            global::DriftwoodIsland.Data.SkillModifier created = new global::DriftwoodIsland.Data.SkillModifier();
+                            ProtoReader.NoteObject(created, source_);
+                            obj = (global::DriftwoodIsland.Data.Modifier)ProtoReader.Merge(source_, obj, created);
                         }
                         var __token502 = ProtoReader.StartSubItem(source_);
                         obj = Read((global::DriftwoodIsland.Data.SkillModifier)obj, source_);
@@ -219,9 +219,9 @@ using ProtoBuf.Meta;
                     case 503:
                         if (obj != null && !(obj is global::DriftwoodIsland.Data.CostModifier))
                         {
-                            global::DriftwoodIsland.Data.CostModifier newObj503 = new global::DriftwoodIsland.Data.CostModifier();
-                            ProtoReader.NoteObject(newObj503, source_);
-                            obj = (global::DriftwoodIsland.Data.Modifier)ProtoReader.Merge(source_, obj, newObj503);
+                            global::DriftwoodIsland.Data.CostModifier created = new global::DriftwoodIsland.Data.CostModifier();
+                            ProtoReader.NoteObject(created, source_);
+                            obj = (global::DriftwoodIsland.Data.Modifier)ProtoReader.Merge(source_, obj, created);
                         }
                         var __token503 = ProtoReader.StartSubItem(source_);
                         obj = Read((global::DriftwoodIsland.Data.CostModifier)obj, source_);
@@ -230,9 +230,9 @@ using ProtoBuf.Meta;
                     case 504:
                         if (obj != null && !(obj is global::DriftwoodIsland.Data.ItemModifier))
                         {
-                            global::DriftwoodIsland.Data.ItemModifier newObj504 = new global::DriftwoodIsland.Data.ItemModifier();
-                            ProtoReader.NoteObject(newObj504, source_);
-                            obj = (global::DriftwoodIsland.Data.Modifier)ProtoReader.Merge(source_, obj, newObj504);
+                            global::DriftwoodIsland.Data.ItemModifier created = new global::DriftwoodIsland.Data.ItemModifier();
+                            ProtoReader.NoteObject(created, source_);
+                            obj = (global::DriftwoodIsland.Data.Modifier)ProtoReader.Merge(source_, obj, created);
                         }
                         var __token504 = ProtoReader.StartSubItem(source_);
                         obj = Read((global::DriftwoodIsland.Data.ItemModifier)obj, source_);
@@ -241,9 +241,9 @@ using ProtoBuf.Meta;
                     case 505:
                         if (obj != null && !(obj is global::DriftwoodIsland.Data.ItemAmountModifier))
                         {
-                            global::DriftwoodIsland.Data.ItemAmountModifier newObj505 = new global::DriftwoodIsland.Data.ItemAmountModifier();
-                            ProtoReader.NoteObject(newObj505, source_);
-                            obj = (global::DriftwoodIsland.Data.Modifier)ProtoReader.Merge(source_, obj, newObj505);
+                            global::DriftwoodIsland.Data.ItemAmountModifier created = new global::DriftwoodIsland.Data.ItemAmountModifier();
+                            ProtoReader.NoteObject(created, source_);
+                            obj = (global::DriftwoodIsland.Data.Modifier)ProtoReader.Merge(source_, obj, created);
                         }
                         var __token505 = ProtoReader.StartSubItem(source_);
                         obj = Read((global::DriftwoodIsland.Data.ItemAmountModifier)obj, source_);
@@ -252,9 +252,9 @@ using ProtoBuf.Meta;
                     case 506:
                         if (obj != null && !(obj is global::DriftwoodIsland.Data.DurationModifier))
                         {
-                            global::DriftwoodIsland.Data.DurationModifier newObj506 = new global::DriftwoodIsland.Data.DurationModifier();
-                            ProtoReader.NoteObject(newObj506, source_);
-                            obj = (global::DriftwoodIsland.Data.Modifier)ProtoReader.Merge(source_, obj, newObj506);
+                            global::DriftwoodIsland.Data.DurationModifier created = new global::DriftwoodIsland.Data.DurationModifier();
+                            ProtoReader.NoteObject(created, source_);
+                            obj = (global::DriftwoodIsland.Data.Modifier)ProtoReader.Merge(source_, obj, created);
                         }
                         var __token506 = ProtoReader.StartSubItem(source_);
                         obj = Read((global::DriftwoodIsland.Data.DurationModifier)obj, source_);
@@ -263,9 +263,9 @@ using ProtoBuf.Meta;
                     default:
                         if (obj == null)
                         {
-                            global::DriftwoodIsland.Data.Modifier newObj1 = new global::DriftwoodIsland.Data.Modifier();
-                            ProtoReader.NoteObject(newObj1, source_);
-                            obj = newObj1;
+                            global::DriftwoodIsland.Data.Modifier created = new global::DriftwoodIsland.Data.Modifier();
+                            ProtoReader.NoteObject(created, source_);
+                            obj = created;
                         }
                         source_.SkipField();
                         break;
@@ -273,9 +273,9 @@ using ProtoBuf.Meta;
             }
             if (obj == null)
             {
-                global::DriftwoodIsland.Data.Modifier newObj1 = new global::DriftwoodIsland.Data.Modifier();
-                ProtoReader.NoteObject(newObj1, source_);
-                obj = newObj1;
+                global::DriftwoodIsland.Data.Modifier created = new global::DriftwoodIsland.Data.Modifier();
+                ProtoReader.NoteObject(created, source_);
+                obj = created;
             }
             return obj;
         }
@@ -325,9 +325,9 @@ using ProtoBuf.Meta;
                     case 1:
                         if (obj == null)
                         {
-                            global::DriftwoodIsland.Data.SkillModifier newObj1 = new global::DriftwoodIsland.Data.SkillModifier();
-                            ProtoReader.NoteObject(newObj1, source_);
-                            obj = newObj1;
+                            global::DriftwoodIsland.Data.SkillModifier created = new global::DriftwoodIsland.Data.SkillModifier();
+                            ProtoReader.NoteObject(created, source_);
+                            obj = created;
                         }
                         global::DriftwoodIsland.Data.SkillType value1 = default(global::DriftwoodIsland.Data.SkillType);
                         int raw1 = source_.ReadInt32();
@@ -360,9 +360,9 @@ using ProtoBuf.Meta;
                     default:
                         if (obj == null)
                         {
-                            global::DriftwoodIsland.Data.SkillModifier newObj1 = new global::DriftwoodIsland.Data.SkillModifier();
-                            ProtoReader.NoteObject(newObj1, source_);
-                            obj = newObj1;
+                            global::DriftwoodIsland.Data.SkillModifier created = new global::DriftwoodIsland.Data.SkillModifier();
+                            ProtoReader.NoteObject(created, source_);
+                            obj = created;
                         }
                         source_.SkipField();
                         break;
@@ -370,9 +370,9 @@ using ProtoBuf.Meta;
             }
             if (obj == null)
             {
-                global::DriftwoodIsland.Data.SkillModifier newObj1 = new global::DriftwoodIsland.Data.SkillModifier();
-                ProtoReader.NoteObject(newObj1, source_);
-                obj = newObj1;
+                global::DriftwoodIsland.Data.SkillModifier created = new global::DriftwoodIsland.Data.SkillModifier();
+                ProtoReader.NoteObject(created, source_);
+                obj = created;
             }
             return obj;
         }
@@ -393,9 +393,9 @@ using ProtoBuf.Meta;
                     default:
                         if (obj == null)
                         {
-                            global::DriftwoodIsland.Data.CostModifier newObj1 = new global::DriftwoodIsland.Data.CostModifier();
-                            ProtoReader.NoteObject(newObj1, source_);
-                            obj = newObj1;
+                            global::DriftwoodIsland.Data.CostModifier created = new global::DriftwoodIsland.Data.CostModifier();
+                            ProtoReader.NoteObject(created, source_);
+                            obj = created;
                         }
                         source_.SkipField();
                         break;
@@ -403,9 +403,9 @@ using ProtoBuf.Meta;
             }
             if (obj == null)
             {
-                global::DriftwoodIsland.Data.CostModifier newObj1 = new global::DriftwoodIsland.Data.CostModifier();
-                ProtoReader.NoteObject(newObj1, source_);
-                obj = newObj1;
+                global::DriftwoodIsland.Data.CostModifier created = new global::DriftwoodIsland.Data.CostModifier();
+                ProtoReader.NoteObject(created, source_);
+                obj = created;
             }
             return obj;
         }
@@ -432,9 +432,9 @@ using ProtoBuf.Meta;
                     case 1:
                         if (obj == null)
                         {
-                            global::DriftwoodIsland.Data.ItemModifier newObj1 = new global::DriftwoodIsland.Data.ItemModifier();
-                            ProtoReader.NoteObject(newObj1, source_);
-                            obj = newObj1;
+                            global::DriftwoodIsland.Data.ItemModifier created = new global::DriftwoodIsland.Data.ItemModifier();
+                            ProtoReader.NoteObject(created, source_);
+                            obj = created;
                         }
                         global::DriftwoodIsland.Data.Item value1 = (global::DriftwoodIsland.Data.Item)BclHelpers.ReadNetObject(obj.Item, source_, -1, null, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.DynamicType | BclHelpers.NetObjectOptions.UseConstructor);
                         if (value1 != null)
@@ -443,9 +443,9 @@ using ProtoBuf.Meta;
                     default:
                         if (obj == null)
                         {
-                            global::DriftwoodIsland.Data.ItemModifier newObj1 = new global::DriftwoodIsland.Data.ItemModifier();
-                            ProtoReader.NoteObject(newObj1, source_);
-                            obj = newObj1;
+                            global::DriftwoodIsland.Data.ItemModifier created = new global::DriftwoodIsland.Data.ItemModifier();
+                            ProtoReader.NoteObject(created, source_);
+                            obj = created;
                         }
                         source_.SkipField();
                         break;
@@ -453,9 +453,9 @@ using ProtoBuf.Meta;
             }
             if (obj == null)
             {
-                global::DriftwoodIsland.Data.ItemModifier newObj1 = new global::DriftwoodIsland.Data.ItemModifier();
-                ProtoReader.NoteObject(newObj1, source_);
-                obj = newObj1;
+                global::DriftwoodIsland.Data.ItemModifier created = new global::DriftwoodIsland.Data.ItemModifier();
+                ProtoReader.NoteObject(created, source_);
+                obj = created;
             }
             return obj;
         }
@@ -476,9 +476,9 @@ using ProtoBuf.Meta;
                     default:
                         if (obj == null)
                         {
-                            global::DriftwoodIsland.Data.ItemAmountModifier newObj1 = new global::DriftwoodIsland.Data.ItemAmountModifier();
-                            ProtoReader.NoteObject(newObj1, source_);
-                            obj = newObj1;
+                            global::DriftwoodIsland.Data.ItemAmountModifier created = new global::DriftwoodIsland.Data.ItemAmountModifier();
+                            ProtoReader.NoteObject(created, source_);
+                            obj = created;
                         }
                         source_.SkipField();
                         break;
@@ -486,9 +486,9 @@ using ProtoBuf.Meta;
             }
             if (obj == null)
             {
-                global::DriftwoodIsland.Data.ItemAmountModifier newObj1 = new global::DriftwoodIsland.Data.ItemAmountModifier();
-                ProtoReader.NoteObject(newObj1, source_);
-                obj = newObj1;
+                global::DriftwoodIsland.Data.ItemAmountModifier created = new global::DriftwoodIsland.Data.ItemAmountModifier();
+                ProtoReader.NoteObject(created, source_);
+                obj = created;
             }
             return obj;
         }
@@ -509,9 +509,9 @@ using ProtoBuf.Meta;
                     default:
                         if (obj == null)
                         {
-                            global::DriftwoodIsland.Data.Health newObj1 = new global::DriftwoodIsland.Data.Health();
-                            ProtoReader.NoteObject(newObj1, source_);
-                            obj = newObj1;
+                            global::DriftwoodIsland.Data.Health created = new global::DriftwoodIsland.Data.Health();
+                            ProtoReader.NoteObject(created, source_);
+                            obj = created;
                         }
                         source_.SkipField();
                         break;
@@ -519,9 +519,9 @@ using ProtoBuf.Meta;
             }
             if (obj == null)
             {
-                global::DriftwoodIsland.Data.Health newObj1 = new global::DriftwoodIsland.Data.Health();
-                ProtoReader.NoteObject(newObj1, source_);
-                obj = newObj1;
+                global::DriftwoodIsland.Data.Health created = new global::DriftwoodIsland.Data.Health();
+                ProtoReader.NoteObject(created, source_);
+                obj = created;
             }
             return obj;
         }
@@ -542,9 +542,9 @@ using ProtoBuf.Meta;
                     default:
                         if (obj == null)
                         {
-                            global::DriftwoodIsland.Data.Energy newObj1 = new global::DriftwoodIsland.Data.Energy();
-                            ProtoReader.NoteObject(newObj1, source_);
-                            obj = newObj1;
+                            global::DriftwoodIsland.Data.Energy created = new global::DriftwoodIsland.Data.Energy();
+                            ProtoReader.NoteObject(created, source_);
+                            obj = created;
                         }
                         source_.SkipField();
                         break;
@@ -552,9 +552,9 @@ using ProtoBuf.Meta;
             }
             if (obj == null)
             {
-                global::DriftwoodIsland.Data.Energy newObj1 = new global::DriftwoodIsland.Data.Energy();
-                ProtoReader.NoteObject(newObj1, source_);
-                obj = newObj1;
+                global::DriftwoodIsland.Data.Energy created = new global::DriftwoodIsland.Data.Energy();
+                ProtoReader.NoteObject(created, source_);
+                obj = created;
             }
             return obj;
         }
@@ -587,9 +587,9 @@ using ProtoBuf.Meta;
                     case 1:
                         if (obj == null)
                         {
-                            global::DriftwoodIsland.Data.ItemAmount newObj1 = new global::DriftwoodIsland.Data.ItemAmount();
-                            ProtoReader.NoteObject(newObj1, source_);
-                            obj = newObj1;
+                            global::DriftwoodIsland.Data.ItemAmount created = new global::DriftwoodIsland.Data.ItemAmount();
+                            ProtoReader.NoteObject(created, source_);
+                            obj = created;
                         }
                         global::DriftwoodIsland.Data.Item value1 = (global::DriftwoodIsland.Data.Item)BclHelpers.ReadNetObject(obj.Item, source_, -1, null, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.DynamicType | BclHelpers.NetObjectOptions.UseConstructor);
                         if (value1 != null) obj.Item = value1;
@@ -597,18 +597,18 @@ using ProtoBuf.Meta;
                     case 2:
                         if (obj == null)
                         {
-                            global::DriftwoodIsland.Data.ItemAmount newObj1 = new global::DriftwoodIsland.Data.ItemAmount();
-                            ProtoReader.NoteObject(newObj1, source_);
-                            obj = newObj1;
+                            global::DriftwoodIsland.Data.ItemAmount created = new global::DriftwoodIsland.Data.ItemAmount();
+                            ProtoReader.NoteObject(created, source_);
+                            obj = created;
                         }
                         obj.Chance = source_.ReadSingle();
                         break;
                     default:
                         if (obj == null)
                         {
-                            global::DriftwoodIsland.Data.ItemAmount newObj1 = new global::DriftwoodIsland.Data.ItemAmount();
-                            ProtoReader.NoteObject(newObj1, source_);
-                            obj = newObj1;
+                            global::DriftwoodIsland.Data.ItemAmount created = new global::DriftwoodIsland.Data.ItemAmount();
+                            ProtoReader.NoteObject(created, source_);
+                            obj = created;
                         }
                         source_.SkipField();
                         break;
@@ -616,9 +616,9 @@ using ProtoBuf.Meta;
             }
             if (obj == null)
             {
-                global::DriftwoodIsland.Data.ItemAmount newObj1 = new global::DriftwoodIsland.Data.ItemAmount();
-                ProtoReader.NoteObject(newObj1, source_);
-                obj = newObj1;
+                global::DriftwoodIsland.Data.ItemAmount created = new global::DriftwoodIsland.Data.ItemAmount();
+                ProtoReader.NoteObject(created, source_);
+                obj = created;
             }
             return obj;
         }
@@ -644,9 +644,9 @@ using ProtoBuf.Meta;
                     case 1:
                         if (obj == null)
                         {
-                            global::DriftwoodIsland.Data.Forage newObj1 = new global::DriftwoodIsland.Data.Forage();
-                            ProtoReader.NoteObject(newObj1, source_);
-                            obj = newObj1;
+                            global::DriftwoodIsland.Data.Forage created = new global::DriftwoodIsland.Data.Forage();
+                            ProtoReader.NoteObject(created, source_);
+                            obj = created;
                         }
                         global::DriftwoodIsland.Data.ItemAmount value1 = (global::DriftwoodIsland.Data.ItemAmount)BclHelpers.ReadNetObject(obj.ItemAmount, source_, 49, typeof(global::DriftwoodIsland.Data.ItemAmount), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
                         if (value1 != null)
@@ -655,9 +655,9 @@ using ProtoBuf.Meta;
                     default:
                         if (obj == null)
                         {
-                            global::DriftwoodIsland.Data.Forage newObj1 = new global::DriftwoodIsland.Data.Forage();
-                            ProtoReader.NoteObject(newObj1, source_);
-                            obj = newObj1;
+                            global::DriftwoodIsland.Data.Forage created = new global::DriftwoodIsland.Data.Forage();
+                            ProtoReader.NoteObject(created, source_);
+                            obj = created;
                         }
                         source_.SkipField();
                         break;
@@ -665,9 +665,9 @@ using ProtoBuf.Meta;
             }
             if (obj == null)
             {
-                global::DriftwoodIsland.Data.Forage newObj1 = new global::DriftwoodIsland.Data.Forage();
-                ProtoReader.NoteObject(newObj1, source_);
-                obj = newObj1;
+                global::DriftwoodIsland.Data.Forage created = new global::DriftwoodIsland.Data.Forage();
+                ProtoReader.NoteObject(created, source_);
+                obj = created;
             }
             return obj;
         }
