@@ -170,8 +170,8 @@ using ProtoBuf.Meta;
                             ProtoReader.NoteObject(created, source_);
                             obj = created;
                         }
-                        string value6 = source_.ReadString();
-                        if (value6 != null) obj.TargetMax = value6;
+                        string targetMax = source_.ReadString();
+                        if (targetMax != null) obj.TargetMax = targetMax;
                         break;
                     case 7:
                         if (obj == null)
@@ -180,8 +180,8 @@ using ProtoBuf.Meta;
                             ProtoReader.NoteObject(created, source_);
                             obj = created;
                         }
-                        string value7 = source_.ReadString();
-                        if (value7 != null) obj.TargetCurrent = value7;
+                        string targetCurrent = source_.ReadString();
+                        if (targetCurrent != null) obj.TargetCurrent = targetCurrent;
                         break;
                     case 500:
                         if (obj != null && !(obj is global::DriftwoodIsland.Data.EnergyModifier))
@@ -329,33 +329,33 @@ using ProtoBuf.Meta;
                             ProtoReader.NoteObject(created, source_);
                             obj = created;
                         }
-                        global::DriftwoodIsland.Data.SkillType value1 = default(global::DriftwoodIsland.Data.SkillType);
-                        int raw1 = source_.ReadInt32();
-                        switch (raw1)
+                        global::DriftwoodIsland.Data.SkillType type = default(global::DriftwoodIsland.Data.SkillType);
+                        int raw = source_.ReadInt32();
+                        switch (raw)
                         {
                             case 0:
-                                value1 = global::DriftwoodIsland.Data.SkillType.Defence;
+                                type = global::DriftwoodIsland.Data.SkillType.Defence;
                                 break;
                             case 1:
-                                value1 = global::DriftwoodIsland.Data.SkillType.Distraction;
+                                type = global::DriftwoodIsland.Data.SkillType.Distraction;
                                 break;
                             case 2:
-                                value1 = global::DriftwoodIsland.Data.SkillType.Attack;
+                                type = global::DriftwoodIsland.Data.SkillType.Attack;
                                 break;
                             case 3:
-                                value1 = global::DriftwoodIsland.Data.SkillType.Combat;
+                                type = global::DriftwoodIsland.Data.SkillType.Combat;
                                 break;
                             case 4:
-                                value1 = global::DriftwoodIsland.Data.SkillType.General;
+                                type = global::DriftwoodIsland.Data.SkillType.General;
                                 break;
                             case 5:
-                                value1 = global::DriftwoodIsland.Data.SkillType.ItemFind;
+                                type = global::DriftwoodIsland.Data.SkillType.ItemFind;
                                 break;
                             default:
-                                source_.ThrowEnumException(typeof(global::DriftwoodIsland.Data.SkillType), raw1);
+                                source_.ThrowEnumException(typeof(global::DriftwoodIsland.Data.SkillType), raw);
                                 break;
                         }
-                        obj.Type = value1;
+                        obj.Type = type;
                         break;
                     default:
                         if (obj == null)
@@ -436,9 +436,9 @@ using ProtoBuf.Meta;
                             ProtoReader.NoteObject(created, source_);
                             obj = created;
                         }
-                        global::DriftwoodIsland.Data.Item value1 = (global::DriftwoodIsland.Data.Item)BclHelpers.ReadNetObject(obj.Item, source_, -1, null, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.DynamicType | BclHelpers.NetObjectOptions.UseConstructor);
-                        if (value1 != null)
-                        obj.Item = value1;
+                        global::DriftwoodIsland.Data.Item item = (global::DriftwoodIsland.Data.Item)BclHelpers.ReadNetObject(obj.Item, source_, -1, null, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.DynamicType | BclHelpers.NetObjectOptions.UseConstructor);
+                        if (item != null)
+                        obj.Item = item;
                         break;
                     default:
                         if (obj == null)
@@ -591,8 +591,8 @@ using ProtoBuf.Meta;
                             ProtoReader.NoteObject(created, source_);
                             obj = created;
                         }
-                        global::DriftwoodIsland.Data.Item value1 = (global::DriftwoodIsland.Data.Item)BclHelpers.ReadNetObject(obj.Item, source_, -1, null, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.DynamicType | BclHelpers.NetObjectOptions.UseConstructor);
-                        if (value1 != null) obj.Item = value1;
+                        global::DriftwoodIsland.Data.Item item = (global::DriftwoodIsland.Data.Item)BclHelpers.ReadNetObject(obj.Item, source_, -1, null, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.DynamicType | BclHelpers.NetObjectOptions.UseConstructor);
+                        if (item != null) obj.Item = item;
                         break;
                     case 2:
                         if (obj == null)
@@ -648,9 +648,9 @@ using ProtoBuf.Meta;
                             ProtoReader.NoteObject(created, source_);
                             obj = created;
                         }
-                        global::DriftwoodIsland.Data.ItemAmount value1 = (global::DriftwoodIsland.Data.ItemAmount)BclHelpers.ReadNetObject(obj.ItemAmount, source_, 49, typeof(global::DriftwoodIsland.Data.ItemAmount), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
-                        if (value1 != null)
-                        obj.ItemAmount = value1;
+                        global::DriftwoodIsland.Data.ItemAmount itemAmount = (global::DriftwoodIsland.Data.ItemAmount)BclHelpers.ReadNetObject(obj.ItemAmount, source_, 49, typeof(global::DriftwoodIsland.Data.ItemAmount), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+                        if (itemAmount != null)
+                        obj.ItemAmount = itemAmount;
                         break;
                     default:
                         if (obj == null)
