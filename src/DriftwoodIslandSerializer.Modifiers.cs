@@ -438,7 +438,7 @@ using ProtoBuf.Meta;
                         }
                         global::DriftwoodIsland.Data.Item item = (global::DriftwoodIsland.Data.Item)BclHelpers.ReadNetObject(obj.Item, source_, -1, null, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.DynamicType | BclHelpers.NetObjectOptions.UseConstructor);
                         if (item != null)
-                        obj.Item = item;
+                            obj.Item = item;
                         break;
                     default:
                         if (obj == null)
@@ -650,7 +650,7 @@ using ProtoBuf.Meta;
                         }
                         global::DriftwoodIsland.Data.ItemAmount itemAmount = (global::DriftwoodIsland.Data.ItemAmount)BclHelpers.ReadNetObject(obj.ItemAmount, source_, 49, typeof(global::DriftwoodIsland.Data.ItemAmount), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
                         if (itemAmount != null)
-                        obj.ItemAmount = itemAmount;
+                            obj.ItemAmount = itemAmount;
                         break;
                     default:
                         if (obj == null)
