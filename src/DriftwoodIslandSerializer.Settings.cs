@@ -9,12 +9,12 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
     /// numbers, so a renamed or reordered member must keep its number. A value outside the three
     /// cases throws instead of being written.
     /// </summary>
-    private static void Write(global::DriftwoodIsland.Data.AssignmentState a00, ProtoWriter proto)
+    private static void Write(global::DriftwoodIsland.Data.AssignmentState value, ProtoWriter proto)
     {
         // The header is written here, but the matching Read expects its caller to have already
         // consumed it.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
-        switch (a00)
+        switch (value)
         {
             case global::DriftwoodIsland.Data.AssignmentState.Wonky:
                 ProtoWriter.WriteInt32((int)0, proto);
@@ -26,7 +26,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                 ProtoWriter.WriteInt32((int)2, proto);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(proto, (object)a00);
+                ProtoWriter.ThrowEnumException(proto, value);
                 break;
         }
     }
@@ -36,7 +36,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
     /// position. A number outside 0–2 throws, so a save from a build with more members fails to
     /// load rather than falling back to the default.
     /// </summary>
-    private static global::DriftwoodIsland.Data.AssignmentState Read(global::DriftwoodIsland.Data.AssignmentState a00, ProtoReader proto)
+    private static global::DriftwoodIsland.Data.AssignmentState Read(global::DriftwoodIsland.Data.AssignmentState value, ProtoReader proto)
     {
         global::DriftwoodIsland.Data.AssignmentState r00 = default(global::DriftwoodIsland.Data.AssignmentState);
         int num = proto.ReadInt32();
@@ -53,10 +53,10 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
     /// <summary>
     /// Wire numbers 0 and 1 are part of the save format and must stay bound to Read and Write.
     /// </summary>
-    private static void Write(global::DriftwoodIsland.Data.AssignmentType a01, ProtoWriter proto)
+    private static void Write(global::DriftwoodIsland.Data.AssignmentType value, ProtoWriter proto)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
-        switch (a01)
+        switch (value)
         {
             case global::DriftwoodIsland.Data.AssignmentType.Read:
                 ProtoWriter.WriteInt32((int)0, proto);
@@ -65,7 +65,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                 ProtoWriter.WriteInt32((int)1, proto);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(proto, (object)a01);
+                ProtoWriter.ThrowEnumException(proto, value);
                 break;
         }
     }
@@ -73,7 +73,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
     /// <summary>
     /// The header must already have been read by the caller. Any number other than 0 or 1 throws.
     /// </summary>
-    private static global::DriftwoodIsland.Data.AssignmentType Read(global::DriftwoodIsland.Data.AssignmentType a01, ProtoReader proto)
+    private static global::DriftwoodIsland.Data.AssignmentType Read(global::DriftwoodIsland.Data.AssignmentType value, ProtoReader proto)
     {
         global::DriftwoodIsland.Data.AssignmentType r01 = default(global::DriftwoodIsland.Data.AssignmentType);
         int num = proto.ReadInt32();
@@ -90,10 +90,10 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
     /// Wire numbers 0–6 must match the nested switch inside the ShopItem Write and Read below. A
     /// change here has to be mirrored there or the two encodings drift apart.
     /// </summary>
-    private static void Write(global::DriftwoodIsland.Data.ShopItemType a02, ProtoWriter proto)
+    private static void Write(global::DriftwoodIsland.Data.ShopItemType value, ProtoWriter proto)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
-        switch (a02)
+        switch (value)
         {
             case global::DriftwoodIsland.Data.ShopItemType.PieceConstant:
                 ProtoWriter.WriteInt32((int)0, proto);
@@ -117,12 +117,12 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                 ProtoWriter.WriteInt32((int)6, proto);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(proto, (object)a02);
+                ProtoWriter.ThrowEnumException(proto, value);
                 break;
         }
     }
 
-    private static global::DriftwoodIsland.Data.ShopItemType Read(global::DriftwoodIsland.Data.ShopItemType a02, ProtoReader proto)
+    private static global::DriftwoodIsland.Data.ShopItemType Read(global::DriftwoodIsland.Data.ShopItemType value, ProtoReader proto)
     {
         global::DriftwoodIsland.Data.ShopItemType r02 = default(global::DriftwoodIsland.Data.ShopItemType);
         int num = proto.ReadInt32();
@@ -144,17 +144,17 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
     /// Only the exact type is accepted. A derived instance throws so that its extra members are not
     /// silently dropped from the save.
     /// </summary>
-    private static void Write(global::DriftwoodIsland.Data.ShopItem a03, ProtoWriter proto)
+    private static void Write(global::DriftwoodIsland.Data.ShopItem obj, ProtoWriter proto)
     {
-        if (a03.GetType() != typeof(global::DriftwoodIsland.Data.ShopItem)) TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.ShopItem), a03.GetType());
+        if (obj.GetType() != typeof(global::DriftwoodIsland.Data.ShopItem)) TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.ShopItem), obj.GetType());
         // PieceConstant encodes as 0 and is left out to save space. The reader leaves Type
         // untouched when field 1 is absent, so this round-trips only while a fresh or passed-in
         // ShopItem already holds PieceConstant.
-        if (a03.Type != global::DriftwoodIsland.Data.ShopItemType.PieceConstant)
+        if (obj.Type != global::DriftwoodIsland.Data.ShopItemType.PieceConstant)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
-            var r03 = a03.Type;
-            switch (r03)
+            var type = obj.Type;
+            switch (type)
             {
                 // This case cannot be reached under the guard above. It is kept so the switch
                 // mirrors the standalone enum writer.
@@ -180,16 +180,16 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                     ProtoWriter.WriteInt32((int)6, proto);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(proto, (object)r03);
+                    ProtoWriter.ThrowEnumException(proto, type);
                     break;
             }
         }
         // A null Dependency writes nothing, and an empty string is still written. Both round-trip:
         // absent stays as the instance's value, empty reads back as empty.
-        if (a03.Dependency != null)
+        if (obj.Dependency != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, proto);
-            ProtoWriter.WriteString(a03.Dependency, proto);
+            ProtoWriter.WriteString(obj.Dependency, proto);
         }
     }
 
@@ -198,38 +198,38 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
     /// message. The caller therefore never receives null, and NoteObject registers the instance
     /// before its fields are filled.
     /// </summary>
-    private static global::DriftwoodIsland.Data.ShopItem Read(global::DriftwoodIsland.Data.ShopItem a03, ProtoReader proto)
+    private static global::DriftwoodIsland.Data.ShopItem Read(global::DriftwoodIsland.Data.ShopItem obj, ProtoReader proto)
     {
         // This starts at the enum default, but it is only assigned to Type after a successful
         // decode. An unknown number throws before the assignment.
-        global::DriftwoodIsland.Data.ShopItemType n03 = default(global::DriftwoodIsland.Data.ShopItemType);
+        global::DriftwoodIsland.Data.ShopItemType type = default(global::DriftwoodIsland.Data.ShopItemType);
         int fieldNumber;
         while ((fieldNumber = proto.ReadFieldHeader()) > 0) switch (fieldNumber)
         {
             case 1:
-                if (a03 == null) ProtoReader.NoteObject(a03 = new global::DriftwoodIsland.Data.ShopItem(), proto);
+                if (obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.ShopItem(), proto);
                 int num = proto.ReadInt32();
                 switch (num)
                 {
-                    case (int)0: n03 = global::DriftwoodIsland.Data.ShopItemType.PieceConstant; break;
-                    case (int)1: n03 = global::DriftwoodIsland.Data.ShopItemType.PiecePermanent; break;
-                    case (int)2: n03 = global::DriftwoodIsland.Data.ShopItemType.PieceBan; break;
-                    case (int)3: n03 = global::DriftwoodIsland.Data.ShopItemType.EnergyMove; break;
-                    case (int)4: n03 = global::DriftwoodIsland.Data.ShopItemType.EnergyJuice; break;
-                    case (int)5: n03 = global::DriftwoodIsland.Data.ShopItemType.EnergyPoint; break;
-                    case (int)6: n03 = global::DriftwoodIsland.Data.ShopItemType.EnergyCymax; break;
+                    case 0: type = global::DriftwoodIsland.Data.ShopItemType.PieceConstant; break;
+                    case 1: type = global::DriftwoodIsland.Data.ShopItemType.PiecePermanent; break;
+                    case 2: type = global::DriftwoodIsland.Data.ShopItemType.PieceBan; break;
+                    case 3: type = global::DriftwoodIsland.Data.ShopItemType.EnergyMove; break;
+                    case 4: type = global::DriftwoodIsland.Data.ShopItemType.EnergyJuice; break;
+                    case 5: type = global::DriftwoodIsland.Data.ShopItemType.EnergyPoint; break;
+                    case 6: type = global::DriftwoodIsland.Data.ShopItemType.EnergyCymax; break;
                     default: proto.ThrowEnumException(typeof(global::DriftwoodIsland.Data.ShopItemType), num); break;
                 }
-                a03.Type = n03;
+                obj.Type = type;
                 break;
             case 2:
-                if (a03 == null) ProtoReader.NoteObject(a03 = new global::DriftwoodIsland.Data.ShopItem(), proto);
-                string s03 = proto.ReadString();
+                if (obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.ShopItem(), proto);
+                string dependency = proto.ReadString();
                 // A null read leaves the existing Dependency in place instead of clearing it.
-                if (s03 != null) a03.Dependency = s03;
+                if (dependency != null) obj.Dependency = dependency;
                 break;
             default:
-                if (a03 == null) ProtoReader.NoteObject(a03 = new global::DriftwoodIsland.Data.ShopItem(), proto);
+                if (obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.ShopItem(), proto);
                 // Unknown fields are skipped, so saves written by a build with extra fields still
                 // load.
                 proto.SkipField();
@@ -237,18 +237,18 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
         }
         // This covers a message with no fields at all, e.g. a ShopItem whose Type is PieceConstant
         // and whose Dependency is null.
-        if (a03 == null) ProtoReader.NoteObject(a03 = new global::DriftwoodIsland.Data.ShopItem(), proto);
-        return a03;
+        if (obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.ShopItem(), proto);
+        return obj;
     }
 
     /// <summary>
     /// Wire numbers 0–16 are fixed by existing saves. New categories must take 17 upward rather
     /// than shifting the later ones.
     /// </summary>
-    private static void Write(global::DriftwoodIsland.Data.BuildCategory a10, ProtoWriter proto)
+    private static void Write(global::DriftwoodIsland.Data.BuildCategory value, ProtoWriter proto)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
-        switch (a10)
+        switch (value)
         {
             case global::DriftwoodIsland.Data.BuildCategory.Special:
                 ProtoWriter.WriteInt32((int)0, proto);
@@ -302,12 +302,12 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                 ProtoWriter.WriteInt32((int)16, proto);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(proto, (object)a10);
+                ProtoWriter.ThrowEnumException(proto, value);
                 break;
         }
     }
 
-    private static global::DriftwoodIsland.Data.BuildCategory Read(global::DriftwoodIsland.Data.BuildCategory a10, ProtoReader proto)
+    private static global::DriftwoodIsland.Data.BuildCategory Read(global::DriftwoodIsland.Data.BuildCategory value, ProtoReader proto)
     {
         global::DriftwoodIsland.Data.BuildCategory r10 = default(global::DriftwoodIsland.Data.BuildCategory);
         int num = proto.ReadInt32();
@@ -339,39 +339,39 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
     /// The subtype check is the only work done; no fields are written. Every EnergyModifier
     /// therefore serializes to an empty message.
     /// </summary>
-    private static void Write(global::DriftwoodIsland.Data.EnergyModifier a12, ProtoWriter proto)
+    private static void Write(global::DriftwoodIsland.Data.EnergyModifier obj, ProtoWriter proto)
     {
-        if (a12.GetType() != typeof(global::DriftwoodIsland.Data.EnergyModifier)) TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.EnergyModifier), a12.GetType());
+        if (obj.GetType() != typeof(global::DriftwoodIsland.Data.EnergyModifier)) TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.EnergyModifier), obj.GetType());
     }
 
     /// <summary>
     /// Every incoming field is skipped, so whatever a save carries for this type is discarded. The
     /// result is always a non-null instance.
     /// </summary>
-    private static global::DriftwoodIsland.Data.EnergyModifier Read(global::DriftwoodIsland.Data.EnergyModifier a12, ProtoReader proto)
+    private static global::DriftwoodIsland.Data.EnergyModifier Read(global::DriftwoodIsland.Data.EnergyModifier obj, ProtoReader proto)
     {
         int fieldNumber;
         while ((fieldNumber = proto.ReadFieldHeader()) > 0) switch (fieldNumber)
         {
             default:
-                if (a12 == null) ProtoReader.NoteObject(a12 = new global::DriftwoodIsland.Data.EnergyModifier(), proto);
+                if (obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.EnergyModifier(), proto);
                 proto.SkipField();
                 break;
         }
-        if (a12 == null) ProtoReader.NoteObject(a12 = new global::DriftwoodIsland.Data.EnergyModifier(), proto);
-        return a12;
+        if (obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.EnergyModifier(), proto);
+        return obj;
     }
 
     /// <summary>
     /// Each dictionary entry becomes its own group-encoded field, 1 for Strings and 2 for Ints. A
     /// null or empty dictionary writes nothing, and the reader cannot tell the two apart.
     /// </summary>
-    private static void Write(global::DriftwoodIsland.Data.Settings a13, ProtoWriter proto)
+    private static void Write(global::DriftwoodIsland.Data.Settings obj, ProtoWriter proto)
     {
-        if (a13.GetType() != typeof(global::DriftwoodIsland.Data.Settings)) TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.Settings), a13.GetType());
-        if (a13.Strings != null)
+        if (obj.GetType() != typeof(global::DriftwoodIsland.Data.Settings)) TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.Settings), obj.GetType());
+        if (obj.Strings != null)
         {
-            foreach (System.Collections.Generic.KeyValuePair<string, string> iterator in a13.Strings)
+            foreach (System.Collections.Generic.KeyValuePair<string, string> iterator in obj.Strings)
             {
                 // Groups are closed by an end-group marker rather than a length prefix.
                 // StartSubItem with null and EndSubItem must stay paired around each entry.
@@ -381,9 +381,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, proto);
             }
         }
-        if (a13.Ints != null)
+        if (obj.Ints != null)
         {
-            foreach (System.Collections.Generic.KeyValuePair<string, int> iterator in a13.Ints)
+            foreach (System.Collections.Generic.KeyValuePair<string, int> iterator in obj.Ints)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.StartGroup, proto);
                 var token = ProtoWriter.StartSubItem(null, proto);
@@ -397,94 +397,84 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
     /// Dictionaries are filled in place when they already exist. Reading into a populated instance
     /// therefore merges entries rather than replacing them.
     /// </summary>
-    private static global::DriftwoodIsland.Data.Settings Read(global::DriftwoodIsland.Data.Settings a13, ProtoReader proto)
+    private static global::DriftwoodIsland.Data.Settings Read(global::DriftwoodIsland.Data.Settings obj, ProtoReader proto)
     {
         int fieldNumber;
         while ((fieldNumber = proto.ReadFieldHeader()) > 0) switch (fieldNumber)
         {
             case 1:
-                if (a13 == null) ProtoReader.NoteObject(a13 = new global::DriftwoodIsland.Data.Settings(), proto);
-                System.Collections.Generic.Dictionary<string, string> builder_s13_s00
-, original_s13_s00;
+                if (obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.Settings(), proto);
+                System.Collections.Generic.Dictionary<string, string> strings, originalStrings;
                 // The original reference is kept so the code can later tell whether a new
                 // dictionary had to be created.
-                original_s13_s00 = a13.Strings;
-                builder_s13_s00 = original_s13_s00;
-                if (builder_s13_s00 == null) builder_s13_s00 = new System.Collections.Generic.Dictionary<string, string>();
+                originalStrings = obj.Strings;
+                strings = originalStrings;
+                if (strings == null) strings = new System.Collections.Generic.Dictionary<string, string>();
                 // Consecutive entries for the same field are read in one pass of the do/while. A
                 // later, non-adjacent run of the same field re-enters this case and appends to the
                 // same dictionary.
-                int num_s13_s00 = proto.FieldNumber;
                 do
                 {
-                    System.Collections.Generic.Dictionary<string, string> OBJ_s13_s00 = builder_s13_s00;
-                    System.Collections.Generic.KeyValuePair<string, string> LVAL_s13_s00 = default(System.Collections.Generic.KeyValuePair<string, string>);
-                    System.Collections.Generic.KeyValuePair<string, string> TMPLVAL_s13_s00 = LVAL_s13_s00;
                     var token = ProtoReader.StartSubItem(proto);
-                    System.Collections.Generic.KeyValuePair<string, string> LVAL2_s13_s00 = Read(TMPLVAL_s13_s00, proto);
+                    System.Collections.Generic.KeyValuePair<string, string> entry = Read(default(System.Collections.Generic.KeyValuePair<string, string>), proto);
                     ProtoReader.EndSubItem(token, proto);
-                    ((System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<string, string>>)OBJ_s13_s00).Add(LVAL2_s13_s00);
-                } while (proto.TryReadFieldHeader(num_s13_s00));
+                    ((System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<string, string>>)strings).Add(entry);
+                } while (proto.TryReadFieldHeader(fieldNumber));
                 // When the existing dictionary was reused, the entries were already added in
                 // place, so the property is not reassigned. Only a newly created dictionary is
                 // stored.
-                if (ReferenceEquals(original_s13_s00, builder_s13_s00)) builder_s13_s00 = null;
-                if (builder_s13_s00 != null) a13.Strings = builder_s13_s00;
+                if (ReferenceEquals(originalStrings, strings)) strings = null;
+                if (strings != null) obj.Strings = strings;
                 break;
             // The same merge rules apply as for Strings, with int values.
             case 2:
-                if (a13 == null) ProtoReader.NoteObject(a13 = new global::DriftwoodIsland.Data.Settings(), proto);
-                System.Collections.Generic.Dictionary<string, int> builder_s13_s01
-, original_s13_s01;
-                original_s13_s01 = a13.Ints;
-                builder_s13_s01 = original_s13_s01;
-                if (builder_s13_s01 == null) builder_s13_s01 = new System.Collections.Generic.Dictionary<string, int>();
-                int num_s13_s01 = proto.FieldNumber;
+                if (obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.Settings(), proto);
+                System.Collections.Generic.Dictionary<string, int> ints, originalInts;
+                originalInts = obj.Ints;
+                ints = originalInts;
+                if (ints == null) ints = new System.Collections.Generic.Dictionary<string, int>();
                 do
                 {
-                    System.Collections.Generic.Dictionary<string, int> OBJ_s13_s01 = builder_s13_s01;
-                    System.Collections.Generic.KeyValuePair<string, int> LVAL_s13_s01 = default(System.Collections.Generic.KeyValuePair<string, int>);
-                    System.Collections.Generic.KeyValuePair<string, int> TMPLVAL_s13_s01 = LVAL_s13_s01;
                     var token = ProtoReader.StartSubItem(proto);
-                    System.Collections.Generic.KeyValuePair<string, int> LVAL2_s13_s01 = Read(TMPLVAL_s13_s01, proto);
+                    System.Collections.Generic.KeyValuePair<string, int> entry = Read(default(System.Collections.Generic.KeyValuePair<string, int>), proto);
                     ProtoReader.EndSubItem(token, proto);
-                    ((System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<string, int>>)OBJ_s13_s01).Add(LVAL2_s13_s01);
-                } while (proto.TryReadFieldHeader(num_s13_s01));
-                if (ReferenceEquals(original_s13_s01, builder_s13_s01)) builder_s13_s01 = null;
-                if (builder_s13_s01 != null) a13.Ints = builder_s13_s01;
+                    ((System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<string, int>>)ints).Add(entry);
+                } while (proto.TryReadFieldHeader(fieldNumber));
+                if (ReferenceEquals(originalInts, ints)) ints = null;
+                if (ints != null) obj.Ints = ints;
                 break;
             default:
-                if (a13 == null) ProtoReader.NoteObject(a13 = new global::DriftwoodIsland.Data.Settings(), proto);
+                if (obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.Settings(), proto);
                 proto.SkipField();
                 break;
         }
-        if (a13 == null) ProtoReader.NoteObject(a13 = new global::DriftwoodIsland.Data.Settings(), proto);
-        return a13;
+        if (obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.Settings(), proto);
+        return obj;
     }
 
     /// <summary>
     /// Unlike the other types, there is no subtype check and no null check. The argument must be a
     /// non-null AchievementInfo.
     /// </summary>
-    private static void Write(global::DriftwoodIsland.Data.AchievementInfo a15, ProtoWriter proto)
+    private static void Write(global::DriftwoodIsland.Data.AchievementInfo obj, ProtoWriter proto)
     {
-        if (a15.Id != null)
+        if (obj.Id != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, proto);
-            ProtoWriter.WriteString(a15.Id, proto);
+            ProtoWriter.WriteString(obj.Id, proto);
         }
         // Zero is omitted. Since -0.0 equals 0, a negative zero is dropped as well, while NaN
         // compares unequal and is written.
-        if (a15.Counter != (float)0)
+        if (obj.Counter != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, proto);
-            ProtoWriter.WriteSingle(a15.Counter, proto);
+            ProtoWriter.WriteSingle(obj.Counter, proto);
         }
         // Only true is written; false is the implied value when field 3 is absent.
-        if (a15.RewardClaimed != false)
+        if (obj.RewardClaimed != false)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, proto);
-            ProtoWriter.WriteBoolean(a15.RewardClaimed, proto);
+            ProtoWriter.WriteBoolean(obj.RewardClaimed, proto);
         }
     }
 
@@ -492,54 +482,52 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
     /// This method never creates an instance. The caller must pass a non-null AchievementInfo, or
     /// the first field read dereferences null. Absent fields keep the instance's current values.
     /// </summary>
-    private static global::DriftwoodIsland.Data.AchievementInfo Read(global::DriftwoodIsland.Data.AchievementInfo a15, ProtoReader proto)
+    private static global::DriftwoodIsland.Data.AchievementInfo Read(global::DriftwoodIsland.Data.AchievementInfo obj, ProtoReader proto)
     {
         int fieldNumber;
         while ((fieldNumber = proto.ReadFieldHeader()) > 0) switch (fieldNumber)
         {
             case 1:
                 // A null read keeps the existing Id.
-                string s15 = proto.ReadString();
-                if (s15 != null) a15.Id = s15;
+                string id = proto.ReadString();
+                if (id != null) obj.Id = id;
                 break;
             case 2:
-                float x15 = proto.ReadSingle();
-                a15.Counter = x15;
+                obj.Counter = proto.ReadSingle();
                 break;
             case 3:
-                bool x16 = proto.ReadBoolean();
-                a15.RewardClaimed = x16;
+                obj.RewardClaimed = proto.ReadBoolean();
                 break;
             default:
                 proto.SkipField();
                 break;
         }
-        return a15;
+        return obj;
     }
 
     /// <summary>
     /// Version, Revision and Tag are each omitted at their default (0, 0, null). A version of 0.0
     /// with no tag therefore serializes to an empty message.
     /// </summary>
-    private static void Write(global::DriftwoodIsland.Data.CookBookVersion a16, ProtoWriter proto)
+    private static void Write(global::DriftwoodIsland.Data.CookBookVersion obj, ProtoWriter proto)
     {
-        if (a16.GetType() != typeof(global::DriftwoodIsland.Data.CookBookVersion)) TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.CookBookVersion), a16.GetType());
-        if (a16.Version != (int)0)
+        if (obj.GetType() != typeof(global::DriftwoodIsland.Data.CookBookVersion)) TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.CookBookVersion), obj.GetType());
+        if (obj.Version != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
             // Int32 is sign-extended on the wire, so a negative Version costs ten bytes, while
             // 0–127 costs one.
-            ProtoWriter.WriteInt32(a16.Version, proto);
+            ProtoWriter.WriteInt32(obj.Version, proto);
         }
-        if (a16.Revision != (int)0)
+        if (obj.Revision != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, proto);
-            ProtoWriter.WriteInt32(a16.Revision, proto);
+            ProtoWriter.WriteInt32(obj.Revision, proto);
         }
-        if (a16.Tag != null)
+        if (obj.Tag != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, proto);
-            ProtoWriter.WriteString(a16.Tag, proto);
+            ProtoWriter.WriteString(obj.Tag, proto);
         }
     }
 
@@ -547,127 +535,122 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
     /// The instance is created lazily in every branch and again after the loop. An empty message
     /// still yields a CookBookVersion with the constructor's values.
     /// </summary>
-    private static global::DriftwoodIsland.Data.CookBookVersion Read(global::DriftwoodIsland.Data.CookBookVersion a16, ProtoReader proto)
+    private static global::DriftwoodIsland.Data.CookBookVersion Read(global::DriftwoodIsland.Data.CookBookVersion obj, ProtoReader proto)
     {
         int fieldNumber;
         while ((fieldNumber = proto.ReadFieldHeader()) > 0) switch (fieldNumber)
         {
             case 1:
-                if (a16 == null) ProtoReader.NoteObject(a16 = new global::DriftwoodIsland.Data.CookBookVersion(), proto);
-                int x16 = proto.ReadInt32();
-                a16.Version = x16;
+                if (obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.CookBookVersion(), proto);
+                obj.Version = proto.ReadInt32();
                 break;
             case 2:
-                if (a16 == null) ProtoReader.NoteObject(a16 = new global::DriftwoodIsland.Data.CookBookVersion(), proto);
-                int x17 = proto.ReadInt32();
-                a16.Revision = x17;
+                if (obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.CookBookVersion(), proto);
+                obj.Revision = proto.ReadInt32();
                 break;
             case 3:
-                if (a16 == null) ProtoReader.NoteObject(a16 = new global::DriftwoodIsland.Data.CookBookVersion(), proto);
-                string s16 = proto.ReadString();
-                if (s16 != null) a16.Tag = s16;
+                if (obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.CookBookVersion(), proto);
+                string tag = proto.ReadString();
+                if (tag != null) obj.Tag = tag;
                 break;
             default:
-                if (a16 == null) ProtoReader.NoteObject(a16 = new global::DriftwoodIsland.Data.CookBookVersion(), proto);
+                if (obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.CookBookVersion(), proto);
                 proto.SkipField();
                 break;
         }
-        if (a16 == null) ProtoReader.NoteObject(a16 = new global::DriftwoodIsland.Data.CookBookVersion(), proto);
-        return a16;
+        if (obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.CookBookVersion(), proto);
+        return obj;
     }
 
     /// <summary>
     /// Field numbers are grouped with gaps: 1–4 for counters, 10–11 for strings, 20–22 for arrays
     /// and 30 for GroupId. New fields must avoid the numbers already taken.
     /// </summary>
-    private static void Write(global::DriftwoodIsland.Data.GardenData a18, ProtoWriter proto)
+    private static void Write(global::DriftwoodIsland.Data.GardenData obj, ProtoWriter proto)
     {
-        if (a18.GetType() != typeof(global::DriftwoodIsland.Data.GardenData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.GardenData), a18.GetType());
+        if (obj.GetType() != typeof(global::DriftwoodIsland.Data.GardenData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.GardenData), obj.GetType());
         // A level id of 0 is indistinguishable from an absent field on the wire.
-        if (a18.LevelId != (int)0)
+        if (obj.LevelId != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
-            ProtoWriter.WriteInt32(a18.LevelId, proto);
+            ProtoWriter.WriteInt32(obj.LevelId, proto);
         }
-        if (a18.Moves != (int)0)
+        if (obj.Moves != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, proto);
-            ProtoWriter.WriteInt32(a18.Moves, proto);
+            ProtoWriter.WriteInt32(obj.Moves, proto);
         }
-        if (a18.CumulativePoints != (int)0)
+        if (obj.CumulativePoints != 0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, proto);
-            ProtoWriter.WriteInt32(a18.CumulativePoints, proto);
+            ProtoWriter.WriteInt32(obj.CumulativePoints, proto);
         }
-        if (a18.CumulativeMoves != (int)0)
+        if (obj.CumulativeMoves != 0)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, proto);
-            ProtoWriter.WriteInt32(a18.CumulativeMoves, proto);
+            ProtoWriter.WriteInt32(obj.CumulativeMoves, proto);
         }
-        if (a18.BoardState != null)
+        if (obj.BoardState != null)
         {
             ProtoWriter.WriteFieldHeader(10, WireType.String, proto);
-            ProtoWriter.WriteString(a18.BoardState, proto);
+            ProtoWriter.WriteString(obj.BoardState, proto);
         }
-        if (a18.Data != null)
+        if (obj.Data != null)
         {
             ProtoWriter.WriteFieldHeader(11, WireType.String, proto);
-            ProtoWriter.WriteString(a18.Data, proto);
+            ProtoWriter.WriteString(obj.Data, proto);
         }
         // Arrays are written unpacked, with one header per element. Goals {3, 5}, for example,
         // becomes two separate field-20 entries, and element order is preserved.
-        if (a18.Goals != null)
+        if (obj.Goals != null)
         {
-            int[] arr00;
-            int count00;
+            int[] goals;
+            int count;
             // An empty array writes nothing, so it cannot be told apart from a null one on the
             // wire.
-            if ((count00 = (arr00
- = a18.Goals).Length) != 0)
+            if ((count = (goals = obj.Goals).Length) != 0)
             {
-                for (int i00 = 0; i00 < count00; i00++)
+                for (int i = 0; i < count; i++)
                 {
                     // Elements equal to 0 are still written here; only the whole array is skipped
                     // when empty.
                     ProtoWriter.WriteFieldHeader(20, WireType.Variant, proto);
-                    ProtoWriter.WriteInt32(arr00[i00], proto);
+                    ProtoWriter.WriteInt32(goals[i], proto);
                 }
             }
         }
-        if (a18.CurrentPiece != null)
+        if (obj.CurrentPiece != null)
         {
-            int[] arr01;
-            int count01;
-            if ((count01 = (arr01
- = a18.CurrentPiece).Length) != 0)
+            int[] currentPiece;
+            int count;
+            if ((count = (currentPiece = obj.CurrentPiece).Length) != 0)
             {
-                for (int i01 = 0; i01 < count01; i01++)
+                for (int i = 0; i < count; i++)
                 {
                     ProtoWriter.WriteFieldHeader(21, WireType.Variant, proto);
-                    ProtoWriter.WriteInt32(arr01[i01], proto);
+                    ProtoWriter.WriteInt32(currentPiece[i], proto);
                 }
             }
         }
-        if (a18.StoragePiece != null)
+        if (obj.StoragePiece != null)
         {
-            int[] arr02;
-            int count02;
-            if ((count02 = (arr02
- = a18.StoragePiece).Length) != 0)
+            int[] storagePiece;
+            int count;
+            if ((count = (storagePiece = obj.StoragePiece).Length) != 0)
             {
-                for (int i02 = 0; i02 < count02; i02++)
+                for (int i = 0; i < count; i++)
                 {
                     ProtoWriter.WriteFieldHeader(22, WireType.Variant, proto);
-                    ProtoWriter.WriteInt32(arr02[i02], proto);
+                    ProtoWriter.WriteInt32(storagePiece[i], proto);
                 }
             }
         }
         // GroupId is written last, but readers match on field number, so the write order does not
         // constrain the read order.
-        if (a18.GroupId != null)
+        if (obj.GroupId != null)
         {
             ProtoWriter.WriteFieldHeader(30, WireType.String, proto);
-            ProtoWriter.WriteString(a18.GroupId, proto);
+            ProtoWriter.WriteString(obj.GroupId, proto);
         }
     }
 }
