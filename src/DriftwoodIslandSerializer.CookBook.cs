@@ -15,7 +15,6 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.CookBook(), source);
                     var __pool_Recipes = obj.Recipes;
                     if(__pool_Recipes == null) __pool_Recipes = new global::System.Collections.Generic.Dictionary<string,global::DriftwoodIsland.Data.Recipe>();
-                    int index = source.FieldNumber;
                     do
                     {
                         global::System.Collections.Generic.KeyValuePair<string, global::DriftwoodIsland.Data.Recipe> tmp = default(global::System.Collections.Generic.KeyValuePair<string, global::DriftwoodIsland.Data.Recipe>);
@@ -24,7 +23,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                         tmp = Read(value, source);
                         ProtoReader.EndSubItem(valueToken, source);
                         ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<string, global::DriftwoodIsland.Data.Recipe>>)__pool_Recipes).Add(tmp);
-                    } while (source.TryReadFieldHeader(index));
+                    } while (source.TryReadFieldHeader(fieldNumber));
                     if(!object.ReferenceEquals(obj.Recipes, __pool_Recipes)) 
                     {
                         obj.Recipes = __pool_Recipes;
@@ -40,14 +39,13 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                     break;
                 case 4:
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.CookBook(), source);
-                    string s_v1 = source.ReadString();
-                    if(s_v1 != null) obj.Tag = s_v1;
+                    string tag = source.ReadString();
+                    if(tag != null) obj.Tag = tag;
                     break;
                 case 12:
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.CookBook(), source);
                     var __pool_Objects = obj.Objects;
                     if(__pool_Objects == null) __pool_Objects = new global::System.Collections.Generic.Dictionary<string,global::DriftwoodIsland.Data.Base>();
-                    index = source.FieldNumber;
                     do
                     {
                         global::System.Collections.Generic.KeyValuePair<string, global::DriftwoodIsland.Data.Base> tmp = default(global::System.Collections.Generic.KeyValuePair<string, global::DriftwoodIsland.Data.Base>);
@@ -56,7 +54,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                         tmp = Read(value, source);
                         ProtoReader.EndSubItem(valueToken, source);
                         ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<string, global::DriftwoodIsland.Data.Base>>)__pool_Objects).Add(tmp);
-                    } while (source.TryReadFieldHeader(index));
+                    } while (source.TryReadFieldHeader(fieldNumber));
                     if(!object.ReferenceEquals(obj.Objects, __pool_Objects)) 
                     {
                         obj.Objects = __pool_Objects;
@@ -66,7 +64,6 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.CookBook(), source);
                     var __pool_Groups = obj.Groups;
                     if(__pool_Groups == null) __pool_Groups = new global::System.Collections.Generic.Dictionary<string,global::System.Collections.Generic.List<global::DriftwoodIsland.Data.Base>>();
-                    index = source.FieldNumber;
                     do
                     {
                         global::System.Collections.Generic.KeyValuePair<string, global::System.Collections.Generic.List<global::DriftwoodIsland.Data.Base>> tmp = default(global::System.Collections.Generic.KeyValuePair<string, global::System.Collections.Generic.List<global::DriftwoodIsland.Data.Base>>);
@@ -75,7 +72,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                         tmp = Read(value, source);
                         ProtoReader.EndSubItem(valueToken, source);
                         ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<string, global::System.Collections.Generic.List<global::DriftwoodIsland.Data.Base>>>)__pool_Groups).Add(tmp);
-                    } while (source.TryReadFieldHeader(index));
+                    } while (source.TryReadFieldHeader(fieldNumber));
                     if(!object.ReferenceEquals(obj.Groups, __pool_Groups)) 
                     {
                         obj.Groups = __pool_Groups;
@@ -85,7 +82,6 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.CookBook(), source);
                     var __pool_Wants = obj.Wants;
                     if(__pool_Wants == null) __pool_Wants = new global::System.Collections.Generic.Dictionary<int,global::DriftwoodIsland.Data.Want>();
-                    index = source.FieldNumber;
                     do
                     {
                         global::System.Collections.Generic.KeyValuePair<int, global::DriftwoodIsland.Data.Want> tmp = default(global::System.Collections.Generic.KeyValuePair<int, global::DriftwoodIsland.Data.Want>);
@@ -94,7 +90,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                         tmp = Read(value, source);
                         ProtoReader.EndSubItem(valueToken, source);
                         ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, global::DriftwoodIsland.Data.Want>>)__pool_Wants).Add(tmp);
-                    } while (source.TryReadFieldHeader(index));
+                    } while (source.TryReadFieldHeader(fieldNumber));
                     if(!object.ReferenceEquals(obj.Wants, __pool_Wants)) 
                     {
                         obj.Wants = __pool_Wants;
@@ -104,7 +100,6 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.CookBook(), source);
                     var __pool_Triggers = obj.Triggers;
                     if(__pool_Triggers == null) __pool_Triggers = new global::System.Collections.Generic.Dictionary<string,global::System.Collections.Generic.List<int>>();
-                    index = source.FieldNumber;
                     do
                     {
                         global::System.Collections.Generic.KeyValuePair<string, global::System.Collections.Generic.List<int>> tmp = default(global::System.Collections.Generic.KeyValuePair<string, global::System.Collections.Generic.List<int>>);
@@ -113,7 +108,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                         tmp = Read(value, source);
                         ProtoReader.EndSubItem(valueToken, source);
                         ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<string, global::System.Collections.Generic.List<int>>>)__pool_Triggers).Add(tmp);
-                    } while (source.TryReadFieldHeader(index));
+                    } while (source.TryReadFieldHeader(fieldNumber));
                     if(!object.ReferenceEquals(obj.Triggers, __pool_Triggers)) 
                     {
                         obj.Triggers = __pool_Triggers;
@@ -123,7 +118,6 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.CookBook(), source);
                     var __pool_ShopItems = obj.ShopItems;
                     if(__pool_ShopItems == null) __pool_ShopItems = new global::System.Collections.Generic.Dictionary<string,global::DriftwoodIsland.Data.ShopItem>();
-                    index = source.FieldNumber;
                     do
                     {
                         global::System.Collections.Generic.KeyValuePair<string, global::DriftwoodIsland.Data.ShopItem> tmp = default(global::System.Collections.Generic.KeyValuePair<string, global::DriftwoodIsland.Data.ShopItem>);
@@ -132,7 +126,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                         tmp = Read(value, source);
                         ProtoReader.EndSubItem(valueToken, source);
                         ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<string, global::DriftwoodIsland.Data.ShopItem>>)__pool_ShopItems).Add(tmp);
-                    } while (source.TryReadFieldHeader(index));
+                    } while (source.TryReadFieldHeader(fieldNumber));
                     if(!object.ReferenceEquals(obj.ShopItems, __pool_ShopItems)) 
                     {
                         obj.ShopItems = __pool_ShopItems;
@@ -142,7 +136,6 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.CookBook(), source);
                     var __pool_ReverseTriggers = obj.ReverseTriggers;
                     if(__pool_ReverseTriggers == null) __pool_ReverseTriggers = new global::System.Collections.Generic.Dictionary<int,global::System.Collections.Generic.List<string>>();
-                    index = source.FieldNumber;
                     do
                     {
                         global::System.Collections.Generic.KeyValuePair<int, global::System.Collections.Generic.List<string>> tmp = default(global::System.Collections.Generic.KeyValuePair<int, global::System.Collections.Generic.List<string>>);
@@ -151,7 +144,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                         tmp = Read(value, source);
                         ProtoReader.EndSubItem(valueToken, source);
                         ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, global::System.Collections.Generic.List<string>>>)__pool_ReverseTriggers).Add(tmp);
-                    } while (source.TryReadFieldHeader(index));
+                    } while (source.TryReadFieldHeader(fieldNumber));
                     if(!object.ReferenceEquals(obj.ReverseTriggers, __pool_ReverseTriggers)) 
                     {
                         obj.ReverseTriggers = __pool_ReverseTriggers;
@@ -159,23 +152,23 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                     break;
                 case 20:
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.CookBook(), source);
-                    object obj_v1 = BclHelpers.ReadNetObject(obj.Map, source, 53, typeof(global::DriftwoodIsland.Data.Map), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
-                    if(obj_v1 != null) obj.Map = (global::DriftwoodIsland.Data.Map)obj_v1;
+                    object map = BclHelpers.ReadNetObject(obj.Map, source, 53, typeof(global::DriftwoodIsland.Data.Map), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+                    if(map != null) obj.Map = (global::DriftwoodIsland.Data.Map)map;
                     break;
                 case 21:
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.CookBook(), source);
-                    object obj_v2 = BclHelpers.ReadNetObject(obj.Camp, source, 53, typeof(global::DriftwoodIsland.Data.Camp), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
-                    if(obj_v2 != null) obj.Camp = (global::DriftwoodIsland.Data.Camp)obj_v2;
+                    object camp = BclHelpers.ReadNetObject(obj.Camp, source, 53, typeof(global::DriftwoodIsland.Data.Camp), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+                    if(camp != null) obj.Camp = (global::DriftwoodIsland.Data.Camp)camp;
                     break;
                 case 22:
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.CookBook(), source);
-                    string s_v2 = source.ReadString();
-                    if(s_v2 != null) obj.Init = s_v2;
+                    string init = source.ReadString();
+                    if(init != null) obj.Init = init;
                     break;
                 case 23:
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.CookBook(), source);
-                    object obj_v3 = BclHelpers.ReadNetObject(obj.VersionOverride, source, 77, typeof(global::DriftwoodIsland.Data.VersionOverride), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
-                    if(obj_v3 != null) obj.VersionOverride = (global::DriftwoodIsland.Data.VersionOverride)obj_v3;
+                    object versionOverride = BclHelpers.ReadNetObject(obj.VersionOverride, source, 77, typeof(global::DriftwoodIsland.Data.VersionOverride), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+                    if(versionOverride != null) obj.VersionOverride = (global::DriftwoodIsland.Data.VersionOverride)versionOverride;
                     break;
                 default:
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.CookBook(), source);
@@ -253,38 +246,34 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
             {
                 case 1:
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.DescriptionInfo(), source);
-                    string s_v1 = source.ReadString();
-                    if(s_v1 != null) obj.Title = s_v1;
+                    string title = source.ReadString();
+                    if(title != null) obj.Title = title;
                     break;
                 case 2:
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.DescriptionInfo(), source);
-                    string s_v2 = source.ReadString();
-                    if(s_v2 != null) obj.Description = s_v2;
+                    string description = source.ReadString();
+                    if(description != null) obj.Description = description;
                     break;
                 case 3:
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.DescriptionInfo(), source);
-                    string s_v3 = source.ReadString();
-                    if(s_v3 != null) obj.Subtitle = s_v3;
+                    string subtitle = source.ReadString();
+                    if(subtitle != null) obj.Subtitle = subtitle;
                     break;
                 case 4:
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.DescriptionInfo(), source);
-                    bool b_v1 = source.ReadBoolean();
-                    obj.IsTip = b_v1;
+                    obj.IsTip = source.ReadBoolean();
                     break;
                 case 11:
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.DescriptionInfo(), source);
-                    int i_v1 = source.ReadInt32();
-                    obj.TitleId = i_v1;
+                    obj.TitleId = source.ReadInt32();
                     break;
                 case 12:
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.DescriptionInfo(), source);
-                    int i_v2 = source.ReadInt32();
-                    obj.DescriptionId = i_v2;
+                    obj.DescriptionId = source.ReadInt32();
                     break;
                 case 13:
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.DescriptionInfo(), source);
-                    int i_v3 = source.ReadInt32();
-                    obj.SubtitleId = i_v3;
+                    obj.SubtitleId = source.ReadInt32();
                     break;
                 default:
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.DescriptionInfo(), source);
@@ -325,13 +314,13 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
             {
                 case 1:
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.IconInfo(), source);
-                    string s_v1 = source.ReadString();
-                    if(s_v1 != null) obj.IconId = s_v1;
+                    string iconId = source.ReadString();
+                    if(iconId != null) obj.IconId = iconId;
                     break;
                 case 2:
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.IconInfo(), source);
-                    string s_v2 = source.ReadString();
-                    if(s_v2 != null) obj.GroupIconId = s_v2;
+                    string groupIconId = source.ReadString();
+                    if(groupIconId != null) obj.GroupIconId = groupIconId;
                     break;
                 default:
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.IconInfo(), source);
@@ -393,28 +382,28 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
             {
                 case 1:
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.LookInfo(), source);
-                    string s_v1 = source.ReadString();
-                    if(s_v1 != null) obj.BodyIconId = s_v1;
+                    string bodyIconId = source.ReadString();
+                    if(bodyIconId != null) obj.BodyIconId = bodyIconId;
                     break;
                 case 2:
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.LookInfo(), source);
-                    string s_v2 = source.ReadString();
-                    if(s_v2 != null) obj.HeadIconId = s_v2;
+                    string headIconId = source.ReadString();
+                    if(headIconId != null) obj.HeadIconId = headIconId;
                     break;
                 case 3:
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.LookInfo(), source);
-                    string s_v3 = source.ReadString();
-                    if(s_v3 != null) obj.HairIconId = s_v3;
+                    string hairIconId = source.ReadString();
+                    if(hairIconId != null) obj.HairIconId = hairIconId;
                     break;
                 case 4:
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.LookInfo(), source);
-                    string s_v4 = source.ReadString();
-                    if(s_v4 != null) obj.ArmNotEquipedIconId = s_v4;
+                    string armNotEquipedIconId = source.ReadString();
+                    if(armNotEquipedIconId != null) obj.ArmNotEquipedIconId = armNotEquipedIconId;
                     break;
                 case 5:
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.LookInfo(), source);
-                    string s_v5 = source.ReadString();
-                    if(s_v5 != null) obj.ArmEquipedIconId = s_v5;
+                    string armEquipedIconId = source.ReadString();
+                    if(armEquipedIconId != null) obj.ArmEquipedIconId = armEquipedIconId;
                     break;
                 default:
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.LookInfo(), source);
@@ -469,23 +458,19 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
             {
                 case 1:
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.Duration(), source);
-                    int i_v1 = source.ReadInt32();
-                    obj.Days = i_v1;
+                    obj.Days = source.ReadInt32();
                     break;
                 case 2:
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.Duration(), source);
-                    int i_v2 = source.ReadInt32();
-                    obj.Hours = i_v2;
+                    obj.Hours = source.ReadInt32();
                     break;
                 case 3:
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.Duration(), source);
-                    int i_v3 = source.ReadInt32();
-                    obj.Minutes = i_v3;
+                    obj.Minutes = source.ReadInt32();
                     break;
                 case 4:
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.Duration(), source);
-                    int i_v4 = source.ReadInt32();
-                    obj.Seconds = i_v4;
+                    obj.Seconds = source.ReadInt32();
                     break;
                 default:
                     if(obj == null) ProtoReader.NoteObject(obj = new global::DriftwoodIsland.Data.Duration(), source);
