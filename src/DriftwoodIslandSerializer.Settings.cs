@@ -17,13 +17,13 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
         switch (value)
         {
             case global::DriftwoodIsland.Data.AssignmentState.Wonky:
-                ProtoWriter.WriteInt32((int)0, proto);
+                ProtoWriter.WriteInt32(0, proto);
                 break;
             case global::DriftwoodIsland.Data.AssignmentState.External:
-                ProtoWriter.WriteInt32((int)1, proto);
+                ProtoWriter.WriteInt32(1, proto);
                 break;
             case global::DriftwoodIsland.Data.AssignmentState.Completable:
-                ProtoWriter.WriteInt32((int)2, proto);
+                ProtoWriter.WriteInt32(2, proto);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(proto, value);
@@ -38,16 +38,16 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
     /// </summary>
     private static global::DriftwoodIsland.Data.AssignmentState Read(global::DriftwoodIsland.Data.AssignmentState value, ProtoReader proto)
     {
-        global::DriftwoodIsland.Data.AssignmentState r00 = default(global::DriftwoodIsland.Data.AssignmentState);
+        global::DriftwoodIsland.Data.AssignmentState result = default(global::DriftwoodIsland.Data.AssignmentState);
         int num = proto.ReadInt32();
         switch (num)
         {
-            case (int)0: r00 = global::DriftwoodIsland.Data.AssignmentState.Wonky; break;
-            case (int)1: r00 = global::DriftwoodIsland.Data.AssignmentState.External; break;
-            case (int)2: r00 = global::DriftwoodIsland.Data.AssignmentState.Completable; break;
+            case 0: result = global::DriftwoodIsland.Data.AssignmentState.Wonky; break;
+            case 1: result = global::DriftwoodIsland.Data.AssignmentState.External; break;
+            case 2: result = global::DriftwoodIsland.Data.AssignmentState.Completable; break;
             default: proto.ThrowEnumException(typeof(global::DriftwoodIsland.Data.AssignmentState), num); break;
         }
-        return r00;
+        return result;
     }
 
     /// <summary>
@@ -59,10 +59,10 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
         switch (value)
         {
             case global::DriftwoodIsland.Data.AssignmentType.Read:
-                ProtoWriter.WriteInt32((int)0, proto);
+                ProtoWriter.WriteInt32(0, proto);
                 break;
             case global::DriftwoodIsland.Data.AssignmentType.Write:
-                ProtoWriter.WriteInt32((int)1, proto);
+                ProtoWriter.WriteInt32(1, proto);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(proto, value);
@@ -75,15 +75,15 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
     /// </summary>
     private static global::DriftwoodIsland.Data.AssignmentType Read(global::DriftwoodIsland.Data.AssignmentType value, ProtoReader proto)
     {
-        global::DriftwoodIsland.Data.AssignmentType r01 = default(global::DriftwoodIsland.Data.AssignmentType);
+        global::DriftwoodIsland.Data.AssignmentType result = default(global::DriftwoodIsland.Data.AssignmentType);
         int num = proto.ReadInt32();
         switch (num)
         {
-            case (int)0: r01 = global::DriftwoodIsland.Data.AssignmentType.Read; break;
-            case (int)1: r01 = global::DriftwoodIsland.Data.AssignmentType.Write; break;
+            case 0: result = global::DriftwoodIsland.Data.AssignmentType.Read; break;
+            case 1: result = global::DriftwoodIsland.Data.AssignmentType.Write; break;
             default: proto.ThrowEnumException(typeof(global::DriftwoodIsland.Data.AssignmentType), num); break;
         }
-        return r01;
+        return result;
     }
 
     /// <summary>
@@ -96,25 +96,25 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
         switch (value)
         {
             case global::DriftwoodIsland.Data.ShopItemType.PieceConstant:
-                ProtoWriter.WriteInt32((int)0, proto);
+                ProtoWriter.WriteInt32(0, proto);
                 break;
             case global::DriftwoodIsland.Data.ShopItemType.PiecePermanent:
-                ProtoWriter.WriteInt32((int)1, proto);
+                ProtoWriter.WriteInt32(1, proto);
                 break;
             case global::DriftwoodIsland.Data.ShopItemType.PieceBan:
-                ProtoWriter.WriteInt32((int)2, proto);
+                ProtoWriter.WriteInt32(2, proto);
                 break;
             case global::DriftwoodIsland.Data.ShopItemType.EnergyMove:
-                ProtoWriter.WriteInt32((int)3, proto);
+                ProtoWriter.WriteInt32(3, proto);
                 break;
             case global::DriftwoodIsland.Data.ShopItemType.EnergyJuice:
-                ProtoWriter.WriteInt32((int)4, proto);
+                ProtoWriter.WriteInt32(4, proto);
                 break;
             case global::DriftwoodIsland.Data.ShopItemType.EnergyPoint:
-                ProtoWriter.WriteInt32((int)5, proto);
+                ProtoWriter.WriteInt32(5, proto);
                 break;
             case global::DriftwoodIsland.Data.ShopItemType.EnergyCymax:
-                ProtoWriter.WriteInt32((int)6, proto);
+                ProtoWriter.WriteInt32(6, proto);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(proto, value);
@@ -124,20 +124,20 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 
     private static global::DriftwoodIsland.Data.ShopItemType Read(global::DriftwoodIsland.Data.ShopItemType value, ProtoReader proto)
     {
-        global::DriftwoodIsland.Data.ShopItemType r02 = default(global::DriftwoodIsland.Data.ShopItemType);
+        global::DriftwoodIsland.Data.ShopItemType result = default(global::DriftwoodIsland.Data.ShopItemType);
         int num = proto.ReadInt32();
         switch (num)
         {
-            case (int)0: r02 = global::DriftwoodIsland.Data.ShopItemType.PieceConstant; break;
-            case (int)1: r02 = global::DriftwoodIsland.Data.ShopItemType.PiecePermanent; break;
-            case (int)2: r02 = global::DriftwoodIsland.Data.ShopItemType.PieceBan; break;
-            case (int)3: r02 = global::DriftwoodIsland.Data.ShopItemType.EnergyMove; break;
-            case (int)4: r02 = global::DriftwoodIsland.Data.ShopItemType.EnergyJuice; break;
-            case (int)5: r02 = global::DriftwoodIsland.Data.ShopItemType.EnergyPoint; break;
-            case (int)6: r02 = global::DriftwoodIsland.Data.ShopItemType.EnergyCymax; break;
+            case 0: result = global::DriftwoodIsland.Data.ShopItemType.PieceConstant; break;
+            case 1: result = global::DriftwoodIsland.Data.ShopItemType.PiecePermanent; break;
+            case 2: result = global::DriftwoodIsland.Data.ShopItemType.PieceBan; break;
+            case 3: result = global::DriftwoodIsland.Data.ShopItemType.EnergyMove; break;
+            case 4: result = global::DriftwoodIsland.Data.ShopItemType.EnergyJuice; break;
+            case 5: result = global::DriftwoodIsland.Data.ShopItemType.EnergyPoint; break;
+            case 6: result = global::DriftwoodIsland.Data.ShopItemType.EnergyCymax; break;
             default: proto.ThrowEnumException(typeof(global::DriftwoodIsland.Data.ShopItemType), num); break;
         }
-        return r02;
+        return result;
     }
 
     /// <summary>
@@ -159,25 +159,25 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                 // This case cannot be reached under the guard above. It is kept so the switch
                 // mirrors the standalone enum writer.
                 case global::DriftwoodIsland.Data.ShopItemType.PieceConstant:
-                    ProtoWriter.WriteInt32((int)0, proto);
+                    ProtoWriter.WriteInt32(0, proto);
                     break;
                 case global::DriftwoodIsland.Data.ShopItemType.PiecePermanent:
-                    ProtoWriter.WriteInt32((int)1, proto);
+                    ProtoWriter.WriteInt32(1, proto);
                     break;
                 case global::DriftwoodIsland.Data.ShopItemType.PieceBan:
-                    ProtoWriter.WriteInt32((int)2, proto);
+                    ProtoWriter.WriteInt32(2, proto);
                     break;
                 case global::DriftwoodIsland.Data.ShopItemType.EnergyMove:
-                    ProtoWriter.WriteInt32((int)3, proto);
+                    ProtoWriter.WriteInt32(3, proto);
                     break;
                 case global::DriftwoodIsland.Data.ShopItemType.EnergyJuice:
-                    ProtoWriter.WriteInt32((int)4, proto);
+                    ProtoWriter.WriteInt32(4, proto);
                     break;
                 case global::DriftwoodIsland.Data.ShopItemType.EnergyPoint:
-                    ProtoWriter.WriteInt32((int)5, proto);
+                    ProtoWriter.WriteInt32(5, proto);
                     break;
                 case global::DriftwoodIsland.Data.ShopItemType.EnergyCymax:
-                    ProtoWriter.WriteInt32((int)6, proto);
+                    ProtoWriter.WriteInt32(6, proto);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(proto, type);
@@ -251,55 +251,55 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
         switch (value)
         {
             case global::DriftwoodIsland.Data.BuildCategory.Special:
-                ProtoWriter.WriteInt32((int)0, proto);
+                ProtoWriter.WriteInt32(0, proto);
                 break;
             case global::DriftwoodIsland.Data.BuildCategory.Garden:
-                ProtoWriter.WriteInt32((int)1, proto);
+                ProtoWriter.WriteInt32(1, proto);
                 break;
             case global::DriftwoodIsland.Data.BuildCategory.Decoration:
-                ProtoWriter.WriteInt32((int)2, proto);
+                ProtoWriter.WriteInt32(2, proto);
                 break;
             case global::DriftwoodIsland.Data.BuildCategory.Beds:
-                ProtoWriter.WriteInt32((int)3, proto);
+                ProtoWriter.WriteInt32(3, proto);
                 break;
             case global::DriftwoodIsland.Data.BuildCategory.Chairs:
-                ProtoWriter.WriteInt32((int)4, proto);
+                ProtoWriter.WriteInt32(4, proto);
                 break;
             case global::DriftwoodIsland.Data.BuildCategory.Seating:
-                ProtoWriter.WriteInt32((int)5, proto);
+                ProtoWriter.WriteInt32(5, proto);
                 break;
             case global::DriftwoodIsland.Data.BuildCategory.Storage:
-                ProtoWriter.WriteInt32((int)6, proto);
+                ProtoWriter.WriteInt32(6, proto);
                 break;
             case global::DriftwoodIsland.Data.BuildCategory.StyleFurniture:
-                ProtoWriter.WriteInt32((int)7, proto);
+                ProtoWriter.WriteInt32(7, proto);
                 break;
             case global::DriftwoodIsland.Data.BuildCategory.DryingRack:
-                ProtoWriter.WriteInt32((int)8, proto);
+                ProtoWriter.WriteInt32(8, proto);
                 break;
             case global::DriftwoodIsland.Data.BuildCategory.Cooking:
-                ProtoWriter.WriteInt32((int)9, proto);
+                ProtoWriter.WriteInt32(9, proto);
                 break;
             case global::DriftwoodIsland.Data.BuildCategory.Brewing:
-                ProtoWriter.WriteInt32((int)10, proto);
+                ProtoWriter.WriteInt32(10, proto);
                 break;
             case global::DriftwoodIsland.Data.BuildCategory.Drying:
-                ProtoWriter.WriteInt32((int)11, proto);
+                ProtoWriter.WriteInt32(11, proto);
                 break;
             case global::DriftwoodIsland.Data.BuildCategory.Crafting:
-                ProtoWriter.WriteInt32((int)12, proto);
+                ProtoWriter.WriteInt32(12, proto);
                 break;
             case global::DriftwoodIsland.Data.BuildCategory.Platform:
-                ProtoWriter.WriteInt32((int)13, proto);
+                ProtoWriter.WriteInt32(13, proto);
                 break;
             case global::DriftwoodIsland.Data.BuildCategory.Recycling:
-                ProtoWriter.WriteInt32((int)14, proto);
+                ProtoWriter.WriteInt32(14, proto);
                 break;
             case global::DriftwoodIsland.Data.BuildCategory.Explore:
-                ProtoWriter.WriteInt32((int)15, proto);
+                ProtoWriter.WriteInt32(15, proto);
                 break;
             case global::DriftwoodIsland.Data.BuildCategory.Potion:
-                ProtoWriter.WriteInt32((int)16, proto);
+                ProtoWriter.WriteInt32(16, proto);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(proto, value);
@@ -309,30 +309,30 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 
     private static global::DriftwoodIsland.Data.BuildCategory Read(global::DriftwoodIsland.Data.BuildCategory value, ProtoReader proto)
     {
-        global::DriftwoodIsland.Data.BuildCategory r10 = default(global::DriftwoodIsland.Data.BuildCategory);
+        global::DriftwoodIsland.Data.BuildCategory result = default(global::DriftwoodIsland.Data.BuildCategory);
         int num = proto.ReadInt32();
         switch (num)
         {
-            case (int)0: r10 = global::DriftwoodIsland.Data.BuildCategory.Special; break;
-            case (int)1: r10 = global::DriftwoodIsland.Data.BuildCategory.Garden; break;
-            case (int)2: r10 = global::DriftwoodIsland.Data.BuildCategory.Decoration; break;
-            case (int)3: r10 = global::DriftwoodIsland.Data.BuildCategory.Beds; break;
-            case (int)4: r10 = global::DriftwoodIsland.Data.BuildCategory.Chairs; break;
-            case (int)5: r10 = global::DriftwoodIsland.Data.BuildCategory.Seating; break;
-            case (int)6: r10 = global::DriftwoodIsland.Data.BuildCategory.Storage; break;
-            case (int)7: r10 = global::DriftwoodIsland.Data.BuildCategory.StyleFurniture; break;
-            case (int)8: r10 = global::DriftwoodIsland.Data.BuildCategory.DryingRack; break;
-            case (int)9: r10 = global::DriftwoodIsland.Data.BuildCategory.Cooking; break;
-            case (int)10: r10 = global::DriftwoodIsland.Data.BuildCategory.Brewing; break;
-            case (int)11: r10 = global::DriftwoodIsland.Data.BuildCategory.Drying; break;
-            case (int)12: r10 = global::DriftwoodIsland.Data.BuildCategory.Crafting; break;
-            case (int)13: r10 = global::DriftwoodIsland.Data.BuildCategory.Platform; break;
-            case (int)14: r10 = global::DriftwoodIsland.Data.BuildCategory.Recycling; break;
-            case (int)15: r10 = global::DriftwoodIsland.Data.BuildCategory.Explore; break;
-            case (int)16: r10 = global::DriftwoodIsland.Data.BuildCategory.Potion; break;
+            case 0: result = global::DriftwoodIsland.Data.BuildCategory.Special; break;
+            case 1: result = global::DriftwoodIsland.Data.BuildCategory.Garden; break;
+            case 2: result = global::DriftwoodIsland.Data.BuildCategory.Decoration; break;
+            case 3: result = global::DriftwoodIsland.Data.BuildCategory.Beds; break;
+            case 4: result = global::DriftwoodIsland.Data.BuildCategory.Chairs; break;
+            case 5: result = global::DriftwoodIsland.Data.BuildCategory.Seating; break;
+            case 6: result = global::DriftwoodIsland.Data.BuildCategory.Storage; break;
+            case 7: result = global::DriftwoodIsland.Data.BuildCategory.StyleFurniture; break;
+            case 8: result = global::DriftwoodIsland.Data.BuildCategory.DryingRack; break;
+            case 9: result = global::DriftwoodIsland.Data.BuildCategory.Cooking; break;
+            case 10: result = global::DriftwoodIsland.Data.BuildCategory.Brewing; break;
+            case 11: result = global::DriftwoodIsland.Data.BuildCategory.Drying; break;
+            case 12: result = global::DriftwoodIsland.Data.BuildCategory.Crafting; break;
+            case 13: result = global::DriftwoodIsland.Data.BuildCategory.Platform; break;
+            case 14: result = global::DriftwoodIsland.Data.BuildCategory.Recycling; break;
+            case 15: result = global::DriftwoodIsland.Data.BuildCategory.Explore; break;
+            case 16: result = global::DriftwoodIsland.Data.BuildCategory.Potion; break;
             default: proto.ThrowEnumException(typeof(global::DriftwoodIsland.Data.BuildCategory), num); break;
         }
-        return r10;
+        return result;
     }
 
     /// <summary>
@@ -471,7 +471,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
             ProtoWriter.WriteSingle(obj.Counter, proto);
         }
         // Only true is written; false is the implied value when field 3 is absent.
-        if (obj.RewardClaimed != false)
+        if (obj.RewardClaimed)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, proto);
             ProtoWriter.WriteBoolean(obj.RewardClaimed, proto);
