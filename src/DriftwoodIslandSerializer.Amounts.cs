@@ -45,9 +45,9 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 			case 1:
 				if((((object) (a)) == null))
 				{
-					global::DriftwoodIsland.Data.Skill PA_0 = new global::DriftwoodIsland.Data.Skill();
-					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
-					a = PA_0;
+					global::DriftwoodIsland.Data.Skill created = new global::DriftwoodIsland.Data.Skill();
+					ProtoBuf.ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				int key = b.ReadInt32();
 				switch(key) {
@@ -77,27 +77,27 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 			case 3:
 				if((((object) (a)) == null))
 				{
-					global::DriftwoodIsland.Data.Skill PA_0 = new global::DriftwoodIsland.Data.Skill();
-					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
-					a = PA_0;
+					global::DriftwoodIsland.Data.Skill created = new global::DriftwoodIsland.Data.Skill();
+					ProtoBuf.ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				((global::DriftwoodIsland.Data.Skill) a).IsHidden = ((bool) (b.ReadBoolean()));
 				break;
 			default:
 				if((((object) (a)) == null))
 				{
-					global::DriftwoodIsland.Data.Skill PA_0 = new global::DriftwoodIsland.Data.Skill();
-					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
-					a = PA_0;
+					global::DriftwoodIsland.Data.Skill created = new global::DriftwoodIsland.Data.Skill();
+					ProtoBuf.ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				b.SkipField();
 				break;
 			}
 		if((((object) (a)) == null))
 		{
-			global::DriftwoodIsland.Data.Skill PA_0 = new global::DriftwoodIsland.Data.Skill();
-			ProtoBuf.ProtoReader.NoteObject(PA_0, b);
-			a = PA_0;
+			global::DriftwoodIsland.Data.Skill created = new global::DriftwoodIsland.Data.Skill();
+			ProtoBuf.ProtoReader.NoteObject(created, b);
+			a = created;
 		}
 		return (global::DriftwoodIsland.Data.Skill) a;
 	}
@@ -420,9 +420,9 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 			case 1:
 				if((((object) (a)) == null))
 				{
-					global::DriftwoodIsland.Data.Assignment PA_0 = new global::DriftwoodIsland.Data.Assignment();
-					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
-					a = PA_0;
+					global::DriftwoodIsland.Data.Assignment created = new global::DriftwoodIsland.Data.Assignment();
+					ProtoBuf.ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				int key = b.ReadInt32();
 				switch(key) {
@@ -443,27 +443,27 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 			case 2:
 				if((((object) (a)) == null))
 				{
-					global::DriftwoodIsland.Data.Assignment PA_0 = new global::DriftwoodIsland.Data.Assignment();
-					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
-					a = PA_0;
+					global::DriftwoodIsland.Data.Assignment created = new global::DriftwoodIsland.Data.Assignment();
+					ProtoBuf.ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				((global::DriftwoodIsland.Data.Assignment) a).Start = ((System.DateTime) (ProtoBuf.BclHelpers.ReadDateTime(b)));
 				break;
 			case 3:
 				if((((object) (a)) == null))
 				{
-					global::DriftwoodIsland.Data.Assignment PA_0 = new global::DriftwoodIsland.Data.Assignment();
-					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
-					a = PA_0;
+					global::DriftwoodIsland.Data.Assignment created = new global::DriftwoodIsland.Data.Assignment();
+					ProtoBuf.ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				((global::DriftwoodIsland.Data.Assignment) a).End = ((System.DateTime) (ProtoBuf.BclHelpers.ReadDateTime(b)));
 				break;
 			case 10:
 				if((((object) (a)) == null))
 				{
-					global::DriftwoodIsland.Data.Assignment PA_0 = new global::DriftwoodIsland.Data.Assignment();
-					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
-					a = PA_0;
+					global::DriftwoodIsland.Data.Assignment created = new global::DriftwoodIsland.Data.Assignment();
+					ProtoBuf.ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				{
 					global::DriftwoodIsland.Data.Location location = (global::DriftwoodIsland.Data.Location) ProtoBuf.BclHelpers.ReadNetObject(a.Location, b, -1, null, ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor | ProtoBuf.BclHelpers.NetObjectOptions.DynamicType | ProtoBuf.BclHelpers.NetObjectOptions.AsReference);
@@ -476,9 +476,9 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 			case 11:
 				if((((object) (a)) == null))
 				{
-					global::DriftwoodIsland.Data.Assignment PA_0 = new global::DriftwoodIsland.Data.Assignment();
-					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
-					a = PA_0;
+					global::DriftwoodIsland.Data.Assignment created = new global::DriftwoodIsland.Data.Assignment();
+					ProtoBuf.ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				List<global::DriftwoodIsland.Data.Person> oldLst = ((global::DriftwoodIsland.Data.Assignment) a).People;
 				List<global::DriftwoodIsland.Data.Person> newLst = oldLst;
@@ -486,13 +486,11 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 				{
 					oldLst = new List<global::DriftwoodIsland.Data.Person>();
 				}
-				int num;
-				num = b.FieldNumber;
 				do
 				{
 					oldLst.Add(((global::DriftwoodIsland.Data.Person) (ProtoBuf.BclHelpers.ReadNetObject(((global::DriftwoodIsland.Data.Person) (null)), b, 53, typeof(global::DriftwoodIsland.Data.Person), ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor | ProtoBuf.BclHelpers.NetObjectOptions.AsReference))));
 				}
-				while (b.TryReadFieldHeader(((int) (num))));
+				while (b.TryReadFieldHeader(field));
 				newLst = (((object) oldLst) == ((object) newLst)) ? null : oldLst;
 				if((((object) (newLst)) != null))
 				{
@@ -502,12 +500,12 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 			case 20:
 				if((((object) (a)) == null))
 				{
-					global::DriftwoodIsland.Data.Assignment PA_0 = new global::DriftwoodIsland.Data.Assignment();
-					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
-					a = PA_0;
+					global::DriftwoodIsland.Data.Assignment created = new global::DriftwoodIsland.Data.Assignment();
+					ProtoBuf.ProtoReader.NoteObject(created, b);
+					a = created;
 				}
-				int key_0 = b.ReadInt32();
-				switch(key_0) {
+				int typeNumber = b.ReadInt32();
+				switch(typeNumber) {
 				case 0:
 					a.Type = global::DriftwoodIsland.Data.AssignmentType.Read;
 					break;
@@ -515,25 +513,25 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 					a.Type = global::DriftwoodIsland.Data.AssignmentType.Write;
 					break;
 				default:
-					b.ThrowEnumException(typeof(global::DriftwoodIsland.Data.AssignmentType), key_0);
+					b.ThrowEnumException(typeof(global::DriftwoodIsland.Data.AssignmentType), typeNumber);
 					break;
 				}
 				break;
 			case 30:
 				if((((object) (a)) == null))
 				{
-					global::DriftwoodIsland.Data.Assignment PA_0 = new global::DriftwoodIsland.Data.Assignment();
-					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
-					a = PA_0;
+					global::DriftwoodIsland.Data.Assignment created = new global::DriftwoodIsland.Data.Assignment();
+					ProtoBuf.ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				((global::DriftwoodIsland.Data.Assignment) a).Progress = ((double) (b.ReadDouble()));
 				break;
 			case 40:
 				if((((object) (a)) == null))
 				{
-					global::DriftwoodIsland.Data.Assignment PA_0 = new global::DriftwoodIsland.Data.Assignment();
-					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
-					a = PA_0;
+					global::DriftwoodIsland.Data.Assignment created = new global::DriftwoodIsland.Data.Assignment();
+					ProtoBuf.ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				System.Collections.Generic.Dictionary<global::DriftwoodIsland.Data.Person, System.DateTime> oldDic = ((global::DriftwoodIsland.Data.Assignment) a).TimeStamps;
 				System.Collections.Generic.Dictionary<global::DriftwoodIsland.Data.Person, System.DateTime> newDic = oldDic;
@@ -541,8 +539,6 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 				{
 					oldDic = new System.Collections.Generic.Dictionary<global::DriftwoodIsland.Data.Person, System.DateTime>();
 				}
-				int num_0;
-				num_0 = b.FieldNumber;
 				do
 				{
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
@@ -550,7 +546,7 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.EndSubItem(token, b);
 					((System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<global::DriftwoodIsland.Data.Person, System.DateTime>>) oldDic).Add(pair);
 				}
-				while (b.TryReadFieldHeader(((int) (num_0))));
+				while (b.TryReadFieldHeader(field));
 				newDic = (((object) oldDic) == ((object) newDic)) ? null : oldDic;
 				if((((object) (newDic)) != null))
 				{
@@ -560,18 +556,18 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 			default:
 				if((((object) (a)) == null))
 				{
-					global::DriftwoodIsland.Data.Assignment PA_0 = new global::DriftwoodIsland.Data.Assignment();
-					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
-					a = PA_0;
+					global::DriftwoodIsland.Data.Assignment created = new global::DriftwoodIsland.Data.Assignment();
+					ProtoBuf.ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				b.SkipField();
 				break;
 			}
 		if((((object) (a)) == null))
 		{
-			global::DriftwoodIsland.Data.Assignment PA_0 = new global::DriftwoodIsland.Data.Assignment();
-			ProtoBuf.ProtoReader.NoteObject(PA_0, b);
-			a = PA_0;
+			global::DriftwoodIsland.Data.Assignment created = new global::DriftwoodIsland.Data.Assignment();
+			ProtoBuf.ProtoReader.NoteObject(created, b);
+			a = created;
 		}
 		return (global::DriftwoodIsland.Data.Assignment) a;
 	}
@@ -605,45 +601,45 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 			case 1:
 				if((((object) (a)) == null))
 				{
-					global::DriftwoodIsland.Data.Lock PA_0 = ((global::DriftwoodIsland.Data.Lock) (ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::DriftwoodIsland.Data.Lock))));
-					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
-					a = PA_0;
+					global::DriftwoodIsland.Data.Lock created = ((global::DriftwoodIsland.Data.Lock) (ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::DriftwoodIsland.Data.Lock))));
+					ProtoBuf.ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				((global::DriftwoodIsland.Data.Lock) a).State = ((bool) (b.ReadBoolean()));
 				break;
 			case 2:
 				if((((object) (a)) == null))
 				{
-					global::DriftwoodIsland.Data.Lock PA_0 = ((global::DriftwoodIsland.Data.Lock) (ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::DriftwoodIsland.Data.Lock))));
-					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
-					a = PA_0;
+					global::DriftwoodIsland.Data.Lock created = ((global::DriftwoodIsland.Data.Lock) (ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::DriftwoodIsland.Data.Lock))));
+					ProtoBuf.ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				((global::DriftwoodIsland.Data.Lock) a).Count = ((float) (b.ReadSingle()));
 				break;
 			case 3:
 				if((((object) (a)) == null))
 				{
-					global::DriftwoodIsland.Data.Lock PA_0 = ((global::DriftwoodIsland.Data.Lock) (ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::DriftwoodIsland.Data.Lock))));
-					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
-					a = PA_0;
+					global::DriftwoodIsland.Data.Lock created = ((global::DriftwoodIsland.Data.Lock) (ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::DriftwoodIsland.Data.Lock))));
+					ProtoBuf.ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				((global::DriftwoodIsland.Data.Lock) a).Blacklisted = ((bool) (b.ReadBoolean()));
 				break;
 			default:
 				if((((object) (a)) == null))
 				{
-					global::DriftwoodIsland.Data.Lock PA_0 = ((global::DriftwoodIsland.Data.Lock) (ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::DriftwoodIsland.Data.Lock))));
-					ProtoBuf.ProtoReader.NoteObject(PA_0, b);
-					a = PA_0;
+					global::DriftwoodIsland.Data.Lock created = ((global::DriftwoodIsland.Data.Lock) (ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::DriftwoodIsland.Data.Lock))));
+					ProtoBuf.ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				b.SkipField();
 				break;
 			}
 		if((((object) (a)) == null))
 		{
-			global::DriftwoodIsland.Data.Lock PA_0 = ((global::DriftwoodIsland.Data.Lock) (ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::DriftwoodIsland.Data.Lock))));
-			ProtoBuf.ProtoReader.NoteObject(PA_0, b);
-			a = PA_0;
+			global::DriftwoodIsland.Data.Lock created = ((global::DriftwoodIsland.Data.Lock) (ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::DriftwoodIsland.Data.Lock))));
+			ProtoBuf.ProtoReader.NoteObject(created, b);
+			a = created;
 		}
 		return (global::DriftwoodIsland.Data.Lock) a;
 	}
