@@ -57,135 +57,135 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
                     {
                         if (obj != null && !(obj is DriftwoodIsland.Data.Location))
                         {
-                            var tmp400New = new DriftwoodIsland.Data.Location();
-                            ProtoBuf.ProtoReader.NoteObject(tmp400New, reader);
-                            obj = (DriftwoodIsland.Data.Base)ProtoBuf.ProtoReader.Merge(reader, obj, tmp400New);
+                            var created = new DriftwoodIsland.Data.Location();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            obj = (DriftwoodIsland.Data.Base)ProtoBuf.ProtoReader.Merge(reader, obj, created);
                         }
-                        var tmp400 = (DriftwoodIsland.Data.Location)obj;
-                        var tmp400Token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        var tmp400Result = Read(tmp400, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tmp400Token, reader);
-                        obj = tmp400Result;
+                        var current = (DriftwoodIsland.Data.Location)obj;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var result = Read(current, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        obj = result;
                     }
                     break;
                 case 401:
                     {
                         if (obj != null && !(obj is DriftwoodIsland.Data.Item))
                         {
-                            var tmp401New = new DriftwoodIsland.Data.Item();
-                            ProtoBuf.ProtoReader.NoteObject(tmp401New, reader);
-                            obj = (DriftwoodIsland.Data.Base)ProtoBuf.ProtoReader.Merge(reader, obj, tmp401New);
+                            var created = new DriftwoodIsland.Data.Item();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            obj = (DriftwoodIsland.Data.Base)ProtoBuf.ProtoReader.Merge(reader, obj, created);
                         }
-                        var tmp401 = (DriftwoodIsland.Data.Item)obj;
-                        var tmp401Token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        var tmp401Result = Read(tmp401, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tmp401Token, reader);
-                        obj = tmp401Result;
+                        var current = (DriftwoodIsland.Data.Item)obj;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var result = Read(current, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        obj = result;
                     }
                     break;
                 case 402:
                     {
                         if (obj != null && !(obj is DriftwoodIsland.Data.Person))
                         {
-                            var tmp402New = new DriftwoodIsland.Data.Person();
-                            ProtoBuf.ProtoReader.NoteObject(tmp402New, reader);
-                            obj = (DriftwoodIsland.Data.Base)ProtoBuf.ProtoReader.Merge(reader, obj, tmp402New);
+                            var created = new DriftwoodIsland.Data.Person();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            obj = (DriftwoodIsland.Data.Base)ProtoBuf.ProtoReader.Merge(reader, obj, created);
                         }
-                        var tmp402 = (DriftwoodIsland.Data.Person)obj;
-                        var tmp402Token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        var tmp402Result = Read(tmp402, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tmp402Token, reader);
-                        obj = tmp402Result;
+                        var current = (DriftwoodIsland.Data.Person)obj;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var result = Read(current, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        obj = result;
                     }
                     break;
                 case 403:
                     {
                         if (obj != null && !(obj is DriftwoodIsland.Data.Recipe))
                         {
-                            var tmp403New = new DriftwoodIsland.Data.Recipe();
-                            ProtoBuf.ProtoReader.NoteObject(tmp403New, reader);
-                            obj = (DriftwoodIsland.Data.Base)ProtoBuf.ProtoReader.Merge(reader, obj, tmp403New);
+                            var created = new DriftwoodIsland.Data.Recipe();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            obj = (DriftwoodIsland.Data.Base)ProtoBuf.ProtoReader.Merge(reader, obj, created);
                         }
-                        var tmp403 = (DriftwoodIsland.Data.Recipe)obj;
-                        var tmp403Token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        var tmp403Result = Read(tmp403, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tmp403Token, reader);
-                        obj = tmp403Result;
+                        var current = (DriftwoodIsland.Data.Recipe)obj;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var result = Read(current, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        obj = result;
                     }
                     break;
                 case 404:
                     {
                         if (obj != null && !(obj is DriftwoodIsland.Data.Slot))
                         {
-                            var tmp404New = new DriftwoodIsland.Data.Slot();
-                            ProtoBuf.ProtoReader.NoteObject(tmp404New, reader);
-                            obj = (DriftwoodIsland.Data.Base)ProtoBuf.ProtoReader.Merge(reader, obj, tmp404New);
+                            var created = new DriftwoodIsland.Data.Slot();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            obj = (DriftwoodIsland.Data.Base)ProtoBuf.ProtoReader.Merge(reader, obj, created);
                         }
-                        var tmp404 = (DriftwoodIsland.Data.Slot)obj;
-                        var tmp404Token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        var tmp404Result = Read(tmp404, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tmp404Token, reader);
-                        obj = tmp404Result;
+                        var current = (DriftwoodIsland.Data.Slot)obj;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var result = Read(current, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        obj = result;
                     }
                     break;
                 case 405:
                     {
                         if (obj != null && !(obj is DriftwoodIsland.Data.Map))
                         {
-                            var tmp405New = new DriftwoodIsland.Data.Map();
-                            ProtoBuf.ProtoReader.NoteObject(tmp405New, reader);
-                            obj = (DriftwoodIsland.Data.Base)ProtoBuf.ProtoReader.Merge(reader, obj, tmp405New);
+                            var created = new DriftwoodIsland.Data.Map();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            obj = (DriftwoodIsland.Data.Base)ProtoBuf.ProtoReader.Merge(reader, obj, created);
                         }
-                        var tmp405 = (DriftwoodIsland.Data.Map)obj;
-                        var tmp405Token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        var tmp405Result = Read(tmp405, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tmp405Token, reader);
-                        obj = tmp405Result;
+                        var current = (DriftwoodIsland.Data.Map)obj;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var result = Read(current, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        obj = result;
                     }
                     break;
                 case 406:
                     {
                         if (obj != null && !(obj is DriftwoodIsland.Data.Camp))
                         {
-                            var tmp406New = new DriftwoodIsland.Data.Camp();
-                            ProtoBuf.ProtoReader.NoteObject(tmp406New, reader);
-                            obj = (DriftwoodIsland.Data.Base)ProtoBuf.ProtoReader.Merge(reader, obj, tmp406New);
+                            var created = new DriftwoodIsland.Data.Camp();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            obj = (DriftwoodIsland.Data.Base)ProtoBuf.ProtoReader.Merge(reader, obj, created);
                         }
-                        var tmp406 = (DriftwoodIsland.Data.Camp)obj;
-                        var tmp406Token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        var tmp406Result = Read(tmp406, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tmp406Token, reader);
-                        obj = tmp406Result;
+                        var current = (DriftwoodIsland.Data.Camp)obj;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var result = Read(current, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        obj = result;
                     }
                     break;
                 case 407:
                     {
                         if (obj != null && !(obj is DriftwoodIsland.Data.Search))
                         {
-                            var tmp407New = new DriftwoodIsland.Data.Search();
-                            ProtoBuf.ProtoReader.NoteObject(tmp407New, reader);
-                            obj = (DriftwoodIsland.Data.Base)ProtoBuf.ProtoReader.Merge(reader, obj, tmp407New);
+                            var created = new DriftwoodIsland.Data.Search();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            obj = (DriftwoodIsland.Data.Base)ProtoBuf.ProtoReader.Merge(reader, obj, created);
                         }
-                        var tmp407 = (DriftwoodIsland.Data.Search)obj;
-                        var tmp407Token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        var tmp407Result = Read(tmp407, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tmp407Token, reader);
-                        obj = tmp407Result;
+                        var current = (DriftwoodIsland.Data.Search)obj;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var result = Read(current, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        obj = result;
                     }
                     break;
                 case 408:
                     {
                         if (obj != null && !(obj is DriftwoodIsland.Data.Discover))
                         {
-                            var tmp408New = new DriftwoodIsland.Data.Discover();
-                            ProtoBuf.ProtoReader.NoteObject(tmp408New, reader);
-                            obj = (DriftwoodIsland.Data.Base)ProtoBuf.ProtoReader.Merge(reader, obj, tmp408New);
+                            var created = new DriftwoodIsland.Data.Discover();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            obj = (DriftwoodIsland.Data.Base)ProtoBuf.ProtoReader.Merge(reader, obj, created);
                         }
-                        var tmp408 = (DriftwoodIsland.Data.Discover)obj;
-                        var tmp408Token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        var tmp408Result = Read(tmp408, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tmp408Token, reader);
-                        obj = tmp408Result;
+                        var current = (DriftwoodIsland.Data.Discover)obj;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var result = Read(current, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        obj = result;
                     }
                     break;
                 default:
@@ -486,45 +486,45 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
                     {
                         if (obj != null && !(obj is DriftwoodIsland.Data.FriendExplore))
                         {
-                            var tmp625New = new DriftwoodIsland.Data.FriendExplore();
-                            ProtoBuf.ProtoReader.NoteObject(tmp625New, reader);
-                            obj = (DriftwoodIsland.Data.Explore)ProtoBuf.ProtoReader.Merge(reader, obj, tmp625New);
+                            var created = new DriftwoodIsland.Data.FriendExplore();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            obj = (DriftwoodIsland.Data.Explore)ProtoBuf.ProtoReader.Merge(reader, obj, created);
                         }
-                        var tmp625 = (DriftwoodIsland.Data.FriendExplore)obj;
-                        var tmp625Token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        var tmp625Result = Read(tmp625, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tmp625Token, reader);
-                        obj = tmp625Result;
+                        var current = (DriftwoodIsland.Data.FriendExplore)obj;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var result = Read(current, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        obj = result;
                     }
                     break;
                 case 626:
                     {
                         if (obj != null && !(obj is DriftwoodIsland.Data.HuntExplore))
                         {
-                            var tmp626New = new DriftwoodIsland.Data.HuntExplore();
-                            ProtoBuf.ProtoReader.NoteObject(tmp626New, reader);
-                            obj = (DriftwoodIsland.Data.Explore)ProtoBuf.ProtoReader.Merge(reader, obj, tmp626New);
+                            var created = new DriftwoodIsland.Data.HuntExplore();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            obj = (DriftwoodIsland.Data.Explore)ProtoBuf.ProtoReader.Merge(reader, obj, created);
                         }
-                        var tmp626 = (DriftwoodIsland.Data.HuntExplore)obj;
-                        var tmp626Token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        var tmp626Result = Read(tmp626, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tmp626Token, reader);
-                        obj = tmp626Result;
+                        var current = (DriftwoodIsland.Data.HuntExplore)obj;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var result = Read(current, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        obj = result;
                     }
                     break;
                 case 627:
                     {
                         if (obj != null && !(obj is DriftwoodIsland.Data.PirateExplore))
                         {
-                            var tmp627New = new DriftwoodIsland.Data.PirateExplore();
-                            ProtoBuf.ProtoReader.NoteObject(tmp627New, reader);
-                            obj = (DriftwoodIsland.Data.Explore)ProtoBuf.ProtoReader.Merge(reader, obj, tmp627New);
+                            var created = new DriftwoodIsland.Data.PirateExplore();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            obj = (DriftwoodIsland.Data.Explore)ProtoBuf.ProtoReader.Merge(reader, obj, created);
                         }
-                        var tmp627 = (DriftwoodIsland.Data.PirateExplore)obj;
-                        var tmp627Token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        var tmp627Result = Read(tmp627, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tmp627Token, reader);
-                        obj = tmp627Result;
+                        var current = (DriftwoodIsland.Data.PirateExplore)obj;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var result = Read(current, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        obj = result;
                     }
                     break;
                 default:
