@@ -15,7 +15,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
         Want want = value as Want;
         Story story = value as Story;
         ShopItem leaf = value as ShopItem;
-        if ((object) want != null)
+        if (want != null)
         {
             // The subtype goes first, as a nested message under 650, 651 or 652, ahead of the base
             // fields. This lets a reader meet it before any Recipe field and create the derived
@@ -26,19 +26,19 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
             Write(want, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        else if ((object) story != null)
+        else if (story != null)
         {
             ProtoWriter.WriteFieldHeader(0x28b, WireType.String, writer);
-            SubItemToken token2 = ProtoWriter.StartSubItem(null, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(null, writer);
             Write(story, writer);
-            ProtoWriter.EndSubItem(token2, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        else if ((object) leaf != null)
+        else if (leaf != null)
         {
             ProtoWriter.WriteFieldHeader(0x28c, WireType.String, writer);
-            SubItemToken token3 = ProtoWriter.StartSubItem(null, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(null, writer);
             Write(leaf, writer);
-            ProtoWriter.EndSubItem(token3, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         else if (value.GetType() != typeof(Recipe))
         {
@@ -105,14 +105,12 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                 {
                     if ((value != null) && !(value is Want))
                     {
-                        ProtoReader reader = input;
-                        Recipe instance = value;
                         Want want = new Want();
                         ProtoReader.NoteObject(want, input);
                         // A base field read earlier has already created a plain Recipe. Merge
                         // swaps in a Want and carries the values read so far across to it, so
                         // Content and ForceUpgrade survive whatever order the fields arrive in.
-                        value = (Recipe) ProtoReader.Merge(reader, instance, want);
+                        value = (Recipe) ProtoReader.Merge(input, value, want);
                     }
                     Want currentWant = (Want) value;
                     token = ProtoReader.StartSubItem(input);
@@ -124,13 +122,11 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                 {
                     if ((value != null) && !(value is Story))
                     {
-                        ProtoReader reader = input;
-                        Recipe instance = value;
                         Story story = new Story();
                         ProtoReader.NoteObject(story, input);
                         // 0x28b is 651. Values already read into a plain Recipe are carried across
                         // into the new Story, as for Want.
-                        value = (Recipe) ProtoReader.Merge(reader, instance, story);
+                        value = (Recipe) ProtoReader.Merge(input, value, story);
                     }
                     Story currentStory = (Story) value;
                     token = ProtoReader.StartSubItem(input);
@@ -142,13 +138,11 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                 {
                     if ((value != null) && !(value is ShopItem))
                     {
-                        ProtoReader reader = input;
-                        Recipe instance = value;
                         ShopItem item = new ShopItem();
                         ProtoReader.NoteObject(item, input);
                         // 0x28c is 652. Values already read into a plain Recipe are carried across
                         // into the new ShopItem, as for Want.
-                        value = (Recipe) ProtoReader.Merge(reader, instance, item);
+                        value = (Recipe) ProtoReader.Merge(input, value, item);
                     }
                     ShopItem currentItem = (ShopItem) value;
                     token = ProtoReader.StartSubItem(input);
