@@ -11,7 +11,6 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
-			int num2;
 			// Field numbers are 1 LevelId, 2 Moves, 3 CumulativePoints, 4 CumulativeMoves, 10
 			// BoardState, 11 Data, 20 Goals, 21 CurrentPiece, 22 StoragePiece and 30 GroupId. They
 			// are part of the stored format and must not be renumbered.
@@ -51,10 +50,10 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 									global::ProtoBuf.ProtoReader.NoteObject(gardenData2, source);
 									obj = gardenData2;
 								}
-								string text2 = source.ReadString();
-								if (text2 != null)
+								string text = source.ReadString();
+								if (text != null)
 								{
-									obj.Data = text2;
+									obj.Data = text;
 								}
 								continue;
 							}
@@ -73,7 +72,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 								// are accepted here and in fields 21 and 22.
 								if (source.WireType != global::ProtoBuf.WireType.String)
 								{
-									num2 = source.FieldNumber;
+									int fieldNumber = source.FieldNumber;
 									// In the unpacked form each value has its own header, and
 									// TryReadFieldHeader keeps consuming headers only while they
 									// repeat this same field number.
@@ -81,7 +80,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 									{
 										list.Add(source.ReadInt32());
 									}
-									while (source.TryReadFieldHeader(num2));
+									while (source.TryReadFieldHeader(fieldNumber));
 								}
 								else
 								{
@@ -97,24 +96,23 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 								// values gives a five-element array with the old values at 0..1
 								// and the new ones at 2..4.
 								int[] array = goals;
-								int num3;
+								int length;
 								if (goals == null)
 								{
-									num3 = 0;
+									length = 0;
 								}
 								else
 								{
-									num3 = array.Length;
+									length = array.Length;
 								}
-								num2 = num3;
-								array = new int[num3 + list.Count];
+								array = new int[length + list.Count];
 								// When there was no array or it was empty, nothing is copied and
 								// the new values start at index 0.
-								if (num2 != 0)
+								if (length != 0)
 								{
 									goals.CopyTo(array, 0);
 								}
-								list.CopyTo(array, num2);
+								list.CopyTo(array, length);
 								goals = array;
 								if (goals != null)
 								{
@@ -131,43 +129,42 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 									obj = gardenData4;
 								}
 								int[] currentPiece = obj.CurrentPiece;
-								List<int> list3 = new List<int>();
+								List<int> list = new List<int>();
 								if (source.WireType != global::ProtoBuf.WireType.String)
 								{
-									num2 = source.FieldNumber;
+									int fieldNumber = source.FieldNumber;
 									do
 									{
-										list3.Add(source.ReadInt32());
+										list.Add(source.ReadInt32());
 									}
-									while (source.TryReadFieldHeader(num2));
+									while (source.TryReadFieldHeader(fieldNumber));
 								}
 								else
 								{
-									global::ProtoBuf.SubItemToken subItemToken2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+									global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
 									while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 									{
-										list3.Add(source.ReadInt32());
+										list.Add(source.ReadInt32());
 									}
-									global::ProtoBuf.ProtoReader.EndSubItem(subItemToken2, source);
+									global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
 								}
-								int[] array2 = currentPiece;
-								int num4;
+								int[] array = currentPiece;
+								int length;
 								if (currentPiece == null)
 								{
-									num4 = 0;
+									length = 0;
 								}
 								else
 								{
-									num4 = array2.Length;
+									length = array.Length;
 								}
-								num2 = num4;
-								array2 = new int[num4 + list3.Count];
-								if (num2 != 0)
+								array = new int[length + list.Count];
+								if (length != 0)
 								{
-									currentPiece.CopyTo(array2, 0);
+									currentPiece.CopyTo(array, 0);
 								}
-								list3.CopyTo(array2, num2);
-								currentPiece = array2;
+								list.CopyTo(array, length);
+								currentPiece = array;
 								if (currentPiece != null)
 								{
 									obj.CurrentPiece = currentPiece;
@@ -183,43 +180,42 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 									obj = gardenData5;
 								}
 								int[] storagePiece = obj.StoragePiece;
-								List<int> list5 = new List<int>();
+								List<int> list = new List<int>();
 								if (source.WireType != global::ProtoBuf.WireType.String)
 								{
-									num2 = source.FieldNumber;
+									int fieldNumber = source.FieldNumber;
 									do
 									{
-										list5.Add(source.ReadInt32());
+										list.Add(source.ReadInt32());
 									}
-									while (source.TryReadFieldHeader(num2));
+									while (source.TryReadFieldHeader(fieldNumber));
 								}
 								else
 								{
-									global::ProtoBuf.SubItemToken subItemToken3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+									global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
 									while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 									{
-										list5.Add(source.ReadInt32());
+										list.Add(source.ReadInt32());
 									}
-									global::ProtoBuf.ProtoReader.EndSubItem(subItemToken3, source);
+									global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
 								}
-								int[] array3 = storagePiece;
-								int num5;
+								int[] array = storagePiece;
+								int length;
 								if (storagePiece == null)
 								{
-									num5 = 0;
+									length = 0;
 								}
 								else
 								{
-									num5 = array3.Length;
+									length = array.Length;
 								}
-								num2 = num5;
-								array3 = new int[num5 + list5.Count];
-								if (num2 != 0)
+								array = new int[length + list.Count];
+								if (length != 0)
 								{
-									storagePiece.CopyTo(array3, 0);
+									storagePiece.CopyTo(array, 0);
 								}
-								list5.CopyTo(array3, num2);
-								storagePiece = array3;
+								list.CopyTo(array, length);
+								storagePiece = array;
 								if (storagePiece != null)
 								{
 									obj.StoragePiece = storagePiece;
@@ -234,10 +230,10 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 									global::ProtoBuf.ProtoReader.NoteObject(gardenData6, source);
 									obj = gardenData6;
 								}
-								string text3 = source.ReadString();
-								if (text3 != null)
+								string text = source.ReadString();
+								if (text != null)
 								{
-									obj.GroupId = text3;
+									obj.GroupId = text;
 								}
 								continue;
 							}
@@ -259,8 +255,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 								global::ProtoBuf.ProtoReader.NoteObject(gardenData8, source);
 								obj = gardenData8;
 							}
-							num2 = source.ReadInt32();
-							obj.CumulativeMoves = num2;
+							obj.CumulativeMoves = source.ReadInt32();
 						}
 					}
 					else
@@ -271,8 +266,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 							global::ProtoBuf.ProtoReader.NoteObject(gardenData9, source);
 							obj = gardenData9;
 						}
-						num2 = source.ReadInt32();
-						obj.CumulativePoints = num2;
+						obj.CumulativePoints = source.ReadInt32();
 					}
 				}
 				else
@@ -283,8 +277,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 						global::ProtoBuf.ProtoReader.NoteObject(gardenData10, source);
 						obj = gardenData10;
 					}
-					num2 = source.ReadInt32();
-					obj.Moves = num2;
+					obj.Moves = source.ReadInt32();
 				}
 			}
 			else
@@ -295,8 +288,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 					global::ProtoBuf.ProtoReader.NoteObject(gardenData11, source);
 					obj = gardenData11;
 				}
-				num2 = source.ReadInt32();
-				obj.LevelId = num2;
+				obj.LevelId = source.ReadInt32();
 			}
 		}
 		// An empty message still produces a fresh GardenData with default members, so callers
@@ -488,8 +480,8 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 										global::ProtoBuf.ProtoReader.NoteObject(liveEvent3, source);
 										obj = liveEvent3;
 									}
-									bool flag2 = source.ReadBoolean();
-									obj.SeenIntroStory = flag2;
+									bool flag = source.ReadBoolean();
+									obj.SeenIntroStory = flag;
 								}
 							}
 							else
@@ -500,8 +492,8 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 									global::ProtoBuf.ProtoReader.NoteObject(liveEvent4, source);
 									obj = liveEvent4;
 								}
-								bool flag3 = source.ReadBoolean();
-								obj._LegacyCompleted = flag3;
+								bool flag = source.ReadBoolean();
+								obj._LegacyCompleted = flag;
 							}
 						}
 						else
@@ -524,8 +516,8 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 							global::ProtoBuf.ProtoReader.NoteObject(liveEvent6, source);
 							obj = liveEvent6;
 						}
-						DateTime dateTime2 = global::ProtoBuf.BclHelpers.ReadDateTime(source);
-						obj.Start = dateTime2;
+						DateTime dateTime = global::ProtoBuf.BclHelpers.ReadDateTime(source);
+						obj.Start = dateTime;
 					}
 				}
 				else
@@ -817,8 +809,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 						global::ProtoBuf.ProtoReader.NoteObject(versionOverride4, source);
 						obj = versionOverride4;
 					}
-					int num2 = source.ReadInt32();
-					obj.HalfRushCost = num2;
+					obj.HalfRushCost = source.ReadInt32();
 				}
 			}
 			else
