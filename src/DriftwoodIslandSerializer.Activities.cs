@@ -96,26 +96,26 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 						ProtoReader.NoteObject(obj, source);
 					}
 					Dictionary<int, DriftwoodIsland.Data.Slot> fixedSlots;
-					Dictionary<int, DriftwoodIsland.Data.Slot> dictionary2 = fixedSlots = obj.FixedSlots;
+					Dictionary<int, DriftwoodIsland.Data.Slot> dictionary = fixedSlots = obj.FixedSlots;
 					if (fixedSlots == null)
 					{
 						fixedSlots = new Dictionary<int, DriftwoodIsland.Data.Slot>();
 					}
-					int fieldNumber2 = source.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do
 					{
 						KeyValuePair<int, DriftwoodIsland.Data.Slot> emptyPair = default(KeyValuePair<int, DriftwoodIsland.Data.Slot>);
 						KeyValuePair<int, DriftwoodIsland.Data.Slot> pair = emptyPair;
-						SubItemToken token2 = ProtoReader.StartSubItem(source);
+						SubItemToken token = ProtoReader.StartSubItem(source);
 						KeyValuePair<int, DriftwoodIsland.Data.Slot> readPair = Read(pair, source);
-						ProtoReader.EndSubItem(token2, source);
+						ProtoReader.EndSubItem(token, source);
 						((ICollection<KeyValuePair<int, DriftwoodIsland.Data.Slot>>)fixedSlots).Add(readPair);
 					}
-					while (source.TryReadFieldHeader(fieldNumber2));
-					dictionary2 = ((dictionary2 == fixedSlots) ? null : fixedSlots);
-					if (dictionary2 != null)
+					while (source.TryReadFieldHeader(fieldNumber));
+					dictionary = ((dictionary == fixedSlots) ? null : fixedSlots);
+					if (dictionary != null)
 					{
-						obj.FixedSlots = dictionary2;
+						obj.FixedSlots = dictionary;
 					}
 					continue;
 				}
@@ -127,26 +127,26 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 						ProtoReader.NoteObject(obj, source);
 					}
 					Dictionary<int, DriftwoodIsland.Data.Slot> dynamicSlots;
-					Dictionary<int, DriftwoodIsland.Data.Slot> dictionary3 = dynamicSlots = obj.DynamicSlots;
+					Dictionary<int, DriftwoodIsland.Data.Slot> dictionary = dynamicSlots = obj.DynamicSlots;
 					if (dynamicSlots == null)
 					{
 						dynamicSlots = new Dictionary<int, DriftwoodIsland.Data.Slot>();
 					}
-					int fieldNumber3 = source.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do
 					{
 						KeyValuePair<int, DriftwoodIsland.Data.Slot> emptyPair = default(KeyValuePair<int, DriftwoodIsland.Data.Slot>);
 						KeyValuePair<int, DriftwoodIsland.Data.Slot> pair = emptyPair;
-						SubItemToken token3 = ProtoReader.StartSubItem(source);
+						SubItemToken token = ProtoReader.StartSubItem(source);
 						KeyValuePair<int, DriftwoodIsland.Data.Slot> readPair = Read(pair, source);
-						ProtoReader.EndSubItem(token3, source);
+						ProtoReader.EndSubItem(token, source);
 						((ICollection<KeyValuePair<int, DriftwoodIsland.Data.Slot>>)dynamicSlots).Add(readPair);
 					}
-					while (source.TryReadFieldHeader(fieldNumber3));
-					dictionary3 = ((dictionary3 == dynamicSlots) ? null : dynamicSlots);
-					if (dictionary3 != null)
+					while (source.TryReadFieldHeader(fieldNumber));
+					dictionary = ((dictionary == dynamicSlots) ? null : dynamicSlots);
+					if (dictionary != null)
 					{
-						obj.DynamicSlots = dictionary3;
+						obj.DynamicSlots = dictionary;
 					}
 					continue;
 				}
@@ -267,13 +267,13 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(flag, dest);
 		}
-		DriftwoodIsland.Data.Hat item2 = obj.Hat;
-		if (item2 != null)
+		DriftwoodIsland.Data.Hat hat = obj.Hat;
+		if (hat != null)
 		{
 			// Fields 10 and 11 come after 2 with a gap between. Field numbers are part of the
 			// saved format and must not be renumbered or reused.
 			ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
-			BclHelpers.WriteNetObject(item2, dest, 53, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+			BclHelpers.WriteNetObject(hat, dest, 53, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
 		}
 		bool flag2 = obj.CanEquipHat;
 		if (flag2)
@@ -289,7 +289,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
-			DriftwoodIsland.Data.Tool tool2;
+			DriftwoodIsland.Data.Tool tool;
 			if (num != 1)
 			{
 				bool flag;
@@ -347,10 +347,10 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 				}
 				// Same merge rule as Hat: the existing Tool is the target, and it is replaced only
 				// by a non-null result.
-				tool2 = (DriftwoodIsland.Data.Tool)BclHelpers.ReadNetObject(obj.Tool, source, 53, typeof(DriftwoodIsland.Data.Tool), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
-				if (tool2 != null)
+				tool = (DriftwoodIsland.Data.Tool)BclHelpers.ReadNetObject(obj.Tool, source, 53, typeof(DriftwoodIsland.Data.Tool), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+				if (tool != null)
 				{
-					obj.Tool = tool2;
+					obj.Tool = tool;
 				}
 			}
 		}
@@ -393,11 +393,11 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
 			BclHelpers.WriteNetObject(item, dest, 48, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
 		}
-		DriftwoodIsland.Data.Amount item2 = obj.Amount;
-		if (item2 != null)
+		DriftwoodIsland.Data.Amount amount = obj.Amount;
+		if (amount != null)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-			BclHelpers.WriteNetObject(item2, dest, 49, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+			BclHelpers.WriteNetObject(amount, dest, 49, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
 		}
 		List<DriftwoodIsland.Data.ItemAmount> cost = obj.Cost;
 		if (cost != null)
@@ -405,9 +405,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 			List<DriftwoodIsland.Data.ItemAmount>.Enumerator costEnumerator = cost.GetEnumerator();
 			while (costEnumerator.MoveNext())
 			{
-				DriftwoodIsland.Data.ItemAmount current2 = costEnumerator.Current;
+				DriftwoodIsland.Data.ItemAmount current = costEnumerator.Current;
 				ProtoWriter.WriteFieldHeader(6, WireType.StartGroup, dest);
-				BclHelpers.WriteNetObject(current2, dest, 49, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+				BclHelpers.WriteNetObject(current, dest, 49, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
 			}
 		}
 		List<DriftwoodIsland.Data.ItemModifier> dynamicCost = obj.DynamicCost;
@@ -416,9 +416,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 			List<DriftwoodIsland.Data.ItemModifier>.Enumerator dynamicCostEnumerator = dynamicCost.GetEnumerator();
 			while (dynamicCostEnumerator.MoveNext())
 			{
-				DriftwoodIsland.Data.ItemModifier current3 = dynamicCostEnumerator.Current;
+				DriftwoodIsland.Data.ItemModifier current = dynamicCostEnumerator.Current;
 				ProtoWriter.WriteFieldHeader(7, WireType.StartGroup, dest);
-				BclHelpers.WriteNetObject(current3, dest, 52, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+				BclHelpers.WriteNetObject(current, dest, 52, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
 			}
 		}
 	}
@@ -439,10 +439,10 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 						ProtoReader.NoteObject(obj, source);
 					}
 					DriftwoodIsland.Data.Duration duration = obj.Duration;
-					DriftwoodIsland.Data.Duration duration2 = (DriftwoodIsland.Data.Duration)BclHelpers.ReadNetObject(duration, source, 48, typeof(DriftwoodIsland.Data.Duration), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
-					if (duration2 != null)
+					DriftwoodIsland.Data.Duration readDuration = (DriftwoodIsland.Data.Duration)BclHelpers.ReadNetObject(duration, source, 48, typeof(DriftwoodIsland.Data.Duration), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+					if (readDuration != null)
 					{
-						obj.Duration = duration2;
+						obj.Duration = readDuration;
 					}
 					continue;
 				}
@@ -454,10 +454,10 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 						ProtoReader.NoteObject(obj, source);
 					}
 					DriftwoodIsland.Data.Amount amount = obj.Amount;
-					DriftwoodIsland.Data.Amount amount2 = (DriftwoodIsland.Data.Amount)BclHelpers.ReadNetObject(amount, source, 49, typeof(DriftwoodIsland.Data.Amount), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
-					if (amount2 != null)
+					DriftwoodIsland.Data.Amount readAmount = (DriftwoodIsland.Data.Amount)BclHelpers.ReadNetObject(amount, source, 49, typeof(DriftwoodIsland.Data.Amount), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+					if (readAmount != null)
 					{
-						obj.Amount = amount2;
+						obj.Amount = readAmount;
 					}
 					continue;
 				}
@@ -577,11 +577,11 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 			BclHelpers.WriteNetObject(item, dest, 49, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
 		}
-		DriftwoodIsland.Data.Duration item2 = obj.Duration;
-		if (item2 != null)
+		DriftwoodIsland.Data.Duration duration = obj.Duration;
+		if (duration != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-			BclHelpers.WriteNetObject(item2, dest, 48, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+			BclHelpers.WriteNetObject(duration, dest, 48, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
 		}
 		List<DriftwoodIsland.Data.ItemAmount> cost = obj.Cost;
 		if (cost != null)
@@ -600,9 +600,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 			List<DriftwoodIsland.Data.ItemModifier>.Enumerator dynamicCostEnumerator = dynamicCost.GetEnumerator();
 			while (dynamicCostEnumerator.MoveNext())
 			{
-				DriftwoodIsland.Data.ItemModifier current2 = dynamicCostEnumerator.Current;
+				DriftwoodIsland.Data.ItemModifier current = dynamicCostEnumerator.Current;
 				ProtoWriter.WriteFieldHeader(6, WireType.StartGroup, dest);
-				BclHelpers.WriteNetObject(current2, dest, 52, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+				BclHelpers.WriteNetObject(current, dest, 52, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
 			}
 		}
 	}
@@ -623,10 +623,10 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 						ProtoReader.NoteObject(obj, source);
 					}
 					DriftwoodIsland.Data.Duration duration = obj.Duration;
-					DriftwoodIsland.Data.Duration duration2 = (DriftwoodIsland.Data.Duration)BclHelpers.ReadNetObject(duration, source, 48, typeof(DriftwoodIsland.Data.Duration), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
-					if (duration2 != null)
+					DriftwoodIsland.Data.Duration readDuration = (DriftwoodIsland.Data.Duration)BclHelpers.ReadNetObject(duration, source, 48, typeof(DriftwoodIsland.Data.Duration), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+					if (readDuration != null)
 					{
-						obj.Duration = duration2;
+						obj.Duration = readDuration;
 					}
 					continue;
 				}
@@ -697,10 +697,10 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 					ProtoReader.NoteObject(obj, source);
 				}
 				DriftwoodIsland.Data.Amount amount = obj.Amount;
-				DriftwoodIsland.Data.Amount amount2 = (DriftwoodIsland.Data.Amount)BclHelpers.ReadNetObject(amount, source, 49, typeof(DriftwoodIsland.Data.Amount), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
-				if (amount2 != null)
+				DriftwoodIsland.Data.Amount readAmount = (DriftwoodIsland.Data.Amount)BclHelpers.ReadNetObject(amount, source, 49, typeof(DriftwoodIsland.Data.Amount), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+				if (readAmount != null)
 				{
-					obj.Amount = amount2;
+					obj.Amount = readAmount;
 				}
 			}
 		}
