@@ -14,9 +14,9 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 {
 	private static void Write(global::DriftwoodIsland.Data.GameData obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(global::DriftwoodIsland.Data.GameData))
+		if (obj.GetType() != typeof(global::DriftwoodIsland.Data.GameData))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.GameData), ((object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.GameData), obj.GetType());
 		}
 		Dictionary<string, global::DriftwoodIsland.Data.Recipe> recipes = obj.Recipes;
 		if (recipes != null)
@@ -875,9 +875,9 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 
 	private static void Write(global::DriftwoodIsland.Data.CookBook obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(global::DriftwoodIsland.Data.CookBook))
+		if (obj.GetType() != typeof(global::DriftwoodIsland.Data.CookBook))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.CookBook), ((object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.CookBook), obj.GetType());
 		}
 		Dictionary<string, global::DriftwoodIsland.Data.Recipe> recipes = obj.Recipes;
 		if (recipes != null)

@@ -151,67 +151,67 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
                     // The World is created on the first field and registered with NoteObject
                     // before its nested objects are read. An AsReference link back to this World
                     // from inside one of them then resolves to this instance.
-                    if (value==null) {World ___typed__value = new World();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {World created = new World();ProtoReader.NoteObject(created,source);value = created;}
                     bool x = source.ReadBoolean();
                     value.UseParts = x;
                     break;
                 }
                 case 11: {
-                    if (value==null) {World ___typed__value = new World();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {World created = new World();ProtoReader.NoteObject(created,source);value = created;}
                     bool x = source.ReadBoolean();
                     value.UseBottle = x;
                     break;
                 }
                 case 12: {
-                    if (value==null) {World ___typed__value = new World();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {World created = new World();ProtoReader.NoteObject(created,source);value = created;}
                     bool x = source.ReadBoolean();
                     value.UseSteamEngine = x;
                     break;
                 }
                 case 13: {
-                    if (value==null) {World ___typed__value = new World();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {World created = new World();ProtoReader.NoteObject(created,source);value = created;}
                     bool x = source.ReadBoolean();
                     value.UsePearls = x;
                     break;
                 }
                 case 14: {
-                    if (value==null) {World ___typed__value = new World();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {World created = new World();ProtoReader.NoteObject(created,source);value = created;}
                     bool x = source.ReadBoolean();
                     value.UseHeal = x;
                     break;
                 }
                 case 15: {
-                    if (value==null) {World ___typed__value = new World();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {World created = new World();ProtoReader.NoteObject(created,source);value = created;}
                     int x = source.ReadInt32();
                     value.PearlLevel = x;
                     break;
                 }
                 case 16: {
-                    if (value==null) {World ___typed__value = new World();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {World created = new World();ProtoReader.NoteObject(created,source);value = created;}
                     bool x = source.ReadBoolean();
                     value.UsePackage = x;
                     break;
                 }
                 case 17: {
-                    if (value==null) {World ___typed__value = new World();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {World created = new World();ProtoReader.NoteObject(created,source);value = created;}
                     bool x = source.ReadBoolean();
                     value.UseNewBuyerPack = x;
                     break;
                 }
                 case 18: {
-                    if (value==null) {World ___typed__value = new World();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {World created = new World();ProtoReader.NoteObject(created,source);value = created;}
                     bool x = source.ReadBoolean();
                     value.UseGarden = x;
                     break;
                 }
                 case 19: {
-                    if (value==null) {World ___typed__value = new World();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {World created = new World();ProtoReader.NoteObject(created,source);value = created;}
                     bool x = source.ReadBoolean();
                     value.UseEssence = x;
                     break;
                 }
                 case 20: {
-                    if (value==null) {World ___typed__value = new World();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {World created = new World();ProtoReader.NoteObject(created,source);value = created;}
                     // The current SteamEngineGems is passed in, so incoming data merges into an
                     // existing TimedEffect instead of replacing it.
                     TimedEffect newValue = (TimedEffect)ProtoBuf.BclHelpers.ReadNetObject(value.SteamEngineGems, source, 60, typeof(TimedEffect), BclHelpers.NetObjectOptions.DynamicType | BclHelpers.NetObjectOptions.AsReference);
@@ -220,73 +220,73 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
                     break;
                 }
                 case 21: {
-                    if (value==null) {World ___typed__value = new World();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {World created = new World();ProtoReader.NoteObject(created,source);value = created;}
                     TimedEffect newValue = (TimedEffect)ProtoBuf.BclHelpers.ReadNetObject(value.BottleEffect, source, 60, typeof(TimedEffect), BclHelpers.NetObjectOptions.DynamicType | BclHelpers.NetObjectOptions.AsReference);
                     if (newValue!=null) value.BottleEffect = newValue;
                     break;
                 }
                 case 22: {
-                    if (value==null) {World ___typed__value = new World();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {World created = new World();ProtoReader.NoteObject(created,source);value = created;}
                     RehabEffect newValue = (RehabEffect)ProtoBuf.BclHelpers.ReadNetObject(value.RehabEffect, source, 62, typeof(RehabEffect), BclHelpers.NetObjectOptions.DynamicType | BclHelpers.NetObjectOptions.AsReference);
                     if (newValue!=null) value.RehabEffect = newValue;
                     break;
                 }
                 case 23: {
-                    if (value==null) {World ___typed__value = new World();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {World created = new World();ProtoReader.NoteObject(created,source);value = created;}
                     bool x = source.ReadBoolean();
                     value.UseHunt = x;
                     break;
                 }
                 case 24: {
-                    if (value==null) {World ___typed__value = new World();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {World created = new World();ProtoReader.NoteObject(created,source);value = created;}
                     bool x = source.ReadBoolean();
                     value.UsePirates = x;
                     break;
                 }
                 case 30: {
-                    if (value==null) {World ___typed__value = new World();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {World created = new World();ProtoReader.NoteObject(created,source);value = created;}
                     LaborTracking newValue = (LaborTracking)ProtoBuf.BclHelpers.ReadNetObject(value.LaborTracking, source, 61, typeof(LaborTracking), BclHelpers.NetObjectOptions.DynamicType | BclHelpers.NetObjectOptions.AsReference);
                     if (newValue!=null) value.LaborTracking = newValue;
                     break;
                 }
                 case 60: {
-                    if (value==null) {World ___typed__value = new World();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {World created = new World();ProtoReader.NoteObject(created,source);value = created;}
                     Map newValue = (Map)ProtoBuf.BclHelpers.ReadNetObject(value.Map, source, 53, typeof(Map), BclHelpers.NetObjectOptions.DynamicType | BclHelpers.NetObjectOptions.AsReference);
                     if (newValue!=null) value.Map = newValue;
                     break;
                 }
                 case 61: {
-                    if (value==null) {World ___typed__value = new World();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {World created = new World();ProtoReader.NoteObject(created,source);value = created;}
                     Camp newValue = (Camp)ProtoBuf.BclHelpers.ReadNetObject(value.Camp, source, 53, typeof(Camp), BclHelpers.NetObjectOptions.DynamicType | BclHelpers.NetObjectOptions.AsReference);
                     if (newValue!=null) value.Camp = newValue;
                     break;
                 }
                 case 70: {
-                    if (value==null) {World ___typed__value = new World();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {World created = new World();ProtoReader.NoteObject(created,source);value = created;}
                     TimeSpan x = BclHelpers.ReadTimeSpan(source);
                     value.TimeOffset = x;
                     break;
                 }
                 case 71: {
-                    if (value==null) {World ___typed__value = new World();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {World created = new World();ProtoReader.NoteObject(created,source);value = created;}
                     DateTime x = BclHelpers.ReadDateTime(source);
                     value.GameStart = x;
                     break;
                 }
                 case 80: {
-                    if (value==null) {World ___typed__value = new World();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {World created = new World();ProtoReader.NoteObject(created,source);value = created;}
                     bool x = source.ReadBoolean();
                     value.HasKongregateReward = x;
                     break;
                 }
                 case 81: {
-                    if (value==null) {World ___typed__value = new World();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {World created = new World();ProtoReader.NoteObject(created,source);value = created;}
                     TimedEffect newValue = (TimedEffect)ProtoBuf.BclHelpers.ReadNetObject(value.SteamEngineAds, source, 60, typeof(TimedEffect), BclHelpers.NetObjectOptions.DynamicType | BclHelpers.NetObjectOptions.AsReference);
                     if (newValue!=null) value.SteamEngineAds = newValue;
                     break;
                 }
                 default: {
-                    if (value==null) {World ___typed__value = new World();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {World created = new World();ProtoReader.NoteObject(created,source);value = created;}
                     // Unknown field numbers are skipped, so a stream with fields this version does
                     // not know still loads.
                     source.SkipField();
@@ -295,7 +295,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             }
         }
         // An empty message still yields a new World, so callers never get null back.
-        if (value==null) {World ___typed__value = new World();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+        if (value==null) {World created = new World();ProtoReader.NoteObject(created,source);value = created;}
         return value;
     }
     /// <summary>
@@ -326,37 +326,37 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
         while ((num = source.ReadFieldHeader( )) > 0) {
             switch (num) {
                 case 1: {
-                    if (value==null) {TimedEffect ___typed__value = new TimedEffect();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {TimedEffect created = new TimedEffect();ProtoReader.NoteObject(created,source);value = created;}
                     DateTime x = BclHelpers.ReadDateTime(source);
                     value.EffectStart = x;
                     break;
                 }
                 case 2: {
-                    if (value==null) {TimedEffect ___typed__value = new TimedEffect();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {TimedEffect created = new TimedEffect();ProtoReader.NoteObject(created,source);value = created;}
                     DateTime x = BclHelpers.ReadDateTime(source);
                     value.EffectEnd = x;
                     break;
                 }
                 case 3: {
-                    if (value==null) {TimedEffect ___typed__value = new TimedEffect();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {TimedEffect created = new TimedEffect();ProtoReader.NoteObject(created,source);value = created;}
                     DateTime x = BclHelpers.ReadDateTime(source);
                     value.CooldownStart = x;
                     break;
                 }
                 case 4: {
-                    if (value==null) {TimedEffect ___typed__value = new TimedEffect();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {TimedEffect created = new TimedEffect();ProtoReader.NoteObject(created,source);value = created;}
                     DateTime x = BclHelpers.ReadDateTime(source);
                     value.CooldownEnd = x;
                     break;
                 }
                 default: {
-                    if (value==null) {TimedEffect ___typed__value = new TimedEffect();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {TimedEffect created = new TimedEffect();ProtoReader.NoteObject(created,source);value = created;}
                     source.SkipField();
                     break;
                 }
             }
         }
-        if (value==null) {TimedEffect ___typed__value = new TimedEffect();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+        if (value==null) {TimedEffect created = new TimedEffect();ProtoReader.NoteObject(created,source);value = created;}
         return value;
     }
     /// <summary>
@@ -397,19 +397,19 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
         while ((num = source.ReadFieldHeader( )) > 0) {
             switch (num) {
                 case 1: {
-                    if (value==null) {LaborTracking ___typed__value = new LaborTracking();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {LaborTracking created = new LaborTracking();ProtoReader.NoteObject(created,source);value = created;}
                     DateTime x = BclHelpers.ReadDateTime(source);
                     value.Start = x;
                     break;
                 }
                 case 2: {
-                    if (value==null) {LaborTracking ___typed__value = new LaborTracking();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {LaborTracking created = new LaborTracking();ProtoReader.NoteObject(created,source);value = created;}
                     DateTime x = BclHelpers.ReadDateTime(source);
                     value.End = x;
                     break;
                 }
                 case 5: {
-                    if (value==null) {LaborTracking ___typed__value = new LaborTracking();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {LaborTracking created = new LaborTracking();ProtoReader.NoteObject(created,source);value = created;}
                     // A new list is made only if the property is null. Otherwise items are added
                     // to the existing instance in place.
                     List<ItemAmount> oldValue = value._LegacyGains, newValue = oldValue;
@@ -433,7 +433,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
                     break;
                 }
                 case 6: {
-                    if (value==null) {LaborTracking ___typed__value = new LaborTracking();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {LaborTracking created = new LaborTracking();ProtoReader.NoteObject(created,source);value = created;}
                     List<ItemModifier> oldValue = value.Production, newValue = oldValue;
                     if (newValue==null) {
                         newValue = new List<ItemModifier>();
@@ -448,13 +448,13 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
                     break;
                 }
                 default: {
-                    if (value==null) {LaborTracking ___typed__value = new LaborTracking();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {LaborTracking created = new LaborTracking();ProtoReader.NoteObject(created,source);value = created;}
                     source.SkipField();
                     break;
                 }
             }
         }
-        if (value==null) {LaborTracking ___typed__value = new LaborTracking();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+        if (value==null) {LaborTracking created = new LaborTracking();ProtoReader.NoteObject(created,source);value = created;}
         return value;
     }
     /// <summary>
@@ -484,25 +484,25 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
         while ((num = source.ReadFieldHeader( )) > 0) {
             switch (num) {
                 case 1: {
-                    if (value==null) {RehabEffect ___typed__value = new RehabEffect();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {RehabEffect created = new RehabEffect();ProtoReader.NoteObject(created,source);value = created;}
                     int x = source.ReadInt32();
                     value.DeathCounter = x;
                     break;
                 }
                 case 2: {
-                    if (value==null) {RehabEffect ___typed__value = new RehabEffect();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {RehabEffect created = new RehabEffect();ProtoReader.NoteObject(created,source);value = created;}
                     Duration newValue = (Duration)ProtoBuf.BclHelpers.ReadNetObject(value.Duration, source, 48, typeof(Duration), BclHelpers.NetObjectOptions.DynamicType | BclHelpers.NetObjectOptions.AsReference);
                     if (newValue!=null) value.Duration = newValue;
                     break;
                 }
                 default: {
-                    if (value==null) {RehabEffect ___typed__value = new RehabEffect();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+                    if (value==null) {RehabEffect created = new RehabEffect();ProtoReader.NoteObject(created,source);value = created;}
                     source.SkipField();
                     break;
                 }
             }
         }
-        if (value==null) {RehabEffect ___typed__value = new RehabEffect();ProtoReader.NoteObject(___typed__value,source);value = ___typed__value;}
+        if (value==null) {RehabEffect created = new RehabEffect();ProtoReader.NoteObject(created,source);value = created;}
         return value;
     }
     /// <summary>
