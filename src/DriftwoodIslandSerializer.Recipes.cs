@@ -14,7 +14,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
     {
         Want want = value as Want;
         Story story = value as Story;
-        ShopItem leaf = value as ShopItem;
+        ShopItem shopItem = value as ShopItem;
         if (want != null)
         {
             // The subtype goes first, as a nested message under 650, 651 or 652, ahead of the base
@@ -33,11 +33,11 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
             Write(story, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        else if (leaf != null)
+        else if (shopItem != null)
         {
             ProtoWriter.WriteFieldHeader(0x28c, WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem(null, writer);
-            Write(leaf, writer);
+            Write(shopItem, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
         else if (value.GetType() != typeof(Recipe))
